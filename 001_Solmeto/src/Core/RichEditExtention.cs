@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Documents;
+using System.Windows.Controls;
+using DevExpress.XtraRichEdit.Commands;
+using DevExpress.Xpf.RichEdit;
+
+namespace Solmeto.Core;
+
+/// <summary>
+/// Attached properties that let XAML bind editor state from view models; targets that are not a
+/// RichEditControl are ignored, except by ContentStream.
+/// </summary>
+public static class RichEditExtention
+{
+    public static readonly DependencyProperty DataSourceProperty =
+        DependencyProperty.RegisterAttached("DataSource", typeof(object), typeof(RichEditExtention), new PropertyMetadata(null, OnDataSourceChanged));
+
+    public static object GetDataSource(DependencyObject obj)
+    {
+        return (object)obj.GetValue(DataSourceProperty);
+    }
+
+    public static void SetDataSource(DependencyObject obj, object value)
+    {
+        obj.SetValue(DataSourceProperty, value);
+    }
+
+    static void OnDataSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        // Rules: null clears the data source, an IList<object> is used as is, and any other value
+        // becomes a one-record list.
+        if (d is not RichEditControl richEdit)
+            return;
+        // A Type yields two records, each built with the type's parameterless constructor.
+        if (e.NewValue is Type type)
+        {
+            richEdit.Options.MailMerge.DataSource = new List<object>()
+            {
+                Convert.ChangeType(Activator.CreateInstance(type), type),
+                Convert.ChangeType(Activator.CreateInstance(type), type),
+            };
+        }
+        else if (e.NewValue is not null && e.NewValue.GetType().IsAssignableTo(typeof(IList<object>)))
+            richEdit.Options.MailMerge.DataSource = e.NewValue;
+        else if (e.NewValue is not null)
+            richEdit.Options.MailMerge.DataSource = new List<object>
+            {
+                e.NewValue,
+            };
+        else
+            richEdit.Options.MailMerge.DataSource = e.NewValue;
+    }
+
+    public static readonly DependencyProperty IsReadOnlyProperty =
+        DependencyProperty.RegisterAttached("IsReadOnly", typeof(bool), typeof(RichEditExtention), new PropertyMetadata(false, IsReadOnlyChanged));
+
+    public static bool GetIsReadOnly(DependencyObject obj)
+    {
+        return (bool)obj.GetValue(IsReadOnlyProperty);
+    }
+
+    public static void SetIsReadOnly(DependencyObject obj, bool value)
+    {
+        obj.SetValue(IsReadOnlyProperty, value);
+    }
+
+    static void IsReadOnlyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        if (d is RichEditControl richEdit)
+        {
+            richEdit.ReadOnly = (bool)e.NewValue;
+        }
+    }
+
+    public static readonly DependencyProperty ContentStreamProperty =
+        DependencyProperty.RegisterAttached("ContentStream", typeof(object), typeof(RichEditExtention), new PropertyMetadata(new object(), ContentStreamChanged));
+
+    public static RichEditStream GetStreamContent(DependencyObject obj)
+    {
+        return (RichEditStream)obj.GetValue(ContentStreamProperty);
+    }
+
+    public static void SetStreamContent(DependencyObject obj, RichEditStream value)
+    {
+        obj.SetValue(ContentStreamProperty, value);
+    }
+
+    static void ContentStreamChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        var richEdit = d as RichEditControl;
+        // Null or any non-RichEditStream value leaves the current document unchanged.
+        if (e.NewValue == null || e.NewValue is not RichEditStream)
+            return;
+        var content = e.NewValue as RichEditStream?;
+        // The target must be a RichEditControl here.
+        richEdit!.LoadDocument(content!.Value.Content, content!.Value.Format);
+    }
+}

@@ -1,0 +1,9 @@
+namespace Solmeto.Edition.Console.View;
+
+public partial class SpreadSheetEditorView
+{
+    public SpreadSheetEditorView()
+    {
+        InitializeComponent();
+    }
+}

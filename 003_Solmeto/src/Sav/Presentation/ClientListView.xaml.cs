@@ -1,0 +1,23 @@
+using DevExpress.Xpf.Bars;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using Solmeto.Api;
+using Solmeto.Core.Framework;
+using Solmeto.Sav.Presentation;
+using Solmeto.Sav.ViewModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using System.Windows.Threading;
+namespace Solmeto.Sav.Presentation;
+
+/// <summary>
+/// Logique d'interaction pour ClientListView.xaml
+/// </summary>
+public partial class ClientListView : UserControl
+{
+    public ClientListView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+using Solmeto.Core.Models;
+using Solmeto.Core.Services;
+
+namespace Solmeto.Sav.Presentation
+{
+    public partial class DemandeTypeListView : UserControl
+    {
+        public DemandeTypeListView()
+        {
+            InitializeComponent();
+        }
+
+    
+    }
+}

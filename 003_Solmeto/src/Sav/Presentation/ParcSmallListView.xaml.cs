@@ -1,0 +1,28 @@
+using DevExpress.Data.Filtering;
+using DevExpress.Xpf.Bars;
+using DevExpress.Xpf.Core;
+using DevExpress.Xpf.Core.FilteringUI;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Grid;
+using DevExpress.Xpf.WindowsUI;
+using Solmeto.Core;
+using Solmeto.Sav.Entities;
+using Solmeto.Sav.InfraStructure;
+using Solmeto.Sav.ViewModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Solmeto.Sav.Presentation
+{
+    public partial class ParcSmallListView : UserControl
+    {
+        /// <summary>
+        /// Constructor only loads the XAML; toolbar filters and grid setup are declared in the
+        /// markup, not here.
+        /// </summary>
+        public ParcSmallListView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Collections.Specialized;
+using System.Threading.Tasks;
+using Solmeto.Api;
+using Solmeto.Infrastructure;
+
+namespace Solmeto.Sav.Presentation
+{
+    [DevExpress.Mvvm.CodeGenerators.GenerateViewModel]
+    public partial class DossierTypeListViewModel : SolmetoViewModelBase
+    {
+        private readonly DossierTypesClient dossierTypesClient;
+        private readonly FluxClient fluxClient;
+        private readonly IMessageService messageService;
+        private ObservableCollection<DossierTypeDetailDto> items;
+        private void  items_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+        }
+
+        public ObservableCollection<DossierTypeDetailDto> Items
+        {
+            get { return items; }
+            set
+            {
+                // Detach the handler from the outgoing collection so it stops reporting changes to
+                // this view model.
+                if (items != null)
+                {
+                    items.CollectionChanged -= items_CollectionChanged;
+                }
+                if (items != value)
+                {
+                    items = value;
+                    RaisePropertyChanged(nameof(Items));
+                    if (items != null)
+                    {
+                        items.CollectionChanged += items_CollectionChanged;
+                    }
+                }
+            }
+        }
+
+
+
+        public DossierTypeListViewModel(DossierTypesClient dossierTypesClient,
+                                     FluxClient fluxClient,
+                                     IMessageService messageService)
+        {
+            Title = "Types de dossier";
+            MainUri = "DossierTypeListView";
+            
+            // Start with an empty collection so bindings have a non-null list before Refresh
+            // completes.
+            Items = new ObservableCollection<DossierTypeDetailDto>();
+            
+            this.dossierTypesClient = dossierTypesClient;
+            this.fluxClient = fluxClient;
+            this.messageService = messageService;
+
+        }
+
+        [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
+        private void Supprimer(DossierTypeDetailDto obj)
+        {
+            if (obj is null)
+            {
+                return;
+            }
+            bool? result = messageService.ShowConfirmationMessage("Souhaitez vous supprimer le type d'affaire " + obj.Intitule, "Suppression");
+            // The dialog returns a nullable result. Only an explicit true deletes; false or null
+            // leaves the list unchanged.
+            if (result == true)
+            {
+                // The delete request runs on the thread pool, and the row leaves Items without
+                // waiting for the service reply.
+                Task<FileResponse> task = Task.Run(async () =>
+                            await dossierTypesClient.SupprimerAsync(obj.Id));
+                task.ConfigureAwait(false);
+                Items.Remove(obj);
+            }
+        }
+
+        /// <summary>
+        /// Disables the generated delete command when no row is passed. Supprimer keeps its own
+        /// null check for direct calls.
+        /// </summary>
+        bool CanSupprimer(DossierTypeDetailDto arg)
+        {
+            return arg is not null;
+        }
+
+        [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
+        private async void Save()
+        {
+            foreach (var dossierType in Items)
+            {
+                var result = await dossierTypesClient.UpdateAsync(dossierType);
+                // Keep the Id returned by the service on the row, so later saves and deletes use
+                // that value.
+                dossierType.Id = result.Id;
+            }
+        }
+
+
+        [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
+        private async void Refresh()
+        {
+            var result = await dossierTypesClient.GetDossierTypesAsync();
+            Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Affaire);
+            // Assigning a new collection goes through the setter, which moves the change handler
+            // onto it.
+            Items = new ObservableCollection<DossierTypeDetailDto>(result);
+        }
+
+
+        public override void LoadData(DevExpress.Xpf.WindowsUI.Navigation.NavigationEventArgs navigationContext)
+        {
+            // Navigation returns at once. Refresh fills Flux and Items later.
+            Task task = Task.Run(Refresh);
+            task.ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// The generator builds the public Flux property from this field.
+        /// </summary>
+        [DevExpress.Mvvm.CodeGenerators.GenerateProperty]
+        IEnumerable<FluxDto> flux;
+
+    }
+}
