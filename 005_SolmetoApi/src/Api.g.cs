@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace Solmeto.Api
 {
     #pragma warning disable 108 // Disable "CS0108 '{derivedDto}.ToJson()' hides inherited member '{dtoBase}.ToJson()'. Use the new keyword if hiding was intended." when an extension method extends a class.

@@ -303,6 +303,15 @@ namespace Solmeto.Api
 
         [System.Runtime.Serialization.EnumMember(Value = @"root")]
         Root = 42,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"contact")]
+        Contact = 43,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"sav")]
+        Sav = 44,
+
+        [System.Runtime.Serialization.EnumMember(Value = @"tache")]
+        Tache = 45,
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]

@@ -500,6 +500,9 @@ namespace Solmeto.Api
         /// <summary>Bon de livraison</summary>
         [System.Runtime.Serialization.EnumMember(Value = @"bonDeLivraison")]
         BonDeLivraison = 9,
+        /// <summary>Intervention</summary>
+        [System.Runtime.Serialization.EnumMember(Value = @"intervention")]
+        Intervention = 10,
     }
 
     /// <summary>Nature de la source de la pièce</summary>

@@ -1,9 +1,9 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using System = global::System;
 using System.ComponentModel;
 
 namespace Solmeto.Api {
+    using System = global::System;
     using Solmeto.Api;
     using Newtonsoft.Json;
     

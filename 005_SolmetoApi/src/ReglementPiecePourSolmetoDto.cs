@@ -1,11 +1,11 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using System = global::System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace Solmeto.Api {
+    using System = global::System;
     using Solmeto.Api;
     using Newtonsoft.Json;
     

@@ -1,8 +1,8 @@
-using System = global::System;
 using System.ComponentModel;
 
 namespace Solmeto.Api
 {
+    using System = global::System;
     #pragma warning disable // Disable all warnings
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]

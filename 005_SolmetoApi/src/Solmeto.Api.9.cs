@@ -1,6 +1,6 @@
-using System = global::System;
 
 namespace Solmeto.Api {
+    using System = global::System;
 
 #pragma warning disable 108 // Suppress "definition hides inherited member" warning
 #pragma warning disable 114 // Suppress "is hidden by a non-inheriting version of hidden member" warning

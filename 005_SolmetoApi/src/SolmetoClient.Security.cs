@@ -44,6 +44,14 @@ namespace Solmeto.Api
         ChefEquipeSav = 8,
         [System.Runtime.Serialization.EnumMember(Value = @"contact")]
         Contact = 9,
+        [System.Runtime.Serialization.EnumMember(Value = @"responsable")]
+        Responsable = 10,
+        [System.Runtime.Serialization.EnumMember(Value = @"technicien")]
+        Technicien = 11,
+        [System.Runtime.Serialization.EnumMember(Value = @"operateur")]
+        Operateur = 12,
+        [System.Runtime.Serialization.EnumMember(Value = @"intervenant")]
+        Intervenant = 13,
     }
 
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.1.0.0 (NJsonSchema v11.0.2.0 (Newtonsoft.Json v13.0.0.0))")]
