@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Documents;
 using System.Windows.Controls;
-using DevExpress.XtraRichEdit.Commands;
 using DevExpress.Xpf.RichEdit;
 
 namespace Solmeto.Core;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.RichEdit;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 
 namespace Solmeto.Core
 {

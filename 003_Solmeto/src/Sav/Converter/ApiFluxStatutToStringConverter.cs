@@ -1,4 +1,3 @@
-using DevExpress.Utils.Design;
 using Solmeto.Api;
 using System;
 using System.Globalization;
@@ -29,7 +28,7 @@ namespace Solmeto.Sav.Converter
                 case FluxStatut.EnCours:
                     if (ObjectType == global::Solmeto.Api.ObjectType.Tache)
                         return "Ouvert";
-                    if (ObjectType == global::Solmeto.Api.ObjectType.Intervention ||
+                    if (ObjectType == global::Solmeto.Api.ObjectType.Activite ||
                         ObjectType == global::Solmeto.Api.ObjectType.Demande)
                         return "Actif";
                     return "En cours";
@@ -40,7 +39,7 @@ namespace Solmeto.Sav.Converter
                 // Fini reads "Inactif" for Intervention, "Archivés" for Demande, otherwise
                 // "Fermé".
                 case FluxStatut.Fini:
-                    if (ObjectType == global::Solmeto.Api.ObjectType.Intervention)
+                    if (ObjectType == global::Solmeto.Api.ObjectType.Activite)
                         return "Inactif";
                     if (ObjectType == global::Solmeto.Api.ObjectType.Demande)
                         return "Archivés";

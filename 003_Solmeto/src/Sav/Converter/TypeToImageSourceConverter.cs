@@ -1,5 +1,3 @@
-using DevExpress.Data;
-using DevExpress.Utils.Design;
 using DevExpress.Xpf.Editors;
 using Solmeto.Api;
 using System;

@@ -1,7 +1,5 @@
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.Native;
 using DevExpress.Xpf.Grid;
-using DevExpress.Xpf.PdfViewer;
 using DevExpress.Xpf.WindowsUI;
 using Solmeto.Sav.ViewModels;
 using MsgReader.Mime;

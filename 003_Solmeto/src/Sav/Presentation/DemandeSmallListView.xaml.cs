@@ -45,14 +45,14 @@ namespace Solmeto.Sav.Presentation
                     using (var filestream = filestreams[fileIndex])
                     {
                         var mi = new Storage.Message(filestream, FileAccess.Read);
-                        var priorite = Solmeto.Api.Priorite.Medium;
+                        var priorite = Solmeto.Api.Priorite.Normale;
                         switch (mi.Importance)
                         {
                             case MessageImportance.IMPORTANCE_HIGH:
-                                priorite = Solmeto.Api.Priorite.High;
+                                priorite = Solmeto.Api.Priorite.Haute;
                                 break;
                             case MessageImportance.IMPORTANCE_LOW:
-                                priorite = Solmeto.Api.Priorite.Low;
+                                priorite = Solmeto.Api.Priorite.Basse;
                                 break;
                         }
                         var contact = await ViewModel.ContactsClient.GetByEmailAsync(mi.Sender.Email);

@@ -1,4 +1,3 @@
-using DevExpress.Mvvm.Native;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.WindowsUI;
 using System.Windows.Controls;

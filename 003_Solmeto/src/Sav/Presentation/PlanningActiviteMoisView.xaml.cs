@@ -118,7 +118,7 @@ namespace Solmeto.Sav.Presentation
         act.DateFin = appointment.End;
         act.RessourceId = appointment.ResourceId as int?;
         act.Intervenants = appointment.ResourceIds.OfType<int>().ToList();
-        act.TypePlanification = appointment.StatusId as Api.TypePlanification? ?? Api.TypePlanification.Pending;
+        act.TypePlanification = appointment.StatusId as Api.TypePlanification? ?? Api.TypePlanification.NPlanifie;
         ViewModel.Update(act);
       }
     }
@@ -136,7 +136,7 @@ namespace Solmeto.Sav.Presentation
         }
         if(act != null)
         {
-          act.TypePlanification = Api.TypePlanification.Pending;
+          act.TypePlanification = Api.TypePlanification.NPlanifie;
           ViewModel.Update(act);
         }
       }

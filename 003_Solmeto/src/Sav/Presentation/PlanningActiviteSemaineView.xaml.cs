@@ -51,7 +51,7 @@ namespace Solmeto.Sav.Presentation
                     activite.DateFin = appointmentControl.End;
                     activite.RessourceId = appointmentControl.ResourceId as int?;
                     activite.Intervenants = appointmentControl.ResourceIds.OfType<int>().ToList();
-                    activite.TypePlanification = TypePlanification.PlanifieFauxMaj;
+                    activite.TypePlanification = TypePlanification.Planifie;
 
                     this.ViewModel.Update(activite);
                 }

@@ -36,7 +36,7 @@ namespace Solmeto.Sav.View
 
         public static IContainer Container { get; set; }
 
-        public static readonly DependencyProperty ObjectTypeProperty = DependencyProperty.Register("ObjectType", typeof(ObjectType?), typeof(DocumentListControl), new PropertyMetadata(Solmeto.Api.ObjectType.Clients, new PropertyChangedCallback(SelectedObjectTypeChanged)));
+        public static readonly DependencyProperty ObjectTypeProperty = DependencyProperty.Register("ObjectType", typeof(ObjectType?), typeof(DocumentListControl), new PropertyMetadata(Solmeto.Api.ObjectType.Partenaire, new PropertyChangedCallback(SelectedObjectTypeChanged)));
 
         public ObjectType? ObjectType
         {
@@ -402,7 +402,7 @@ namespace Solmeto.Sav.View
             var detailId = classementDetailId ?? pictureId;
             var content = File.ReadAllBytes(file);
 
-            var dto = new FileToAddDto { FileName = Path.GetFileName(file), Path = file, ContentType = Path.GetExtension(file), IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Client, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, ClassementDetailId = detailId, Content = content, DocumentType = GedDocumentType.Fichier };
+            var dto = new FileToAddDto { FileName = Path.GetFileName(file), Path = file, ContentType = Path.GetExtension(file), IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Partenaire, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, ClassementDetailId = detailId, Content = content, DocumentType = GedDocumentType.Fichier };
 
             var result = Task.Run(async () => await documentClient.InsertFileAsync(dto));
             result.ConfigureAwait(false);
@@ -423,7 +423,7 @@ namespace Solmeto.Sav.View
             {
                 string TempName = Path.GetTempFileName() + ".msg";
                 string TempFile = Path.Combine(Path.GetTempPath(), TempName);
-                var dto = new FileToAddDto { FileName = Solmeto.Core.StringExtensions.CleanPath(mail.Subject, '_') + ".msg", Path = Solmeto.Core.StringExtensions.CleanPath(TempFile, '_'), ContentType = ".msg", IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Client, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, DocumentType = GedDocumentType.Fichier };
+                var dto = new FileToAddDto { FileName = Solmeto.Core.StringExtensions.CleanPath(mail.Subject, '_') + ".msg", Path = Solmeto.Core.StringExtensions.CleanPath(TempFile, '_'), ContentType = ".msg", IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Partenaire, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, DocumentType = GedDocumentType.Fichier };
                 if (!Keyboard.IsKeyDown(Key.F9))
                 {
                     mail.Save(TempFile);
@@ -445,7 +445,7 @@ namespace Solmeto.Sav.View
                 foreach (Attachment att in config.Attachments)
                 {
                     var content = att.Data;
-                    var dto = new FileToAddDto { FileName = att.FileName, ContentType = Path.GetExtension(att.FileName), Path = att.FileName, Content = content, ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Client, ObjectId = ObjectId, ClassementId = id ?? this.SelectedClassement?.Id, IsLink = false, DocumentType = GedDocumentType.Fichier };
+                    var dto = new FileToAddDto { FileName = att.FileName, ContentType = Path.GetExtension(att.FileName), Path = att.FileName, Content = content, ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Partenaire, ObjectId = ObjectId, ClassementId = id ?? this.SelectedClassement?.Id, IsLink = false, DocumentType = GedDocumentType.Fichier };
                     var result = AsyncHelpers.RunSync(() => documentClient.InsertFileAsync(dto));
                     if (id != null)
                     {
@@ -459,7 +459,7 @@ namespace Solmeto.Sav.View
                 {
                     string TempName = Path.GetTempFileName() + ".msg";
                     string TempFile = Path.Combine(Path.GetTempPath(), TempName);
-                    var dto = new FileToAddDto { FileName = Solmeto.Core.StringExtensions.CleanPath(mail.Subject, '_') + ".msg", Path = Solmeto.Core.StringExtensions.CleanPath(TempFile, '_'), ContentType = ".msg", IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Client, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, DocumentType = GedDocumentType.Fichier };
+                    var dto = new FileToAddDto { FileName = Solmeto.Core.StringExtensions.CleanPath(mail.Subject, '_') + ".msg", Path = Solmeto.Core.StringExtensions.CleanPath(TempFile, '_'), ContentType = ".msg", IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Partenaire, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, DocumentType = GedDocumentType.Fichier };
                     if (!Keyboard.IsKeyDown(Key.F9))
                     {
                         mail.Save(TempFile);

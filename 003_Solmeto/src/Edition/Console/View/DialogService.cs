@@ -1,6 +1,5 @@
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Core;
-using DevExpress.XtraSpreadsheet;
 using Solmeto.Api;
 using Solmeto.Edition.Console.ViewModel;
 using Solmeto.Sav.Presentation;

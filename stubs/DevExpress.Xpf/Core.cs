@@ -1,0 +1,54 @@
+// Stand-in for DevExpress.Xpf.Core: only the members this program calls.
+using System.Collections;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace DevExpress.Xpf.Core
+{
+    public class ThemedWindow : Window
+    {
+        public bool ShowIcon { get; set; } = true;
+    }
+
+    public class DXWindow : Window
+    {
+    }
+
+    public class DXTabControl : TabControl
+    {
+    }
+
+    public class DXTabItem : TabItem
+    {
+    }
+
+    /// <summary>Base of the grid's record drag events (TableView).</summary>
+    public abstract class RecordDragEventArgsBase : EventArgs
+    {
+        public bool Handled { get; set; }
+    }
+
+    public class StartRecordDragEventArgs : RecordDragEventArgsBase
+    {
+        public IDataObject Data { get; } = new DataObject();
+        public IEnumerable Records { get; init; } = Array.Empty<object>();
+    }
+
+    public class DragRecordOverEventArgs : RecordDragEventArgsBase
+    {
+        public DragDropEffects Effects { get; set; }
+    }
+
+    public class DropRecordEventArgs : RecordDragEventArgsBase
+    {
+    }
+
+    public class CompleteRecordDragDropEventArgs : RecordDragEventArgsBase
+    {
+    }
+
+    public delegate void StartRecordDragEventHandler(object sender, StartRecordDragEventArgs e);
+    public delegate void DragRecordOverEventHandler(object sender, DragRecordOverEventArgs e);
+    public delegate void DropRecordEventHandler(object sender, DropRecordEventArgs e);
+    public delegate void CompleteRecordDragDropEventHandler(object sender, CompleteRecordDragDropEventArgs e);
+}
