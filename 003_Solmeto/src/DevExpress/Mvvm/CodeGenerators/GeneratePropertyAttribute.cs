@@ -11,4 +11,9 @@ namespace DevExpress.Mvvm.CodeGenerators {
         public string OnChangingMethod { get; set; }
         public AccessModifier SetterAccessModifier { get; set; }
     }
+
+    /// <summary>
+    /// Access of a generated setter; Public, the default, leaves the setter as public as the property.
+    /// </summary>
+    enum AccessModifier { Public, Private }
 }
