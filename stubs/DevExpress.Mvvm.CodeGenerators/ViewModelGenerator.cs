@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress view-model source generator: only what this program uses.
 // For each class marked [GenerateViewModel] it writes, in a partial part of that class, a property
 // per [GenerateProperty] field and a command per [GenerateCommand] method, skipping every member
-// that the class or one of its bases already declares.
+// that the class already declares; one that hides a member of a base is marked new.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -43,9 +43,10 @@ namespace DevExpress.Mvvm.CodeGenerators
             hintName += ".g.cs";
 
             var taken = new HashSet<string>(type.GetMembers().Select(m => m.Name));
+            var inherited = new HashSet<string>();
             for (var b = type.BaseType; b != null; b = b.BaseType)
             {
-                taken.UnionWith(b.GetMembers().Where(m => compilation.IsSymbolAccessibleWithin(m, type)).Select(m => m.Name));
+                inherited.UnionWith(b.GetMembers().Where(m => compilation.IsSymbolAccessibleWithin(m, type)).Select(m => m.Name));
             }
             var interfaces = new List<string>();
             var body = new StringBuilder();
@@ -74,12 +75,12 @@ namespace DevExpress.Mvvm.CodeGenerators
                 foreach (var field in fields)
                 {
                     if (raise != null)
-                        WriteProperty(type, compilation, field, raise, taken, body);
+                        WriteProperty(type, compilation, field, raise, taken, inherited, body);
                 }
             }
             foreach (var method in type.GetMembers().OfType<IMethodSymbol>().Where(m => HasAttribute(m, "GenerateCommandAttribute")))
             {
-                WriteCommand(type, compilation, method, taken, body);
+                WriteCommand(type, compilation, method, taken, inherited, body);
             }
             if (body.Length == 0 && interfaces.Count == 0)
             {
@@ -163,7 +164,7 @@ namespace DevExpress.Mvvm.CodeGenerators
         }
 
         private static void WriteProperty(INamedTypeSymbol type, Compilation compilation, IFieldSymbol field, string raise,
-            HashSet<string> taken, StringBuilder body)
+            HashSet<string> taken, HashSet<string> inherited, StringBuilder body)
         {
             var name = field.Name.StartsWith("m_") ? field.Name.Substring(2) : field.Name.TrimStart('_');
             name = name.Length == 0 ? name : char.ToUpperInvariant(name[0]) + name.Substring(1);
@@ -196,7 +197,7 @@ namespace DevExpress.Mvvm.CodeGenerators
             var changed = FindCallback(type, compilation, field, onChanged ?? $"On{name}Changed", onChanged != null, body);
             var changing = onChanging == null ? null : FindCallback(type, compilation, field, onChanging, true, body);
 
-            body.AppendLine($"    public {(isVirtual ? "virtual " : "")}{fieldType} {name}");
+            body.AppendLine($"    public {(inherited.Contains(name) ? "new " : "")}{(isVirtual ? "virtual " : "")}{fieldType} {name}");
             body.AppendLine("    {");
             body.AppendLine($"        get => this.{field.Name};");
             body.AppendLine($"        {SetterKeyword(setter)}set");
@@ -234,7 +235,7 @@ namespace DevExpress.Mvvm.CodeGenerators
         }
 
         private static void WriteCommand(INamedTypeSymbol type, Compilation compilation, IMethodSymbol method,
-            HashSet<string> taken, StringBuilder body)
+            HashSet<string> taken, HashSet<string> inherited, StringBuilder body)
         {
             string? name = null, canName = null;
             foreach (var option in GetAttribute(method, "GenerateCommandAttribute").NamedArguments)
@@ -288,7 +289,7 @@ namespace DevExpress.Mvvm.CodeGenerators
                     fieldName = "_" + fieldName;
                 body.AppendLine($"    private {commandType}? {fieldName};");
             }
-            body.AppendLine($"    public {commandType} {name} => this.{fieldName} ??= new {commandType}({arguments});");
+            body.AppendLine($"    public {(inherited.Contains(name) ? "new " : "")}{commandType} {name} => this.{fieldName} ??= new {commandType}({arguments});");
         }
 
         /// <summary>

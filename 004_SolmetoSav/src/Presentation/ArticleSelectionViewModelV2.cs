@@ -1,13 +1,11 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Utils.About;
 using Solmeto.Api;
 using Solmeto.Core;
 using Solmeto.Infrastructure;
 using Solmeto.Resources;
 using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.ViewModel.Modele;
-using Solmeto.Sav.ViewModal;
 using Solmeto.Security.Interfaces;
 using System;
 using System.Collections;

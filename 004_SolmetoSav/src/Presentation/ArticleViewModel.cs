@@ -2,9 +2,7 @@ using DevExpress.Mvvm;
 using Solmeto.Api;
 using Solmeto.Core;
 using Solmeto.Infrastructure;
-using Solmeto.Sav.Components.Modele;
 using Solmeto.Sav.Interfaces;
-using Solmeto.Sav.ViewModel.Interfaces;
 using Solmeto.Sav.ViewModel.Modele;
 using Solmeto.Security.Interfaces;
 using System;
@@ -165,7 +163,7 @@ namespace Solmeto.Sav.Presentation
 		{
 			// The equipment list is reloaded after the creation dialog returns, so the new item
 			// shows up.
-			dialogService.CreerParc(modeleId: Item.Id);
+			dialogService.CreerParc(null, Item.Id);
 			Task.WhenAll(LoadParcs(Item.Id));
 		}
 		public bool CanCreateMateriel()
@@ -179,7 +177,7 @@ namespace Solmeto.Sav.Presentation
 			// The picker also offers variants. The chosen product becomes a component owned by
 			// this article (ObjectId as a string, type ArticleModele) in the session's current
 			// company.
-			var composant = dialogService.SelectArticle(hideVariantes: false);
+			var composant = dialogService.SelectArticle(inclureVariante: true);
 			if (composant != null)
 			{
 				var tempComposant = new ComposantToCreateDto
@@ -187,7 +185,7 @@ namespace Solmeto.Sav.Presentation
 					ArticleId = composant.Id,
 					Description = composant.Intitule,
 					ObjectId = this.Item.Id.ToString(),
-					ObjectType = Api.ObjectType.ArticleModele,
+					ObjectType = Api.ObjectType.Article,
 					SocieteId = Session.Current.CurrentSocieteId
 				};
 				// Result blocks until the server has created the component. The returned item,
@@ -224,7 +222,7 @@ namespace Solmeto.Sav.Presentation
 		[GenerateCommand]
 		private void CreateVariante()
 		{
-			dialogService.CreerProduit(modeleId: Item.Id);
+			dialogService.CreerProduit(null, Item.Id);
 		}
 
 		public ObservableCollection<ComposantDto> Composants { get; set; }

@@ -77,7 +77,7 @@ namespace Solmeto.Sav.Presentation
             SelectedModeles.Remove(o as ArticleSelectionDto);
         }
 
-        private bool CanRemoveModel(object o)
+        private bool CanRemoveModele(object o)
         {
             return o != null;
         }
@@ -134,7 +134,7 @@ namespace Solmeto.Sav.Presentation
 
         private async Task LoadEtapes()
         {
-            var etapes = await fluxClient.GetEtapesByObjectTypeAsync(ObjectType._2);
+            var etapes = await fluxClient.GetEtapesByObjectTypeAsync(ObjectType.Partenaire);
             // Sorted by the event type label so the step picker lists them in a stable order.
             Etapes = etapes.OrderBy(e => e.EvenementTypeIntitule);
         }
@@ -176,11 +176,11 @@ namespace Solmeto.Sav.Presentation
             // dialog but still refreshes the list.
             if (this.SelectedItems.Count() == 1)
             {
-                dialogService.SelectFlux(ObjectType._2, this.SelectedItems.First()?.Id.ToString());
+                dialogService.SelectFlux(ObjectType.Partenaire, this.SelectedItems.First()?.Id.ToString());
             }
             else if (this.SelectedItems.Count() > 1)
             {
-                dialogService.SelectFlux(ObjectType._2, this.SelectedItems.Select(d => d.Id.ToString()).ToArray());
+                dialogService.SelectFlux(ObjectType.Partenaire, this.SelectedItems.Select(d => d.Id.ToString()).ToArray());
             }
             // Re-runs the search after the flux dialog closes so the list shows the new steps. The
             // result is discarded here; this call is only useful if the base class or the search

@@ -103,11 +103,11 @@ namespace Solmeto.Sav.Presentation
             // selection sends nothing but still refreshes.
             if(SelectedItems.Count() == 1)
             {
-                dialogService.SelectFlux(ObjectType.Client, SelectedItems.First()?.Id.ToString());
+                dialogService.SelectFlux(ObjectType.Partenaire, SelectedItems.First()?.Id.ToString());
             } 
             else if(SelectedItems.Count() > 1)
             {
-                dialogService.SelectFlux(ObjectType.Client, SelectedItems.Select(d => d.Id.ToString()).ToArray());
+                dialogService.SelectFlux(ObjectType.Partenaire, SelectedItems.Select(d => d.Id.ToString()).ToArray());
             }
             // Reloads the list after the workflow dialog closes, whatever the user chose in it.
             Refresh();
@@ -115,7 +115,7 @@ namespace Solmeto.Sav.Presentation
 
         private async Task LoadEtapes()
         {
-            Etapes = await fluxClient.GetEtapesByObjectTypeAsync(ObjectType.Client);
+            Etapes = await fluxClient.GetEtapesByObjectTypeAsync(ObjectType.Partenaire);
         }
 
         /// <summary>

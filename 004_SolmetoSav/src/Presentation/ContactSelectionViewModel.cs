@@ -1,12 +1,10 @@
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Xpf.Core;
 using Solmeto.Api;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Net.Mail;
 using Solmeto.Core;
-using Solmeto.Sav.Data;
 using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.ViewModel;
 using System.Threading.Tasks;
@@ -57,7 +55,7 @@ namespace Solmeto.Sav.Presentation
                 // limited to that one customer.
                 filter.ObjetLies = new List<LxObject>
                 {
-                    new LxObject{ObjectId = ClientId.Value.ToString(), ObjectType = ObjectType.Client}
+                    new LxObject{ObjectId = ClientId.Value.ToString(), ObjectType = ObjectType.Partenaire}
                 };
             }
             Items = await contactsClient.RechercherAsync(filter);

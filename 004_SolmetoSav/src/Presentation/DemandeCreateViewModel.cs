@@ -4,15 +4,12 @@ using System.Linq;
 using System.Threading.Tasks;
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.POCO;
 using Solmeto.Api;
 using Solmeto.Security.Interfaces;
-using Solmeto.Sav.Common.Utils;
 using Solmeto.Sav.ViewModel.Modele;
 using MsgReader.Outlook;
 using System.ComponentModel.DataAnnotations;
 using Solmeto.Core;
-using Solmeto.Core.Enums;
 using Solmeto.Sav.Interfaces;
 
 namespace Solmeto.Sav.Presentation;
@@ -308,7 +305,7 @@ public partial class DemandeCreateViewModel : SolmetoViewModelBase
         NomDossier = null;
         CreateDossier = false;
         Attachements = attachments?.OfType<Storage.Attachment>().ToList();
-        Priorite = priorite ?? Priorite.Normal;
+        Priorite = priorite ?? Priorite.Normale;
 
         // These loads run at the same time, and each one writes only its own properties.
         // LoadMateriel can also set Client and Article, so when both a client id and an equipment
@@ -444,8 +441,8 @@ public partial class DemandeCreateViewModel : SolmetoViewModelBase
         // the current company is listed. Both lists are sorted by Intitule.
         if (PortefeuilleId.HasValue)
         {
-            var res = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Equipe,
-                PortefeuilleId.ToString(), RoleTypes.Equipe);
+            var res = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille,
+                PortefeuilleId.ToString(), RoleTypes.EquipierSav);
             Users = res.OrderBy(u => u.Intitule);
         }
         else

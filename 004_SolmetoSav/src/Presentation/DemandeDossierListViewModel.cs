@@ -1,6 +1,5 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Xpf.Controls;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
@@ -43,7 +42,7 @@ namespace Solmeto.Sav.Presentation
                 // portfolio.
                 if (selectedPortefeuilles == null || SelectedPortefeuilles.Count == 0)
                 {
-                    users.AddRange(await utilisateurRelationClient.GetPourObjetAsync(ObjectType.SocieteAmSav, Session.Current.CurrentSocieteId.ToString()));
+                    users.AddRange(await utilisateurRelationClient.GetPourObjetAsync(ObjectType.Societe, Session.Current.CurrentSocieteId.ToString()));
                 }
                 else
                 {
@@ -119,7 +118,7 @@ namespace Solmeto.Sav.Presentation
             // Defaults are set before the saved file is read. A saved selection overrides them,
             // and they remain when there is no file or loading fails.
             this.SelectedFluxStatut = new();
-            this.SelectedFluxStatut.AddRange(new List<FluxStatut> { FluxStatut.Started, FluxStatut.Stopped, FluxStatut.Finished });
+            this.SelectedFluxStatut.AddRange(new List<FluxStatut> { FluxStatut.EnCours, FluxStatut.EnAttente, FluxStatut.Fini });
             // The id is stored as an object because the multi-select bindings use List<object>.
             // Only int entries survive saving.
             this.SelectedUsers = new List<object> { Session.Current.CurrentUserId };

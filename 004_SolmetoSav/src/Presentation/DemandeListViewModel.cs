@@ -1,14 +1,11 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.DataAnnotations;
-using DevExpress.Mvvm.POCO;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
 using Solmeto.Infrastructure;
 using Solmeto.Resources;
 using Solmeto.Sav.Interfaces;
-using Solmeto.Sav.PlugIns.ContactPlugIn;
 using Solmeto.Sav.Presentation;
 using Solmeto.Security.Interfaces;
 using System.Xml;
@@ -17,7 +14,7 @@ using System.Xml.Serialization;
 namespace Solmeto.Sav.Presentation
 {
     [GenerateViewModel]
-    public class DemandeListViewModel
+    public partial class DemandeListViewModel
        : SolmetoListViewModelBase<DemandeResultDto>
     {
         #region Fields
@@ -111,7 +108,7 @@ namespace Solmeto.Sav.Presentation
 
 			// Default statuses hide finished requests: only in-progress, not-started and no-step
 			// requests are listed.
-			SelectedFluxStatut.AddRange(new List<FluxStatut> { FluxStatut.EnCours, FluxStatut.NonDebute, FluxStatut.PasDEtape });
+			SelectedFluxStatut.AddRange(new List<FluxStatut> { FluxStatut.EnCours, FluxStatut.Nouveau, FluxStatut.PasDEtape });
 
             // The default filter shows the current user's requests, which overrides nothing until
             // LoadLayout replaces it with saved filters.
@@ -130,14 +127,14 @@ namespace Solmeto.Sav.Presentation
 				// instead of an empty list.
 				if (selectedPortefeuilles == null || SelectedPortefeuilles.Count == 0)
 				{
-					users.AddRange(await utilisateurRelationClient.GetPourObjetAsync(ObjectType.None, Session.Current.CurrentSocieteId.ToString()));
+					users.AddRange(await utilisateurRelationClient.GetPourObjetAsync(ObjectType.Societe, Session.Current.CurrentSocieteId.ToString()));
 				}
 				else
 				{
 					// Only int entries are used; any other value in the selection is ignored.
 					foreach (var portefeuille in SelectedPortefeuilles.OfType<int>())
 					{
-						var list = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille, portefeuille.ToString(), RoleTypes.PortefeuilleUtilisateur);
+						var list = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille, portefeuille.ToString(), RoleTypes.EquipierSav);
 						// A user belonging to several selected teams is added once, keyed on Id.
 						users.AddRange(list.Where(u => !users.Any(ur => u.Id == ur.Id)));
 					}
@@ -357,7 +354,7 @@ namespace Solmeto.Sav.Presentation
         public async Task Create(int? id)
         {
             // A null result means the dialog created nothing, so the list is not reloaded.
-            if(dialogService.CreerDemande(null, null, null, id: id) != null)
+            if(dialogService.CreerDemande(null, null, null, demandeTypeId: id) != null)
 			{
 				await Refresh();
 			}

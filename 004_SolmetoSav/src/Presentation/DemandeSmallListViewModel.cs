@@ -19,7 +19,6 @@ using MsgReader.Outlook;
 
 using Solmeto.Api;
 using Solmeto.Core;
-using Solmeto.Core.Infrastructure;
 using Solmeto.Core.Log;
 
 using Solmeto.Infrastructure;
@@ -104,7 +103,7 @@ namespace Solmeto.Sav.Presentation
                     foreach (int portefeuille in selectedPortefeuilles.OfType<int>())
                     {
                         var list = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(
-                            ObjectType.Equipe, portefeuille.ToString(), RoleTypes.Operateur);
+                            ObjectType.Portefeuille, portefeuille.ToString(), RoleTypes.Operateur);
                         // Users who belong to several selected teams would otherwise appear more
                         // than once. The check compares each candidate only against users already
                         // collected from earlier teams.
@@ -138,7 +137,7 @@ namespace Solmeto.Sav.Presentation
             // The default status filter keeps only requests in progress, suspended or waiting.
             SelectedFluxStatut = new List<FluxStatut>();
             SelectedTypes = new List<object>();
-            SelectedFluxStatut.AddRange(new List<FluxStatut>() { FluxStatut.EnCours, FluxStatut.Suspendu, FluxStatut.EnAttente });
+            SelectedFluxStatut.AddRange(new List<FluxStatut>() { FluxStatut.EnCours, FluxStatut.EnAttente, FluxStatut.EnAttente });
 
             // By default the screen shows only the current user's requests. When no saved filter
             // file exists, LoadLayout keeps this user filter and also restricts the list to the
@@ -405,7 +404,7 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         public void Create(int? id)
         {
-            var result = dialogService.CreerDemande(null, null, null, null, null, Priorite.Normal, id, null);
+            var result = dialogService.CreerDemande(null, null, null, null, null, Priorite.Normale, id, null);
             if (result != null)
             {
                 Refresh();

@@ -9,7 +9,6 @@ using Solmeto.Sav.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using SolmetoView.Style.Presentation.Utils;
 
 namespace Solmeto.Sav.Presentation
 {
@@ -138,7 +137,7 @@ namespace Solmeto.Sav.Presentation
         private async void Refresh()
         {
             var datas = await demandeTypesClient.GetAllAsync();
-            Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.DemandeType);
+            Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Demande);
             // Items gets a new collection rather than being refilled, so the generated property
             // raises a change notification and bound views pick up the new list.
             Items = new ObservableCollection<DemandeTypeDto>(datas);

@@ -1,6 +1,5 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.DataAnnotations;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
@@ -8,6 +7,7 @@ using Solmeto.Infrastructure;
 using Solmeto.Resources;
 using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.ViewModel;
+using Strings = Solmeto.Resources.Strings;
 using Solmeto.Sav.ViewModel.Modele;
 using Solmeto.Security.Interfaces;
 using System;
@@ -216,7 +216,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
                 dialogService.SelectFlux(ObjectType.Demande, Item.Id.ToString(), Item.FluxHistoriqueId);
             }
 
-            NavigationService.Navigate(nameof(DossierView), Item.DossierId, null);
+            NavigationService.Navigate("DossierView", Item.DossierId, null);
 
         }
     }
@@ -365,7 +365,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
     {
         if (Item != null && SelectedPortefeuilleId.HasValue)
         {
-            var u = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Equipe, SelectedPortefeuilleId.ToString(), RoleTypes.Technicien);
+            var u = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille, SelectedPortefeuilleId.ToString(), RoleTypes.Technicien);
             Users = u.OrderBy(u => u.Intitule);
         }
         else
@@ -390,7 +390,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
         // customer.
         if (!IsEditing && Item?.ArticleId != null)
         {
-            NavigationService.Navigate(nameof(ArticleView), Item?.ArticleId);
+            NavigationService.Navigate("ArticleView", Item?.ArticleId);
         }
         else
         {
@@ -434,7 +434,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
     {
         if (!IsEditing && Item?.MaterielId != null)
         {
-            NavigationService.Navigate(nameof(MaterielView), Item?.MaterielId);
+            NavigationService.Navigate("MaterielView", Item?.MaterielId);
         }
         else
         {
@@ -522,7 +522,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
     {
         if (intervention == null)
             throw new ArgumentNullException(nameof(intervention));
-        NavigationService.Navigate(nameof(InterventionView), intervention.Id);
+        NavigationService.Navigate("InterventionView", intervention.Id);
     }
 
     [GenerateCommand]
@@ -538,7 +538,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
     {
         if (!IsEditing && Item?.DossierId != null)
         {
-            NavigationService.Navigate(nameof(DossierView), Item?.DossierId);
+            NavigationService.Navigate("DossierView", Item?.DossierId);
         }
         else
         {
@@ -616,7 +616,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
     {
         if (!IsEditing && Item?.ClientId != null)
         {
-            NavigationService.Navigate(nameof(ClientView), Item?.ClientId);
+            NavigationService.Navigate("ClientView", Item?.ClientId);
         }
         else
         {

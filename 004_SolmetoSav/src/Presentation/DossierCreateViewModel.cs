@@ -278,8 +278,8 @@ public partial class DossierCreateViewModel : SolmetoViewModelBase, ISupportServ
             return;
         }
 
-        var users = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync (ObjectType.Equipe,
-            SelectedPortefeuille.ToString (), RoleTypes.Membre);
+        var users = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync (ObjectType.Portefeuille,
+            SelectedPortefeuille.ToString (), RoleTypes.EquipierSav);
 
         Users = users.OrderBy (u => u.Intitule);
     }

@@ -1,9 +1,7 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.POCO;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
-using Solmeto.Interfaces;
 using Solmeto.Resources;
 using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.ViewModel.Helpers;
@@ -14,7 +12,7 @@ using System.Threading.Tasks;
 namespace Solmeto.Sav.Presentation
 {
     [GenerateViewModel]
-    public class DossierListViewModel : SolmetoListViewModelBase<DossierResultDto>
+    public partial class DossierListViewModel : SolmetoListViewModelBase<DossierResultDto>
     {
         private readonly ILxDialogService dialogService;
         private readonly DossiersClient dossierClient;
@@ -61,7 +59,7 @@ namespace Solmeto.Sav.Presentation
                     // ids reach the service calls.
                     foreach (var portefeuille in selectedPortefeuilles.OfType<int>())
                     {
-                        var list = await this.utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Equipe, portefeuille.ToString(), RoleTypes.ChargéAffaire);
+                        var list = await this.utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille, portefeuille.ToString(), RoleTypes.Responsable);
                         // Skips users already added from an earlier team, since one staff member
                         // can be assigned in several teams.
                         users.AddRange(list.Where(u => !users.Any(ur => u.Id == ur.Id)));
@@ -104,7 +102,7 @@ namespace Solmeto.Sav.Presentation
 
             public SelectedData()
             {
-                this.SelectedFluxStatut = new() { FluxStatut.EnCours, FluxStatut.EnAttend, FluxStatut.EnRetard };
+                this.SelectedFluxStatut = new() { FluxStatut.EnCours, FluxStatut.EnAttente, FluxStatut.EnRetard };
                 this.Contient = true;
             }
         }

@@ -5,14 +5,13 @@ using DevExpress.Mvvm.CodeGenerators;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Core;
 using Solmeto.Resources;
-using Solmeto.Sav.Presentation.VM;
 using System;
 using System.Collections.Generic;
 
 namespace Solmeto.Sav.Presentation;
 
 [GenerateViewModel]
-public class DossierSelectionViewModel : SolmetoListViewModelBase<DossierResultDto>
+public partial class DossierSelectionViewModel : SolmetoListViewModelBase<DossierResultDto>
 {
     #region OUTPUT
 

@@ -1,6 +1,5 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.POCO;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
@@ -35,7 +34,7 @@ namespace Solmeto.Sav.Presentation
             {
                 // Defaults used when nothing was saved yet: active, pending and waiting files, and
                 // a contains-style search.
-                SelectedFluxStatut = new List<FluxStatut> { FluxStatut.Actif, FluxStatut.EnAttente, FluxStatut.Attente };
+                SelectedFluxStatut = new List<FluxStatut> { FluxStatut.EnCours, FluxStatut.EnAttente, FluxStatut.EnAttente };
                 Contient = true;
             }
 
@@ -80,7 +79,7 @@ namespace Solmeto.Sav.Presentation
                 {
                     foreach (int portefeuille in selectedPortefeuilles.OfType<int>())
                     {
-                        var list = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Equipe, portefeuille.ToString(), RoleTypes.Intervenant);
+                        var list = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille, portefeuille.ToString(), RoleTypes.Intervenant);
                         // A user who belongs to several selected teams is added once, by Id, so
                         // the assignee list shows no duplicates.
                         users.AddRange(list.Where(u => !users.Any(ur => u.Id == ur.Id)));

@@ -108,7 +108,7 @@ namespace Solmeto.Sav.Presentation
         private async void Refresh()
         {
             var result = await dossierTypesClient.GetDossierTypesAsync();
-            Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Affaire);
+            Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Dossier);
             // Assigning a new collection goes through the setter, which moves the change handler
             // onto it.
             Items = new ObservableCollection<DossierTypeDetailDto>(result);

@@ -1,6 +1,5 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Xpf.Controls;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
@@ -9,7 +8,6 @@ using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.Presentation;
 using Solmeto.Sav.ViewModel;
 using Solmeto.Sav.ViewModel.Modele;
-using Solmeto.Sav.ViewModel.Services;
 using Solmeto.Security.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -98,7 +96,7 @@ namespace Solmeto.Sav.Presentation
         {
             // This is the billed amount: delivery and invoice pieces are summed whether or not
             // they are closed. A delivery of 40 and an invoice of 60 give 100.
-            get => Pieces?.Where(p => p.Nature == PieceNature.Livraison || p.Nature == PieceNature.Facture)?.Sum(p => p.MontantHt);
+            get => Pieces?.Where(p => p.Nature == PieceNature.BonDeLivraison || p.Nature == PieceNature.Facture)?.Sum(p => p.MontantHt);
             set
             {
             }
@@ -266,7 +264,7 @@ namespace Solmeto.Sav.Presentation
                 TreeViewItem.Add(new DossierTreeViewItem()
                 {
                     Code = res.Code,
-                    Type = ObjectType.Intervention,
+                    Type = ObjectType.Activite,
                     Date = res.DateOperation,
                     Description = res.Description,
                     Id = res.Id,
@@ -348,7 +346,7 @@ namespace Solmeto.Sav.Presentation
             // A new budget line attaches to the period with the latest start date. Last throws
             // when there are no periods.
             var periode = Periodes.OrderBy(p => p.DateDebut).Last();
-            var article = dialogService.SelectArticle(isService: true);
+            var article = dialogService.SelectArticle();
             if (article is not null)
             {
                 // ZIndex puts the new line after the existing ones: with 3 budgets it gets 4.
@@ -425,7 +423,7 @@ namespace Solmeto.Sav.Presentation
         {
             // An intervention needs a loaded case that is not being edited and is not closed. A
             // case with no status counts as open.
-            return Item is not null && !IsEditing && (!Item.Statut.HasValue || Item.Statut.Value != FluxStatut.Cloture);
+            return Item is not null && !IsEditing && (!Item.Statut.HasValue || Item.Statut.Value != FluxStatut.Fini);
         }
 
         [GenerateCommand]
@@ -528,7 +526,7 @@ namespace Solmeto.Sav.Presentation
                 var intervention = new DossierTreeViewItem
                 {
                     Code = i.Code,
-                    Type = ObjectType.Intervention,
+                    Type = ObjectType.Activite,
                     Date = i.DateOperation,
                     Description = i.Intitule,
                     Id = i.Id,
@@ -550,7 +548,7 @@ namespace Solmeto.Sav.Presentation
             var intervention = new DossierTreeViewItem
             {
                 Code = i.Code,
-                Type = ObjectType.Intervention,
+                Type = ObjectType.Activite,
                 TypeActivite = i.ActiviteTypeIntitule,
                 Date = i.DateOperation,
                 Description = i.Intitule,
@@ -672,7 +670,7 @@ namespace Solmeto.Sav.Presentation
         private void AddDossierParc()
         {
             // Parcs are chosen for the case's customer, or with no customer when none is set.
-            int? parc = dialogService.SelectParc(Item?.ClientId, mes_parcs: true);
+            int? parc = dialogService.SelectParc(Item?.ClientId);
             if (parc is not null)
             {
                 Task task = Task.Run(async () =>
@@ -750,19 +748,19 @@ namespace Solmeto.Sav.Presentation
                 case ObjectType.Societe:
                     viewUri = "SocieteView";
                     break;
-                case ObjectType.Client:
+                case ObjectType.Partenaire:
                     viewUri = "ClientView";
                     break;
                 case ObjectType.Site:
                     viewUri = "SiteView";
                     break;
-                case ObjectType.Parc:
+                case ObjectType.Materiel:
                     viewUri = "MaterielView";
                     break;
                 case ObjectType.Article:
                     viewUri = "ArticleView";
                     break;
-                case ObjectType.Intervention:
+                case ObjectType.Activite:
                     viewUri = "InterventionView";
                     break;
                 case ObjectType.Dossier:
@@ -771,7 +769,7 @@ namespace Solmeto.Sav.Presentation
                 case ObjectType.Demande:
                     viewUri = "DemandeView";
                     break;
-                case ObjectType.Commande:
+                case ObjectType.BonCommande:
                     // Orders have no view to open.
                     throw new Exception($"Impossible de naviguer vers l'objet {item.Type} d'id {item.Id}");
                 // Any type without a view raises the same error.
@@ -827,9 +825,9 @@ namespace Solmeto.Sav.Presentation
             result.Open();
         }
 
-        bool CanPreviewPiece(Guid? guid)
+        bool CanPreviewPiece(long? id)
         {
-            return guid.HasValue && guid.Value != Guid.Empty;
+            return id.HasValue;
         }
 
         public override async Task<DossierDetailDto> LoadItemAsync(object parameter)

@@ -8,6 +8,7 @@ using Solmeto.Infrastructure;
 using Solmeto.Resources;
 using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.ViewModel;
+using Strings = Solmeto.Resources.Strings;
 using Solmeto.Sav.ViewModel.Helpers;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -70,7 +71,7 @@ namespace Solmeto.Sav.Presentation
 				{
 					foreach (var portefeuille in SelectedPortefeuilles.OfType<int>())
 					{
-						var list = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Equipe, portefeuille.ToString(), RoleTypes.Technicien);
+						var list = await utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille, portefeuille.ToString(), RoleTypes.Technicien);
 						// A technician can belong to several selected teams, so users already
 						// collected are skipped by Id to keep each person once.
 						users.AddRange(list.Where(u => !users.Any(ur => u.Id == ur.Id)));
@@ -222,7 +223,7 @@ namespace Solmeto.Sav.Presentation
 				Refresh();
 			}
 		}
-		private bool CanDupliquerActivite(Guid? id)
+		private bool CanDupliquerActivite(long? id)
 		{
 			return id.HasValue;
 		}

@@ -3,13 +3,11 @@ using DevExpress.Mvvm.CodeGenerators;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
-using Solmeto.Core.Extensions;
 using Solmeto.Core.Log;
 using Solmeto.Core.Net;
 using Solmeto.Infrastructure;
 using Solmeto.Resources;
 using Solmeto.Sav.Interfaces;
-using Solmeto.Sav.Presentation.Extensions;
 using Solmeto.Sav.ViewModel;
 using Solmeto.Sav.ViewModel.Modele;
 using Solmeto.Security.Interfaces;
@@ -26,7 +24,7 @@ using System.Windows;
 namespace Solmeto.Sav.Presentation
 {
     [GenerateViewModel]
-    public class InterventionViewModel : SolmetoViewModelBaseApi<Api.ActiviteEditableDto>
+    public partial class InterventionViewModel : SolmetoViewModelBaseApi<Api.ActiviteEditableDto>
     {
         private readonly ISecurityManager securityManager;
         private readonly ILxDialogService dialogService;
@@ -987,7 +985,7 @@ namespace Solmeto.Sav.Presentation
             }
             else
             {
-                Users = AsyncHelpers.RunSync(() => utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Equipe, Item.EquipeId.ToString(), RoleTypes.Technicien))
+                Users = AsyncHelpers.RunSync(() => utilisateurRelationClient.GetPourObjetEtRoleTypeAsync(ObjectType.Portefeuille, Item.EquipeId.ToString(), RoleTypes.Technicien))
                     .OrderBy(u => u.Intitule);
             }
         }

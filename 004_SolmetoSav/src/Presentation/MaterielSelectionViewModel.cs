@@ -3,7 +3,6 @@ using DevExpress.Mvvm.CodeGenerators;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Sav.Interfaces;
-using Solmeto.Sav.ViewModel.Common;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

@@ -1,17 +1,12 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.UI;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
 using Solmeto.Core.Log;
-using Solmeto.Ig.Rapport;
-using Solmeto.Ig.ViewModel;
 using Solmeto.Infrastructure;
 using Solmeto.Sav.Interfaces;
-using Solmeto.Sav.Presentation.Common;
 using Solmeto.Sav.ViewModel;
-using Solmeto.Sav.ViewModel.Filtre;
 using Solmeto.Sav.ViewModel.Modele;
 using Solmeto.Security.Interfaces;
 using System;
@@ -20,12 +15,11 @@ using System.Collections.ObjectModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Threading.Tasks;
-using XAct;
 
 namespace Solmeto.Sav.Presentation
 {
     [GenerateViewModel]
-    public class MaterielViewModel : SolmetoViewModelBaseApi<ParcDto>
+    public partial class MaterielViewModel : SolmetoViewModelBaseApi<ParcDto>
     {
         private readonly IMessageService messageService;
         private readonly ILxDialogService dialogService;
@@ -223,14 +217,14 @@ namespace Solmeto.Sav.Presentation
         public void AddComposant()
         {
             // A null return means the user cancelled, and nothing is created.
-            var articleSelectionne = dialogService.SelectArticle(modal: false);
+            var articleSelectionne = dialogService.SelectArticle();
 
             if (articleSelectionne is not null)
             {
                 ComposantToCreateDto composant = new ComposantToCreateDto
                 {
                     ArticleId = articleSelectionne.Id,
-                    ObjectType = ObjectType.Parc,
+                    ObjectType = ObjectType.Materiel,
                     ObjectId = Item.Id.ToString(),
                     Description = articleSelectionne.Intitule,
                     SocieteId = Session.Current.CurrentSocieteId
@@ -380,7 +374,7 @@ namespace Solmeto.Sav.Presentation
 
         private bool CanLoadClientSites()
         {
-            return ProprietaireActuel is { Id: not null } && IsEditing;
+            return ProprietaireActuel is not null && IsEditing;
         }
 
         [GenerateCommand]
@@ -398,7 +392,7 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         private async Task LoadClientSites()
         {
-            if (ProprietaireActuel is { Id: not null })
+            if (ProprietaireActuel is not null)
             {
                 Sites = (await sitesClient.GetByPartenaireIdAsync(ProprietaireActuel.Id)).ToList();
                 // The extra "Aucun" entry with Id -1 lets the user pick no site; Save turns -1

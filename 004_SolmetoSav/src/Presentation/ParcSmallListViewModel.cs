@@ -178,12 +178,12 @@ namespace Solmeto.Sav.Presentation
 
         private async Task LoadFlux()
         {
-            ListeFlux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Parc);
+            ListeFlux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Materiel);
         }
 
         private async Task LoadEtapes()
         {
-            Etapes = await fluxClient.GetEtapesByObjectTypeAsync(ObjectType.Parc);
+            Etapes = await fluxClient.GetEtapesByObjectTypeAsync(ObjectType.Materiel);
         }
 
         public override string ToString() => "Liste des parcs";
@@ -214,11 +214,11 @@ namespace Solmeto.Sav.Presentation
             // SelectFlux.
             if (SelectedItems.Count() == 1)
             {
-                dialogService.SelectFlux(ObjectType.Parc, SelectedItems.First()?.Id.ToString());
+                dialogService.SelectFlux(ObjectType.Materiel, SelectedItems.First()?.Id.ToString());
             }
             else if(SelectedItems.Count() > 1)
             {
-                dialogService.SelectFlux(ObjectType.Parc, SelectedItems.Select(d => d.Id.ToString()).ToArray()); 
+                dialogService.SelectFlux(ObjectType.Materiel, SelectedItems.Select(d => d.Id.ToString()).ToArray()); 
             }
             // Reloads the list after the dialog so changed steps show, even when only null was
             // selected.

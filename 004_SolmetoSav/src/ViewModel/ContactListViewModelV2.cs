@@ -1,10 +1,10 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.POCO;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
 using Solmeto.Sav.Interfaces;
+using Solmeto.Sav.Presentation;
 using Solmeto.Sav.ViewModel.Modele;
 using System;
 using System.Collections;

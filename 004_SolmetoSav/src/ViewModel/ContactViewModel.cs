@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
 using Solmeto.Api;
-using Solmeto.Extensions;
 using Solmeto.Security.Interfaces;
 
 namespace Solmeto.Sav.ViewModel;

@@ -7,7 +7,7 @@ using DevExpress.Mvvm.CodeGenerators;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;
-using Solmeto.Core.Infrastructure.Notification;
+using Solmeto.Sav.Presentation;
 
 namespace Solmeto.Sav.ViewModel
 {
@@ -137,7 +137,7 @@ namespace Solmeto.Sav.ViewModel
             {
                 // A different step or workflow creates a new history entry; otherwise only the
                 // fields of the existing entry are updated.
-                if (_currentHistorique?.FluxEtapeId != SelectedEtapeId || _currentHistorique?.FluxId != SelectedTemplateId)
+                if (_currentHistorique?.FluxEtapeId != SelectedEtapeId || _currentHistorique?.FluxTemplateId != SelectedTemplateId)
                 {
                     var dto = new FluxUpdateDto()
                     {
@@ -215,7 +215,7 @@ namespace Solmeto.Sav.ViewModel
                 DateEtape = _currentHistorique.DateEtape;
                 DateLimite = _currentHistorique.DateLimite;
                 SelectedUtilisateurId = _currentHistorique.UserEtapeId;
-                SelectedTemplateId = _currentHistorique.FluxId;
+                SelectedTemplateId = _currentHistorique.FluxTemplateId;
                 SelectedEquipeId = _currentHistorique.EquipeId;
                 Intitule = _currentHistorique.Intitule;
                 Duree = _currentHistorique.NombreHeures;
@@ -247,7 +247,7 @@ namespace Solmeto.Sav.ViewModel
                     case ObjectType.Facture:
                         canCloture = true;
                         break;
-                    case ObjectType.CommandeEntete:
+                    case ObjectType.BonCommande:
                         canCloture = true;
                         break;
                 }
@@ -257,7 +257,7 @@ namespace Solmeto.Sav.ViewModel
                     // Blocks until the steps arrive; if this fails, EtapeList keeps its earlier
                     // value.
                     var list = AsyncHelpers.RunSync<ICollection<FluxEtapeDto>>(() => fluxClient.GetEtapesByFluxIdAsync(selectedTemplateId!.Value));
-                    EtapeList = list.Where(e => canCloture || e.EvenementTypeDefaultStatut != FluxStatut.Closed);
+                    EtapeList = list.Where(e => canCloture || e.EvenementTypeDefaultStatut != FluxStatut.Fini);
                 }
                 catch (Exception ex)
                 {
@@ -287,7 +287,7 @@ namespace Solmeto.Sav.ViewModel
         /// </summary>
         public bool HasChanges =>
                         _currentHistorique?.FluxEtapeId != SelectedEtapeId ||
-                        _currentHistorique?.FluxId != SelectedTemplateId ||
+                        _currentHistorique?.FluxTemplateId != SelectedTemplateId ||
                         _currentHistorique?.DateLimite != DateLimite ||
                         _currentHistorique?.NombreHeures != Duree ||
                         _currentHistorique?.UserEtapeId != SelectedUtilisateurId ||

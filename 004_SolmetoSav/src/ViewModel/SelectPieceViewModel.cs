@@ -1,7 +1,6 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
 using Solmeto.Api;
-using Solmeto.Common;
 using Solmeto.Core;
 using Solmeto.Sav.Interfaces;
 using System;

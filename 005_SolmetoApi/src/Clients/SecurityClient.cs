@@ -6,5 +6,7 @@ namespace Solmeto.Api
         public SecurityClient(System.Net.Http.HttpClient httpClient) : base(httpClient) { }
 
         public Task<ICollection<UserDto>> GetAllAsync(bool inclureInactifs) => SendAsync<ICollection<UserDto>>(new { inclureInactifs });
+
+        public Task<ICollection<ListeSocieteDto>> GetSocietesAsync() => SendAsync<ICollection<ListeSocieteDto>>(null);
     }
 }

@@ -1,6 +1,5 @@
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
-using DevExpress.Mvvm.POCO;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Core;

@@ -76,7 +76,9 @@ namespace Solmeto.Edition.Console.ViewModel
             // Save is started but not awaited, so the editor can open before the pending updates
             // reach the server.
             Save();
-            dialogService.ShowEditor(report.Id);
+            if (report.EditionGenerateurType == EditionGenerateurType.XtraDocumentMerge) dialogService.ShowMergeEditor(report.Id);
+            else if (report.EditionGenerateurType == EditionGenerateurType.SpreadSheetMerge) dialogService.ShowSpreadSheetEditor(report.Id);
+            else dialogService.ShowAttributeValues(report.Id);
 
         }
         bool CanDesign(EditionTemplateDto dto)
