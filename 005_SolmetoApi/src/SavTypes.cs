@@ -122,7 +122,14 @@ namespace Solmeto.Api
         public string Intitule { get; set; }
     }
 
-    public partial class ActiviteTypeDto { }
+    public partial class ActiviteTypeDto
+    {
+        [JsonProperty("id")]
+        public int Id { get; set; }
+
+        [JsonProperty("intitule")]
+        public string Intitule { get; set; }
+    }
 
     public partial class DossierTypeDto { }
 
@@ -402,6 +409,51 @@ namespace Solmeto.Api
         {
             PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
+    }
+
+    public partial class ActiviteCreateDto
+    {
+        [JsonProperty("societeId")]
+        public int SocieteId { get; set; }
+
+        [JsonProperty("activiteTypeId")]
+        public int ActiviteTypeId { get; set; }
+
+        [JsonProperty("dateOperation")]
+        public System.DateTimeOffset DateOperation { get; set; }
+
+        [JsonProperty("intitule")]
+        public string Intitule { get; set; }
+
+        [JsonProperty("notes")]
+        public string Notes { get; set; }
+
+        [JsonProperty("clientId")]
+        public int? ClientId { get; set; }
+
+        [JsonProperty("materielId")]
+        public int? MaterielId { get; set; }
+
+        [JsonProperty("dossierId")]
+        public int? DossierId { get; set; }
+
+        [JsonProperty("demandeId")]
+        public int? DemandeId { get; set; }
+
+        [JsonProperty("equipeId")]
+        public int? EquipeId { get; set; }
+
+        [JsonProperty("operateurId")]
+        public int? OperateurId { get; set; }
+
+        [JsonProperty("nomContact")]
+        public string NomContact { get; set; }
+
+        [JsonProperty("email")]
+        public string Email { get; set; }
+
+        [JsonProperty("telephone")]
+        public string Telephone { get; set; }
     }
 
     public partial class ActiviteFilterDto
@@ -869,15 +921,51 @@ namespace Solmeto.Api
         public int UtilisateurId { get; set; }
     }
 
-    public partial class StatistiquesActiviteDto { }
+    public partial class StatistiquesActiviteDto : StatistiquesDto { }
 
     public partial class StatistiquesActiviteFilterDto { }
 
-    public partial class StatistiquesDemandeDto { }
+    public partial class StatistiquesDemandeDto : StatistiquesDto { }
 
     public partial class StatistiquesDemandeFilterDto { }
 
-    public partial class StatistiquesDossierDto { }
+    public partial class StatistiquesDossierDto : StatistiquesDto { }
 
     public partial class StatistiquesDossierFilterDto { }
+
+    /// <summary>
+    /// What the three statistics routes count: all the records, then those at each status.
+    /// </summary>
+    public abstract class StatistiquesDto
+    {
+        [JsonProperty("total")]
+        public int Total { get; set; }
+
+        [JsonProperty("nouveau")]
+        public int Nouveau { get; set; }
+
+        [JsonProperty("enCours")]
+        public int EnCours { get; set; }
+
+        [JsonProperty("enAttente")]
+        public int EnAttente { get; set; }
+
+        [JsonProperty("enRetard")]
+        public int EnRetard { get; set; }
+
+        [JsonProperty("aValider")]
+        public int AValider { get; set; }
+
+        [JsonProperty("aFacturer")]
+        public int AFacturer { get; set; }
+
+        [JsonProperty("facturee")]
+        public int Facturee { get; set; }
+
+        [JsonProperty("fini")]
+        public int Fini { get; set; }
+
+        [JsonProperty("pasDEtape")]
+        public int PasDEtape { get; set; }
+    }
 }

@@ -13,7 +13,7 @@ using System.Threading.Tasks;
 namespace Solmeto.Sav.Presentation
 {
     /// <summary> 
-    /// The view model class for the DossierTypeListView view. 
+    /// The view model class for the DemandeTypeListView view. 
     /// </summary> 
     [GenerateViewModel]
     public partial class DemandeTypeListViewModel : SolmetoViewModelBase
@@ -42,7 +42,7 @@ namespace Solmeto.Sav.Presentation
         public DemandeTypeListViewModel(DemandeTypesClient demandeTypesClient, DossiersClient dossierClient, FluxClient fluxClient, ILxDialogService dialogService, IMessageService messageService)
         {
             Title = Strings.DemandeTypes;
-            MainUri = "DossierTypeListView";
+            MainUri = "DemandeTypeListView";
             Items = new();
             this.demandeTypesClient = demandeTypesClient;
             this.dossierClient = dossierClient;

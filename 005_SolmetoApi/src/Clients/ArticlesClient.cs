@@ -5,6 +5,8 @@ namespace Solmeto.Api
     {
         public ArticlesClient(System.Net.Http.HttpClient httpClient) : base(httpClient) { }
 
+        public Task<int> CreateAsync(ArticleDetailDto body) => SendBodyAsync<int>(null, body);
+
         public Task CreateOrUpdateAsync(ArticleForUpdateDto body) => SendBodyAsync(null, body);
 
         public Task<ArticleResultDto> GetByIdAsync(int id) => SendAsync<ArticleResultDto>(new { id });

@@ -5,6 +5,8 @@ namespace Solmeto.Api
     {
         public ClientsClient(System.Net.Http.HttpClient httpClient) : base(httpClient) { }
 
+        public Task<int> CreateAsync(ClientDetailDto body) => SendBodyAsync<int>(null, body);
+
         public Task<ClientResultDto> GetByIdAsync(int id) => SendAsync<ClientResultDto>(new { id });
 
         public Task<ClientDetailDto> GetDetailByIdAsync(int id) => SendAsync<ClientDetailDto>(new { id });
