@@ -471,6 +471,7 @@ namespace Solmeto.Sav.Presentation
         {
             DossierPeriodeDto periode = new DossierPeriodeDto();
             periode.DateDebut = DateTimeOffset.Now;
+            periode.DossierId = Item.Id;
             Task<DossierPeriodeDto> task = Task.Run(async () => await periodesClient.CreateAsync(periode));
             task.ConfigureAwait(false);
             // Result blocks until creation completes, and the returned period is the one added.

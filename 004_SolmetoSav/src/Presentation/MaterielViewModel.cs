@@ -292,6 +292,7 @@ namespace Solmeto.Sav.Presentation
                 if (piece != null)
                 {
                     Facture = piece;
+                    Item.FactureId = piece.Id;
                 }
             }
             else
@@ -687,7 +688,7 @@ namespace Solmeto.Sav.Presentation
             {
                 try
                 {
-                    return await this.dossierParcsClient.DeleteAsync(Item.Id, parc.Id);
+                    return await this.dossierParcsClient.DeleteAsync(parc.Id, Item.Id);
                 }
                 catch
                 {
