@@ -69,20 +69,39 @@ activiteDetailsApi.MapPost("Update", async (HttpRequest request) =>
 var activiteTypesApi = app.MapGroup("api/ActiviteTypes");
 activiteTypesApi.MapGet("GetAll", () => Json(s.ActiviteTypes));
 
-// Activites: no route creates one; the seed holds them
+// Activites: the seed holds the first ones; a new one gets the next id and a code, and starts not planned
 var activitesApi = app.MapGroup("api/Activites");
-activitesApi.MapGet("GetActiviteEditable", (long id) => Json(s.ActiviteEditable(s.Activite(id))));
-activitesApi.MapPost("GetActivites", async (HttpRequest request) =>
+Activite CreerActivite(ActiviteCreateDto dto)
 {
-    var f = await Corps<ActiviteFilterDto>(request);
-    return Json(s.Activites
-        .Where(a => Correspond(f.Pattern, f.Contient, a.Code, a.Intitule, a.Notes, s.Clients.FirstOrDefault(c => c.Id == a.ClientId)?.Intitule)
-            && (f.DateDebut == null || a.DateOperation >= f.DateDebut) && (f.DateFin == null || a.DateOperation <= f.DateFin)
-            && Dans(f.ClientIds, a.ClientId) && Dans(f.DemandeIds, a.DemandeId) && Dans(f.DossierIds, a.DossierId)
-            && Dans(f.ParcIds, a.MaterielId) && Dans(f.PortefeuilleIds, a.EquipeId) && Dans(f.Types, a.ActiviteTypeId)
-            && Dans(f.UserIds, a.OperateurId) && s.FiltreFlux(ObjectType.Activite, a.Id, f.FluxIds, f.FluxEtapeIds, f.Statuts))
-        .Select(s.ActiviteResult));
+    Trouve(s.ActiviteTypes, t => t.Id == dto.ActiviteTypeId, "Type d'activité", dto.ActiviteTypeId);
+    var activite = Map<Activite>(dto);
+    activite.Id = Suivant(s.Activites, a => (int)a.Id);
+    activite.Code = $"FI{activite.Id:00000}";
+    s.Activites.Add(activite);
+    return activite;
+}
+IEnumerable<Activite> FiltreActivites(ActiviteFilterDto f) => s.Activites
+    .Where(a => Correspond(f.Pattern, f.Contient, a.Code, a.Intitule, a.Notes, s.Clients.FirstOrDefault(c => c.Id == a.ClientId)?.Intitule)
+        && (f.DateDebut == null || a.DateOperation >= f.DateDebut) && (f.DateFin == null || a.DateOperation <= f.DateFin)
+        && Dans(f.ClientIds, a.ClientId) && Dans(f.DemandeIds, a.DemandeId) && Dans(f.DossierIds, a.DossierId)
+        && Dans(f.ParcIds, a.MaterielId) && Dans(f.PortefeuilleIds, a.EquipeId) && Dans(f.Types, a.ActiviteTypeId)
+        && Dans(f.UserIds, a.OperateurId) && s.FiltreFlux(ObjectType.Activite, a.Id, f.FluxIds, f.FluxEtapeIds, f.Statuts));
+activitesApi.MapPost("Create", async (HttpRequest request) => Json(CreerActivite(await Corps<ActiviteCreateDto>(request)).Id));
+activitesApi.MapPost("Dupliquer", async (long activiteParenteId, HttpRequest request) =>
+{
+    var dto = await Corps<ActiviteCreateDto>(request);
+    s.Activite(activiteParenteId);
+    var activite = CreerActivite(dto);
+    foreach (var ligne in s.ActiviteLignes.Where(l => l.ActiviteId == activiteParenteId).ToList())
+    {
+        var copie = Map<ActiviteLigne>(ligne);
+        copie.ActiviteId = activite.Id;
+        s.ActiviteLignes.Add(copie);
+    }
+    return Json(activite.Id);
 });
+activitesApi.MapGet("GetActiviteEditable", (long id) => Json(s.ActiviteEditable(s.Activite(id))));
+activitesApi.MapPost("GetActivites", async (HttpRequest request) => Json(FiltreActivites(await Corps<ActiviteFilterDto>(request)).Select(s.ActiviteResult)));
 activitesApi.MapGet("GetById", (long id) => Json(s.ActiviteCourte(s.Activite(id))));
 IEnumerable<string?> LignesActivite(Activite a) => new[]
 {
@@ -102,6 +121,7 @@ activitesApi.MapGet("GetPdfOrZipFile", ([FromQuery] long[] ids, OptionTelecharge
         ? Fichier(Zip(activites.Select(a => ($"FI_{a.Code}.pdf", Pdf(new[] { ($"Fiche d'intervention {a.Code}", LignesActivite(a)) })))), nom + ".zip")
         : Fichier(Pdf(activites.Select(a => ($"Fiche d'intervention {a.Code}", LignesActivite(a)))), nom + ".pdf");
 });
+activitesApi.MapPost("GetPlanning", async (HttpRequest request) => Json(FiltreActivites(await Corps<ActiviteFilterDto>(request)).Select(s.Planning)));
 activitesApi.MapPost("GetStatistiquesActivite", () => Json(Statistiques(s.Activites.Select(a => Statut(s.Etape(ObjectType.Activite, a.Id))))));
 activitesApi.MapPost("UpdateEditable", async (HttpRequest request) =>
 {
@@ -109,9 +129,33 @@ activitesApi.MapPost("UpdateEditable", async (HttpRequest request) =>
     Remplir(dto, s.Activite(dto.Id));
     return Results.Ok();
 });
+activitesApi.MapPost("UpdatePlanning", async (HttpRequest request) =>
+{
+    var dto = await Corps<SolmetoActiviteDto>(request);
+    var activite = s.Activite(dto.Id);
+    activite.DateDebut = dto.DateDebut;
+    activite.DateFin = dto.DateFin;
+    activite.RessourceId = dto.RessourceId;
+    activite.Intervenants = dto.Intervenants?.ToList();
+    activite.TypePlanification = dto.TypePlanification;
+    activite.Intitule = dto.Intitule;
+    return Results.Ok();
+});
 
-// Articles: the catalogue comes from the seed; CreateOrUpdate matches on CodeBo
+// Articles: the catalogue starts from the seed; Create adds an active article, CreateOrUpdate matches on CodeBo
 var articlesApi = app.MapGroup("api/Articles");
+articlesApi.MapPost("Create", async (HttpRequest request) =>
+{
+    var article = await Corps<Article>(request);
+    if (article.ArticleParentId != null)
+    {
+        s.Article(article.ArticleParentId.Value);
+    }
+    article.Id = Suivant(s.Articles, a => a.Id);
+    article.Actif = true;
+    s.Articles.Add(article);
+    return Json(article.Id);
+});
 articlesApi.MapPost("CreateOrUpdate", async (HttpRequest request) =>
 {
     var dto = await Corps<ArticleForUpdateDto>(request);
@@ -146,6 +190,19 @@ articlesApi.MapPost("SetSuiviSav", (int id, bool suiviSav) =>
     return Results.Ok();
 });
 
+// Caracteristiques: the characteristics and their types come from the seed; Update moves one to another type
+var caracteristiquesApi = app.MapGroup("api/Caracteristiques");
+caracteristiquesApi.MapGet("GetAll", () => Json(s.Caracteristiques));
+caracteristiquesApi.MapPost("Update", async (HttpRequest request) =>
+{
+    var dto = await Corps<CaracteristiqueDto>(request);
+    s.Caracteristiques[s.Caracteristiques.IndexOf(Trouve(s.Caracteristiques, c => c.Id == dto.Id, "Caractéristique", dto.Id))] = dto;
+    return Results.Ok();
+});
+
+var caracteristiqueTypesApi = app.MapGroup("api/CaracteristiqueTypes");
+caracteristiqueTypesApi.MapGet("GetAll", () => Json(s.CaracteristiqueTypes));
+
 // Classements: the classements and their details come from the seed
 var classementsApi = app.MapGroup("api/Classements");
 classementsApi.MapGet("GetClassementDetailByClassementId", (int classementId) =>
@@ -161,8 +218,15 @@ classementsApi.MapGet("GetClassementForObjectType", (ObjectType? objectType) =>
 var classificationSavApi = app.MapGroup("api/ClassificationSav");
 classificationSavApi.MapGet("GetAll", () => Json(s.Classifications));
 
-// Clients: no route creates one; the seed holds them
+// Clients: the seed holds the first ones; Create assigns the next id
 var clientsApi = app.MapGroup("api/Clients");
+clientsApi.MapPost("Create", async (HttpRequest request) =>
+{
+    var client = await Corps<ClientDetailDto>(request);
+    client.Id = Suivant(s.Clients, c => c.Id);
+    s.Clients.Add(client);
+    return Json(client.Id);
+});
 clientsApi.MapGet("GetById", (int id) => Json(s.ClientResult(s.Client(id))));
 clientsApi.MapGet("GetDetailById", (int id) => Json(s.Client(id)));
 clientsApi.MapPost("RechercherClient", async (HttpRequest request) =>
@@ -558,6 +622,7 @@ dossiersApi.MapPost("Update", async (HttpRequest request) =>
 // EditionTemplates: a template prints the records of its edition type's ObjectType
 var editionTemplatesApi = app.MapGroup("api/EditionTemplates");
 EditionTemplateDto Template(Guid id) => Trouve(s.EditionTemplates, t => t.Id == id, "Modèle", id);
+editionTemplatesApi.MapDelete("Delete", (Guid id) => Retire(s.EditionTemplates, Template(id)));
 editionTemplatesApi.MapGet("GetAll", () => Json(s.EditionTemplates.Select(s.Template)));
 editionTemplatesApi.MapGet("GetById", (Guid id) => Json(s.Template(Template(id))));
 editionTemplatesApi.MapGet("GetByObjectType", (ObjectType objectType) =>

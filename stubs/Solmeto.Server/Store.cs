@@ -1,7 +1,8 @@
 // Stand-in for the Solmeto back end: the in-memory store behind its routes. The reference data
-// (teams, users, roles, flux, types, editions, classements) and the records no route creates
-// (clients, articles, activités, pieces, commandes) come from seed.json; the rest is created by
-// the routes. Each list holds one DTO per record; the other views are built from it on read.
+// (teams, users, roles, flux, types, editions, classements, caractéristiques), the records no
+// route creates (pieces, commandes) and the first clients, articles and activités come from
+// seed.json; the rest is created by the routes. Each list holds one DTO per record; the other
+// views are built from it on read.
 #nullable disable warnings // the DTOs' strings are declared non-nullable and are often null here
 using System.Globalization;
 using Newtonsoft.Json;
@@ -117,6 +118,9 @@ namespace Solmeto.Server
         public int? UniteVenteId { get; set; }
     }
 
+    /// <summary>
+    /// An activité and its planning: not planned (no dates) until the planning places it.
+    /// </summary>
     public class Activite : ActiviteEditableDto
     {
         [JsonProperty("activiteTypeId")]
@@ -124,6 +128,21 @@ namespace Solmeto.Server
 
         [JsonProperty("dateOperation")]
         public DateTimeOffset DateOperation { get; set; }
+
+        [JsonProperty("typePlanification")]
+        public TypePlanification TypePlanification { get; set; }
+
+        [JsonProperty("dateDebut")]
+        public DateTimeOffset? DateDebut { get; set; }
+
+        [JsonProperty("dateFin")]
+        public DateTimeOffset? DateFin { get; set; }
+
+        [JsonProperty("ressourceId")]
+        public int? RessourceId { get; set; }
+
+        [JsonProperty("intervenants")]
+        public List<int>? Intervenants { get; set; }
     }
 
     public class ActiviteLigne : ActiviteDetailResultDto
@@ -188,6 +207,8 @@ namespace Solmeto.Server
         public List<EditionTemplateDto> EditionTemplates { get; set; } = new();
         public List<Classement> Classements { get; set; } = new();
         public List<ClassificationValueDto> Classifications { get; set; } = new();
+        public List<CaracteristiqueTypeDto> CaracteristiqueTypes { get; set; } = new();
+        public List<CaracteristiqueDto> Caracteristiques { get; set; } = new();
         public List<Logo> Logos { get; set; } = new();
 
         // Records
@@ -558,6 +579,25 @@ namespace Solmeto.Server
             var r = Map<GetActiviteResult>(a);
             r.Description = a.Intitule;
             r.IntervenantName = NomUtilisateur(a.OperateurId);
+            r.Statut = a.FluxStatut;
+            return r;
+        }
+
+        /// <summary>
+        /// An activité as the planning shows it: its client, its dossier (the affaire) and its type.
+        /// </summary>
+        public SolmetoActiviteDto Planning(Activite a)
+        {
+            ActiviteEditable(a);
+            var r = Map<SolmetoActiviteDto>(a);
+            var client = Clients.FirstOrDefault(c => c.Id == a.ClientId);
+            var dossier = Dossiers.FirstOrDefault(d => d.Id == a.DossierId);
+            r.ClientCode = client?.CodeBo;
+            r.ClientIntitule = client?.Intitule;
+            r.AffaireCode = dossier?.CodeBo;
+            r.AffaireIntitule = dossier?.Intitule;
+            r.TypeId = a.ActiviteTypeId ?? 0;
+            r.Type = a.ActiviteTypeIntitule;
             r.Statut = a.FluxStatut;
             return r;
         }
