@@ -126,9 +126,8 @@ namespace Solmeto.Sav.Presentation
         {
             if (dialogService.CreateClient() is not null)
             {
-                // Same pattern as in UpdateFlux: the search is re-run after a client is created,
-                // and the returned list is not stored.
-                var items = GetItems(null);
+                // The search is re-run after a client is created, so the list shows it.
+                Items = GetItems(null);
             }
         }
 

@@ -556,7 +556,10 @@ namespace Solmeto.Sav.Presentation
                 return;
             }
 
-            // The equipment is only added to the local collection; no server call is made here.
+            // The transfer of ownership is saved before the equipment joins the list.
+            var parc = await parcsClient.GetByIdAsync(idMateriel.Value);
+            parc.ProprietaireActuelId = Item.Id;
+            await parcsClient.UpdateAsync(parc);
             Materiels.Add(materiel);
         }
 

@@ -37,13 +37,13 @@ namespace Solmeto.Sav.ViewModel
             }
         }
 
-        public StatistiquesDemandeDto StatistiquesDemande { get; set; }
+        [DevExpress.Mvvm.CodeGenerators.GenerateProperty] private StatistiquesDemandeDto statistiquesDemande;
 
 		
 
-		public StatistiquesDossierDto StatistiquesDossier { get; set; }
+		[DevExpress.Mvvm.CodeGenerators.GenerateProperty] private StatistiquesDossierDto statistiquesDossier;
 
-		public StatistiquesActiviteDto StatistiquesIntervention { get; set; }
+		[DevExpress.Mvvm.CodeGenerators.GenerateProperty] private StatistiquesActiviteDto statistiquesIntervention;
 
 		public DashboardViewModel(
             ILxDialogService dialogService,

@@ -5,6 +5,8 @@ namespace Solmeto.Api
     {
         public EditionTemplatesClient(System.Net.Http.HttpClient httpClient) : base(httpClient) { }
 
+        public Task DeleteAsync(Guid id) => SendAsync(new { id });
+
         public Task<ICollection<EditionTemplateDto>> GetAllAsync() => SendAsync<ICollection<EditionTemplateDto>>(null);
 
         public Task<EditionTemplateDto> GetByIdAsync(Guid id) => SendAsync<EditionTemplateDto>(new { id });

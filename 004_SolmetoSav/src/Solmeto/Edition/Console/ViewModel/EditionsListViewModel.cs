@@ -17,7 +17,7 @@ namespace Solmeto.Edition.Console.ViewModel
     [GenerateViewModel]
     public partial class EditionsListViewModel : SolmetoViewModelBase
     {
-        public ObservableCollection<EditionTemplateDto> Items { get; set; }
+        [GenerateProperty] ObservableCollection<EditionTemplateDto> items;
         public IEnumerable<Type> DataSourceTypes { get; set; }
         public IEnumerable<EditionTypeDto> Types { get; set; }
         [GenerateProperty] EditionTemplateDto selectedItem;
@@ -87,10 +87,9 @@ namespace Solmeto.Edition.Console.ViewModel
         }
 
         [GenerateCommand]
-        void Delete()
+        async Task Delete()
         {
-            // Only the local collection changes here. The template reaches no server call in this
-            // method, and a later Save no longer sends it.
+            await editionTemplatesClient.DeleteAsync(SelectedItem.Id);
             Items.Remove(SelectedItem);
         }
 

@@ -1,0 +1,50 @@
+using DevExpress.Xpf.WindowsUI.Navigation;
+using Solmeto.Api;
+using Solmeto.Sav.Presentation;
+
+namespace Solmeto.Tests;
+
+public class SettingsTests
+{
+    [Fact]
+    public async Task DemandeTypesAreDeletedLinkedToADossierRenamedAndSaved()
+    {
+        using var app = await TestApp.StartAsync();
+        app.Messages.Answer("ShowConfirmationMessage", (bool?)true);
+        app.Dialogs.Answer("SelectDossier", (int?)1);
+        var vm = app.Get<DemandeTypeListViewModel>();
+        vm.NavigatedTo(new NavigationEventArgs(null));
+        await TestApp.Until(() => vm.Items.Count == 3 && vm.Flux != null, "the demande types");
+
+        vm.SupprimerCommand.Execute(vm.Items[2]);
+        vm.SelectDossierCommand.Execute(vm.Items[1]);
+        vm.Items[0].Intitule = "Dépannage urgent";
+        vm.SaveCommand.Execute(null);
+
+        var store = app.Store.DemandeTypes;
+        await TestApp.Until(() => store.Count == 2 && store[0].Intitule == "Dépannage urgent" && store[1].DossierId == 1, "the saved types");
+        var types = await app.Client<DemandeTypesClient>().GetAllAsync();
+        Assert.Equal(new[] { "Dépannage urgent", "Garantie" }, types.Select(t => t.Intitule));
+        Assert.Equal("Maintenance Hôtel Tiare", types.Last().DossierIntitule);
+    }
+
+    [Fact]
+    public async Task DossierTypesAreAddedRenamedAndDeleted()
+    {
+        using var app = await TestApp.StartAsync();
+        app.Messages.Answer("ShowConfirmationMessage", (bool?)true);
+        var vm = app.Get<DossierTypeListViewModel>();
+        vm.NavigatedTo(new NavigationEventArgs(null));
+        await TestApp.Until(() => vm.Items.Count == 2 && vm.Flux != null, "the dossier types");
+
+        vm.SupprimerCommand.Execute(vm.Items[1]);
+        vm.Items[0].Intitule = "Contrat annuel";
+        vm.Items.Add(new DossierTypeDetailDto { Intitule = "Installation" });
+        vm.SaveCommand.Execute(null);
+
+        await TestApp.Until(() => vm.Items[1].Id != 0 && app.Store.DossierTypes.Count == 2, "the created type and the deletion");
+        var types = await app.Client<DossierTypesClient>().GetDossierTypesAsync();
+        Assert.Equal(new[] { "Contrat annuel", "Installation" }, types.Select(t => t.Intitule));
+        Assert.Equal(vm.Items[1].Id, types.Last().Id);
+    }
+}
