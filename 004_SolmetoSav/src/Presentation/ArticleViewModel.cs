@@ -107,7 +107,7 @@ namespace Solmeto.Sav.Presentation
 			}
 		}
 
-		public IEnumerable<ArticleResultDto> Variantes { get; set; }
+		[GenerateProperty] IEnumerable<ArticleResultDto> variantes;
 
 		public ArticleViewModel(ISecurityManager securityManager,
 												ILxDialogService dialogService,
@@ -156,7 +156,7 @@ namespace Solmeto.Sav.Presentation
 			}
 		}
 
-		public IEnumerable<ParcResultDto> Parcs { get; set; }
+		[GenerateProperty] IEnumerable<ParcResultDto> parcs;
 
 		[GenerateCommand]
 		public void CreateMateriel()
@@ -225,7 +225,7 @@ namespace Solmeto.Sav.Presentation
 			dialogService.CreerProduit(null, Item.Id);
 		}
 
-		public ObservableCollection<ComposantDto> Composants { get; set; }
+		[GenerateProperty] ObservableCollection<ComposantDto> composants;
 
 		/// <summary>
 		/// Loads the product and its side data. Returns null when no product is found.

@@ -334,8 +334,8 @@ namespace Solmeto.Sav.Presentation
             var interventionId = dialogService.CreerActivite(Item.Id);
             if (interventionId.HasValue)
             {
-                // Reloads data after a new intervention so that it appears in the list.
-                LoadData(null);
+                // Reloads the interventions after a new one so that it appears in the list.
+                LoadInterventions(Item);
             }
         }
 

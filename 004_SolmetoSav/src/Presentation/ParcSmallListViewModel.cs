@@ -77,6 +77,7 @@ namespace Solmeto.Sav.Presentation
             // Saved ids are boxed into object lists because the multi-select bindings use
             // List<object>; a null saved list stays null, meaning no filter.
             this.SelectedEtapes = data.SelectedEtapes?.OfType<object>().ToList();
+            this.SelectedFlux = data.SelectedFlux?.OfType<object>().ToList();
             this.SelectedFluxStatut = data.SelectedFluxStatut?.ToList();
             this.SelectedEquipes = data.SelectedEquipes?.OfType<object>().ToList();
             this.Contient = data.Contient;
@@ -90,6 +91,7 @@ namespace Solmeto.Sav.Presentation
             var data = new SelectedData() {
                 SelectedEquipes = SelectedEquipes?.OfType<int>().ToList(),
                 SelectedEtapes = SelectedEtapes?.OfType<int>().ToList(),
+                SelectedFlux = SelectedFlux?.OfType<int>().ToList(),
                 SelectedFluxStatut = SelectedFluxStatut?.OfType<FluxStatut>().ToList(),
                 Contient = this.Contient
             };
@@ -165,7 +167,7 @@ namespace Solmeto.Sav.Presentation
             IsBusy = true;
             // A null step or team list is sent as null rather than empty, leaving that criterion
             // unset.
-            var filter = new ParcFilterDto() { Pattern = Pattern, FluxEtapeIds = SelectedEtapes?.OfType<int>().ToList(), EquipeIds = SelectedEquipes?.OfType<int>().ToList(), Statuts = SelectedFluxStatut, Contient = this.Contient};
+            var filter = new ParcFilterDto() { Pattern = Pattern, FluxIds = SelectedFlux?.OfType<int>().ToList(), FluxEtapeIds = SelectedEtapes?.OfType<int>().ToList(), EquipeIds = SelectedEquipes?.OfType<int>().ToList(), Statuts = SelectedFluxStatut, Contient = this.Contient};
             var result = await parcClient.RechercherAsync(filter);
             Items = result;
             IsBusy = false;
