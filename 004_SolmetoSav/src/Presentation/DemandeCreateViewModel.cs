@@ -563,6 +563,15 @@ public partial class DemandeCreateViewModel : SolmetoViewModelBase
 
             if (SelectedAttachements.Count > 0)
             {
+                foreach (var attachment in SelectedAttachements.OfType<Storage.Attachment>())
+                {
+                    await documentsClient.InsertFileAsync(new FileToAddDto
+                    {
+                        FileName = attachment.FileName, ContentType = Path.GetExtension(attachment.FileName), Path = attachment.FileName,
+                        Content = attachment.Data, ObjectType = ObjectType.Demande, ObjectId = CreatedDemande.ToString(),
+                        DocumentType = GedDocumentType.Fichier
+                    });
+                }
             }
         }
         catch (Exception ex)

@@ -165,7 +165,7 @@ namespace Solmeto.Sav.Presentation
         public void SaveSelectedData()
         {
             var folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Solmeto", "Layout");
-            var filePath = Path.Combine(folderPath, "DemandesListSelectedData.xml");
+            var filePath = Path.Combine(folderPath, "SuiviSelectedData.xml");
             // OfType<int> drops any selected value that is not a boxed int. For example, { 3, "x",
             // 7 } is saved as [3, 7]. A null selection is written as a missing list.
             var selectedData = new SelectedData
@@ -197,7 +197,7 @@ namespace Solmeto.Sav.Presentation
             try
             {
                 var folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Solmeto", "Layout");
-                var filePath = Path.Combine(folderPath, "DemandesListSelectedData.xml");
+                var filePath = Path.Combine(folderPath, "SuiviSelectedData.xml");
                 if (File.Exists(filePath))
                 {
                     using (XmlReader reader = XmlReader.Create(filePath))

@@ -63,10 +63,11 @@ public partial class DossierSelectionViewModel : SolmetoListViewModelBase<Dossie
         if (demande == null)
             throw new Exception($"La demande {demandeId} est introuvable");
 
-        // The request id is kept only for CreateDossier; this method does not reload the list
-        // itself.
+        // The request id is kept only for CreateDossier; the list shows the request's client's
+        // dossiers.
         _demandeId = demandeId;
         SelectedClientId = demande.ClientId;
+        Refresh();
     }
     [GenerateCommand]
     void CreateDossier()

@@ -114,8 +114,8 @@ namespace Solmeto.Sav.ViewModel
         [GenerateCommand]
         private void Update()
         {
-            // Several records: one new step is posted per id, and the tasks are started without
-            // being awaited, so errors are not seen here and NewHistorique is not set.
+            // Several records: one new step is posted per id, and the update waits for all of them,
+            // so the caller's refresh shows the new steps; NewHistorique is not set.
             if (_ids != null)
             {
                 var tasks = new List<Task>();
@@ -130,8 +130,9 @@ namespace Solmeto.Sav.ViewModel
                         Duree = Duree, EquipeId = SelectedEquipeId, Intitule = Intitule
                     };
                     var task1 = Task.Run(async () => await fluxClient.UpdateFluxAsync(dto));
-                    task1.ConfigureAwait(false);
+                    tasks.Add(task1);
                 }
+                Task.WaitAll(tasks.ToArray());
             }
             else
             {

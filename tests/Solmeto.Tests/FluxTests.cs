@@ -1,0 +1,74 @@
+using Solmeto.Api;
+using Solmeto.Core;
+using Solmeto.Sav.Presentation;
+using Solmeto.Sav.ViewModel;
+
+namespace Solmeto.Tests;
+
+public class FluxTests
+{
+    /// <summary>
+    /// The SelectFlux dialog, either form: the form loaded as the dialog service loads it, the user
+    /// picks a step (for several records, the "Demande SAV" flux first, once the lists are loaded),
+    /// then "Mettre à jour".
+    /// </summary>
+    internal static HistoriqueFluxResult? ChoisirEtape(TestApp app, object?[] a, int etapeId)
+    {
+        var form = app.Get<FluxEtapeSelectionViewModel>();
+        if (a[1] is string[] ids)
+        {
+            form.Load((ObjectType)a[0]!, ids);
+            SpinWait.SpinUntil(() => form.SelectedUtilisateurId != null, 5000);
+            form.SelectedTemplateId = form.TemplateList.Single(f => f.Intitule == "Demande SAV").Id;
+        }
+        else
+        {
+            AsyncHelpers.RunSync(() => form.Load((ObjectType)a[0]!, (string)a[1]!, (int?)a[2], (int?)a[3]));
+        }
+        form.SelectedEtapeId = etapeId;
+        form.UpdateCommand.Execute(null);
+        return form.NewHistorique;
+    }
+
+    [Fact]
+    public async Task UpdateEtapeOfTheSelectedDemandesShowsTheirNewStep()
+    {
+        using var app = await TestApp.StartAsync();
+        await DemandesTests.NouvelleDemande(app, "Clim en panne");
+        await DemandesTests.NouvelleDemande(app, "Four en panne");
+        app.Dialogs.Answer("SelectFlux", a => ChoisirEtape(app, a, 2));
+        var vm = app.Get<DemandeListViewModel>();
+        await TestApp.Until(() => vm.Items?.Count() == 2, "the demandes");
+        Assert.False(vm.UpdateEtapeCommand.CanExecute(null));
+        foreach (var demande in vm.Items.ToList())
+        {
+            vm.SelectedItems.Add(demande);
+        }
+        var before = vm.Items;
+
+        vm.UpdateEtapeCommand.Execute(null);
+
+        await TestApp.Until(() => vm.Items != before, "the refreshed list");
+        Assert.All(vm.Items, d => Assert.Equal(("En traitement", FluxStatut.EnCours), (d.EtapeIntitule, d.FluxStatut)));
+    }
+
+    [Fact]
+    public async Task KeepingTheStepEditsTheCurrentHistoryEntryInsteadOfAddingOne()
+    {
+        using var app = await TestApp.StartAsync();
+        var id = await DemandesTests.NouvelleDemande(app, "Clim en panne");
+        var demandes = app.Client<DemandesClient>();
+        var historique = (await demandes.GetDetailDemandeAsync(id)).FluxHistoriqueId;
+        var form = app.Get<FluxEtapeSelectionViewModel>();
+        await form.Load(ObjectType.Demande, id.ToString(), historique);
+        Assert.Equal(1, form.SelectedEtapeId);
+        Assert.False(form.UpdateCommand.CanExecute(null));
+
+        form.SelectedUtilisateurId = 2;
+        form.UpdateCommand.Execute(null);
+
+        Assert.Equal(historique, form.NewHistorique.Id);
+        Assert.Equal(historique, (await demandes.GetDetailDemandeAsync(id)).FluxHistoriqueId);
+        Assert.Equal(2, (await app.Client<FluxClient>().GetFluxHistoriqueByIdAsync(historique!.Value)).UserEtapeId);
+    }
+}
