@@ -3,6 +3,7 @@ using Solmeto.Api;
 using Solmeto.Sav.Presentation;
 using Solmeto.Sav.ViewModel;
 using Solmeto.Sav.ViewModel.Modele;
+using static Solmeto.Tests.ShellOpener;
 
 namespace Solmeto.Tests;
 
@@ -288,26 +289,5 @@ public class DossiersTests
         await TestApp.Until(() => vm.Pieces != null && vm.TreeViewItem != null && vm.Periodes != null && vm.Budgets != null
             && vm.Parcs != null && vm.Commandes != null && vm.Utilisateurs != null, "the dossier");
         return vm;
-    }
-
-    /// <summary>
-    /// The shell's file opener that FileResponse.Open starts on Linux (xdg-open): a script first
-    /// on PATH that notes each file it is given.
-    /// </summary>
-    private static readonly Lazy<string> Opener = new(() =>
-    {
-        var folder = Directory.CreateTempSubdirectory("opener").FullName;
-        var script = Path.Combine(folder, "xdg-open");
-        File.WriteAllText(script, "#!/bin/sh\necho \"$1\" >> \"$(dirname \"$0\")/opened.txt\"\n");
-        if (!OperatingSystem.IsWindows()) File.SetUnixFileMode(script, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-        Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-        return Path.Combine(folder, "opened.txt");
-    });
-
-    /// <summary>True once the opener was given the named file and the file is a PDF.</summary>
-    private static bool Opened(string name)
-    {
-        var file = File.Exists(Opener.Value) ? File.ReadAllLines(Opener.Value).LastOrDefault(l => Path.GetFileName(l) == name) : null;
-        return file != null && File.ReadAllText(file).StartsWith("%PDF");
     }
 }

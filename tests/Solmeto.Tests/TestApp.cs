@@ -39,6 +39,14 @@ public sealed class TestApp : IDisposable
         Container = builder.Build();
     }
 
+    /// <summary>
+    /// Saved filters and layouts go to a folder of this test run (AppData is XDG_CONFIG_HOME
+    /// here), so no run reads what another left.
+    /// </summary>
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void UseOwnAppData() =>
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateTempSubdirectory("solmeto-tests-").FullName);
+
     public IContainer Container { get; }
 
     public Answers<ILxDialogService> Dialogs { get; } = Answers<ILxDialogService>.Create();

@@ -357,11 +357,11 @@ namespace Solmeto.Sav.Presentation
 			var pdf = Task.Run(async () => await interventionClient.GetPdfOrZipFileAsync(SelectedItems.Select(i => i.Id), OptionTelechargementPlusieursPdfs.Zip));
 			pdf.ConfigureAwait(false);
 			// The file name joins the intervention codes. For example, codes A1 and A2 give
-			// FI_A1_A2.pdf.
-			var tempName = "FI_" + string.Join("_", SelectedItems.Select(i => i.Code)) + ".pdf";
+			// FI_A1_A2.zip.
+			var tempName = "FI_" + string.Join("_", SelectedItems.Select(i => i.Code)) + ".zip";
 			var pdfPath = Path.Combine(Path.GetTempPath(), tempName);
 
-			using (var winFormFileStream = System.IO.File.OpenWrite(pdfPath))
+			using (var winFormFileStream = System.IO.File.Create(pdfPath))
 			{
 				pdf.Result.Stream.CopyTo(winFormFileStream);
 				winFormFileStream.Flush();
@@ -441,7 +441,7 @@ namespace Solmeto.Sav.Presentation
 			};
 			// IsBusy is only cleared after the request completes, so it stays set if
 			// GetActivitesAsync throws.
-			Interventions = await interventionClient.GetActivitesAsync(filter);
+			Items = await interventionClient.GetActivitesAsync(filter);
 			IsBusy = false;
 		}
 
@@ -461,9 +461,8 @@ namespace Solmeto.Sav.Presentation
 		}
 		public override IEnumerable<ActiviteResultDto> GetItems(NavigationEventArgs navigationContext)
 		{
-			// The base loader always gets an empty list here. Results are filled only through
-			// Search into Interventions.
-			return new List<ActiviteResultDto>();
+			// Search fills Items itself, so the base loader leaves them as they are.
+			return null;
 		}
 		#region Create
 		[GenerateCommand]

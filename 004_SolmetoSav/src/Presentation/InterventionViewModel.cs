@@ -1222,8 +1222,8 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         public override async void Save()
         {
-            // The ambient transaction is created on the calling thread and spans an await.
-            using (var ts = new TransactionScope())
+            // The ambient transaction spans an await, so it flows with the continuation.
+            using (var ts = new TransactionScope(TransactionScopeAsyncFlowOption.Enabled))
             {
                 await activitesClient.UpdateEditableAsync(Item);
 
