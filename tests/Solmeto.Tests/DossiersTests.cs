@@ -106,7 +106,8 @@ public class DossiersTests
         await TestApp.Until(() => app.Store.Periodes.Single().FactureCodeBo == "FA00001", "the invoice on the period");
 
         await vm.InitialiserBudgetCommand.ExecuteAsync(null);
-        Assert.Equal(new[] { "CLIM12", "MO" }, (await app.Client<DossierBudgetsClient>().GetByDossierIdAsync(1)).Select(b => b.CodeArticle));
+        Assert.Equal(new[] { "CLIM12", "MO" }, vm.Budgets.Select(b => b.CodeArticle));
+        Assert.False(vm.InitialiserBudgetCommand.CanExecute(null));
 
         vm.AjouterBudgetCommand.Execute(null);
         var ligne = vm.Budgets.Last();

@@ -251,6 +251,7 @@ namespace Solmeto.Sav.Presentation
             // here.
             var periode = Periodes.FirstOrDefault();
             await budgetsClient.InitialiserAsync(periode.Id, Item.Id.ToString());
+            await LoadBudgets();
         }
 
         [GenerateCommand(CanExecuteMethodName = nameof(CanCreerActivite))]
