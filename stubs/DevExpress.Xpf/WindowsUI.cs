@@ -85,6 +85,13 @@ namespace DevExpress.Xpf.WindowsUI
                 buttons.Children.Add(button);
             }
         }
+
+        /// <summary>Lets go of the content, so that a view kept by its caller can be shown by another dialog.</summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+            Content = null;
+        }
     }
 
     /// <summary>Shows its items one under the other.</summary>

@@ -191,6 +191,8 @@ namespace Solmeto.Sav.Presentation
         public void SaveFilter()
         {
             string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Solmeto", "Layout");
+            // The dashboard opens first: the folder may not exist yet.
+            Directory.CreateDirectory(path);
 
             string path_demandes_data = Path.Combine(path, "DemandesSmallListSelectedData.xml");
 
