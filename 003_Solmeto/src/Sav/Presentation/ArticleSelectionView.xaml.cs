@@ -1,7 +1,6 @@
 using DevExpress.Mvvm;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.WindowsUI;
-using Solmeto.Sav.ViewModels;
 using MsgReader.Mime;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,5 +1,4 @@
 using DevExpress.Xpf.WindowsUI;
-using Solmeto.Sav.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;

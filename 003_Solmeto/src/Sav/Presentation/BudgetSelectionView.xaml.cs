@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Solmeto.Core.Models;
-using Solmeto.Core.Services;
 using Solmeto.Sav.Interfaces;
 
 namespace Solmeto.Sav.Presentation

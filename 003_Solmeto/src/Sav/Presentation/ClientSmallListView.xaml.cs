@@ -2,7 +2,6 @@ using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using Solmeto.Api;
-using Solmeto.Core.Framework;
 using Solmeto.Sav.Presentation;
 using Solmeto.Sav.ViewModel;
 using System.Windows;

@@ -1,9 +1,6 @@
 using Solmeto.Core;
 using Solmeto.Core.Mvvm;
 using Solmeto.Core.Presentation;
-using Solmeto.Core.ViewModels;
-using Solmeto.Sav.Entities;
-using Solmeto.Sav.Infrastructure;
 using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.ViewModel;
 using Solmeto.Security.Interfaces;
@@ -39,8 +36,8 @@ namespace Solmeto.Sav.Presentation
         public static DelegateCommand<Guid?> PreviewPieceCommand { get; private set; }
         public static DelegateCommand NewInterventionCommand { get; private set; }
         #endregion
-        static ILxDialogService _dialogService;
-        static ISecurityManager _securityManager;
+        internal static ILxDialogService _dialogService;
+        internal static ISecurityManager _securityManager;
         public static DelegateCommand<string> SendMailCommand { get; private set; }
         public static RoutedCommand CreateClientCommand { get; private set; }
 

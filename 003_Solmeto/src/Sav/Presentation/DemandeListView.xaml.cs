@@ -1,7 +1,7 @@
 using DevExpress.Xpf.Docking;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
-using MsgReader.Outlook.Storage;
+using Message = MsgReader.Outlook.Storage.Message;
 using System;
 using System.IO;
 using System.Linq;

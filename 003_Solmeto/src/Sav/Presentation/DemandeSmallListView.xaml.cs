@@ -4,8 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Solmeto.Api;
 using Solmeto.Core;
-using Solmeto.Core.Models;
-using Solmeto.Core.Services;
 using MsgReader.Outlook;
 using Application = System.Windows.Application;
 
@@ -48,10 +46,10 @@ namespace Solmeto.Sav.Presentation
                         var priorite = Solmeto.Api.Priorite.Normale;
                         switch (mi.Importance)
                         {
-                            case MessageImportance.IMPORTANCE_HIGH:
+                            case MessageImportance.High:
                                 priorite = Solmeto.Api.Priorite.Haute;
                                 break;
-                            case MessageImportance.IMPORTANCE_LOW:
+                            case MessageImportance.Low:
                                 priorite = Solmeto.Api.Priorite.Basse;
                                 break;
                         }

@@ -13,6 +13,7 @@ using Solmeto.Sav.ViewModel.Modele;
 using Solmeto.Sav.Views;
 using Solmeto.Sav.Views.Intervention;
 using Solmeto.Security;
+using Strings = Solmeto.Resources.Strings;
 
 namespace Solmeto.Sav.Presentation;
 
@@ -138,11 +139,12 @@ public class DialogService : ILxDialogService
             var dlg = new WinUIDialogWindow("Sélection d'un dossier", buttons);
             dlg.Content = view;
 
+            vm.SelectedDossierId = null;
             vm.LoadFromDemande(demandeId);
             // A dialog result other than true counts as no choice, so a closed window returns
-            // null, as Cancel does.
+            // null, as Cancel does. A dossier created with "Créer" comes before the selected row.
             if (dlg.ShowDialog() != true) return null;
-            return view.ViewModel.SelectedItem?.Id;
+            return vm.SelectedDossierId ?? view.ViewModel.SelectedItem?.Id;
         });
     }
 
@@ -183,11 +185,10 @@ public class DialogService : ILxDialogService
             var dlg = new WinUIDialogWindow("Sélection d'un dossier", buttons);
             dlg.Content = view;
 
-            // Only clientId reaches the view model. The dossierTypeId and parcId parameters are
-            // not read in this method.
-            vm.Load(null, clientId);
+            vm.SelectedDossierId = null;
+            vm.Load(dossierTypeId, clientId, parcId);
             if (dlg.ShowDialog() != true) return null;
-            return view.ViewModel.SelectedItem?.Id;
+            return vm.SelectedDossierId ?? view.ViewModel.SelectedItem?.Id;
         });
     }
 
@@ -361,10 +362,7 @@ public class DialogService : ILxDialogService
     {
         return Application.Current.Dispatcher.Invoke(() =>
         {
-            var view = GetView<MaterielCreationView>();
-            // MaterielCreationView is cast here to ModeleCreateViewModel, while CreerParc casts
-            // the same cached view to MaterielCreateViewModel. The as cast yields null when the
-            // DataContext is the other type.
+            var view = GetView<ModeleCreationView>();
             var viewModel = view.DataContext as ModeleCreateViewModel;
 
             viewModel.Load(idArticle, modeleParentId);

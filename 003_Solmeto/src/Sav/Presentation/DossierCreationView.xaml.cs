@@ -1,6 +1,4 @@
 using System.Windows.Controls;
-using Solmeto.Core.Models;
-using Solmeto.Core.Services;
 
 namespace Solmeto.Sav.Presentation
 {

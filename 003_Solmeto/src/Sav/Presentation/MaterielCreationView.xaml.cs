@@ -1,9 +1,4 @@
 using Solmeto.Api;
-using Solmeto.Core.Services;
-using Solmeto.SAV.Entities;
-using Solmeto.Sav.Entities;
-using Solmeto.Sav.Options;
-using Solmeto.Sav.ViewModel.Materiel;
 using Solmeto.Security;
 
 using System.Windows;

@@ -1,5 +1,4 @@
 using DevExpress.Xpf.Core;
-using Solmeto.Sav.Entities;
 using Solmeto.Sav.ViewModel;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,4 +1,3 @@
-using Solmeto.Sav.ViewModels;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 

@@ -4,8 +4,6 @@ using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.WindowsUI;
 using Solmeto.Core;
-using Solmeto.Sav.Entities;
-using Solmeto.Sav.InfraStructure;
 using Solmeto.Sav.ViewModel;
 using System.Windows;
 using System.Windows.Controls;

@@ -7,9 +7,6 @@ using DevExpress.Xpf.Scheduling;
 using DevExpress.XtraScheduler;
 
 using Solmeto.Api;
-using Solmeto.SAV.Entities;
-using Solmeto.Core.Services;
-using Solmeto.Sav.Options;
 using Solmeto.Security;
 
 using System;

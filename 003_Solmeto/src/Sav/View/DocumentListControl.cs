@@ -34,7 +34,7 @@ namespace Solmeto.Sav.View
         private IMessageService messageService;
         private ILxDialogService dialogService;
 
-        public static IContainer Container { get; set; }
+        public static Autofac.IContainer Container { get; set; }
 
         public static readonly DependencyProperty ObjectTypeProperty = DependencyProperty.Register("ObjectType", typeof(ObjectType?), typeof(DocumentListControl), new PropertyMetadata(Solmeto.Api.ObjectType.Partenaire, new PropertyChangedCallback(SelectedObjectTypeChanged)));
 

@@ -6,7 +6,6 @@ using Solmeto.Sav.Presentation;
 using System;
 using Solmeto.Core;
 using System.Windows;
-using Solmeto.Core.Infrastructure;
 using System.Drawing.Text;
 
 namespace Solmeto.Edition.Console.View;

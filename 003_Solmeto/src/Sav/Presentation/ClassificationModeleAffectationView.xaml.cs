@@ -5,7 +5,6 @@ using DevExpress.Mvvm.UI;
 using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.Grid.DragDrop;
 using Solmeto.Sav.ViewModel;
-using Solmeto.Core.Framework;
 using System;
 using System.Windows;
 namespace Solmeto.Sav.Presentation;
