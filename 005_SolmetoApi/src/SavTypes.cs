@@ -131,7 +131,14 @@ namespace Solmeto.Api
         public string Intitule { get; set; }
     }
 
-    public partial class DossierTypeDto { }
+    public partial class DossierTypeDto
+    {
+        [JsonProperty("id")]
+        public int Id { get; set; }
+
+        [JsonProperty("intitule")]
+        public string Intitule { get; set; }
+    }
 
     public partial class EditionTypeDto { }
 

@@ -1,10 +1,30 @@
 // Stand-in for DevExpress MVVM (DevExpress.Mvvm commands): only the members this program calls.
 // There is no WPF command manager here: CanExecuteChanged is raised by RaiseCanExecuteChanged,
-// and by an async command when it starts and ends.
+// by an async command when it starts and ends, and for every live command when the UI host calls
+// CommandRequery.Raise (the WPF stand-in does on each WPF requery).
+using System.Runtime.CompilerServices;
 using System.Windows.Input;
 
 namespace DevExpress.Mvvm
 {
+    /// <summary>
+    /// Asks every live command to raise CanExecuteChanged, as a UI's command manager does.
+    /// </summary>
+    public static class CommandRequery
+    {
+        private static readonly ConditionalWeakTable<object, Action> commands = new();
+
+        internal static void Add(object command, Action raise) => commands.AddOrUpdate(command, raise);
+
+        public static void Raise()
+        {
+            foreach (var command in commands)
+            {
+                command.Value();
+            }
+        }
+    }
+
     /// <summary>
     /// What the four commands share: the can-execute test and its change event.
     /// </summary>
@@ -15,6 +35,7 @@ namespace DevExpress.Mvvm
         protected CommandBase(Func<T, bool>? canExecute)
         {
             this.canExecute = canExecute;
+            CommandRequery.Add(this, RaiseCanExecuteChanged);
         }
 
         public event EventHandler? CanExecuteChanged;

@@ -52,3 +52,18 @@ namespace DevExpress.Xpf.Core
     public delegate void DropRecordEventHandler(object sender, DropRecordEventArgs e);
     public delegate void CompleteRecordDragDropEventHandler(object sender, CompleteRecordDragDropEventArgs e);
 }
+
+namespace DevExpress.Xpf.Core
+{
+    /// <summary>
+    /// Has the commands of DevExpress.Mvvm test CanExecute again whenever WPF's command manager
+    /// asks (focus, input), as commands that use the command manager do.
+    /// </summary>
+    internal static class CommandRequeryBridge
+    {
+        private static readonly System.EventHandler Requery = (sender, e) => DevExpress.Mvvm.CommandRequery.Raise();
+
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Connect() => System.Windows.Input.CommandManager.RequerySuggested += Requery;
+    }
+}

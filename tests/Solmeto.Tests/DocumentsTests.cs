@@ -46,8 +46,11 @@ public class DocumentsTests
     {
         using var app = await TestApp.StartAsync();
         var vm = app.Get<SelectionMailImportViewModel>();
+        var shown = new List<string?>();
+        vm.PropertyChanged += (sender, e) => shown.Add(e.PropertyName);
 
         vm.Load(Mail());
+        Assert.Contains(nameof(vm.Options), shown);
         var photo = Assert.Single(vm.Attachments);
         Assert.Equal("photo.jpg", photo.FileName);
         Assert.True(vm.Options.ImportComplet);

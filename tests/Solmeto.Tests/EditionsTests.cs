@@ -65,8 +65,11 @@ public class EditionsTests
     {
         using var app = await TestApp.StartAsync();
         var vm = app.Get<MergeEditorViewModel>();
+        var shown = new List<string?>();
+        vm.PropertyChanged += (sender, e) => shown.Add(e.PropertyName);
         vm.LoadItem(AccuseDeReception);
         Assert.Equal(("Fusion : Accusé de réception", typeof(DetailDemandeDto)), (vm.Title, vm.Type));
+        Assert.Contains(string.Empty, shown);
 
         vm.Contenu = "Votre demande {{ intitule }} est enregistrée";
         vm.SaveCommand.Execute(null);

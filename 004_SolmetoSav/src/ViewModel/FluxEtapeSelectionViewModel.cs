@@ -90,9 +90,11 @@ namespace Solmeto.Sav.ViewModel
             }
         }
 
-        public DateTimeOffset? DateEtape { get; set; }
+        [GenerateProperty]
+        private DateTimeOffset? dateEtape;
 
-        public DateTimeOffset? DateLimite { get; set; }
+        [GenerateProperty]
+        private DateTimeOffset? dateLimite;
         public decimal? Duree { get; set; }
 
         public FluxEtapeSelectionViewModel(SecurityClient securityClient, FluxClient fluxClient)

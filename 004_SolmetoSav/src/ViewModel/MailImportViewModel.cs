@@ -84,9 +84,10 @@ namespace Solmeto.Sav.ViewModel
                 Attachments.Add(a);
             }
 
-            // Attachments is a plain property, so the view is notified that the collection was
+            // Attachments and Options are plain properties, so the view is notified that they were
             // replaced.
             RaisePropertyChanged(new PropertyChangedEventArgs(nameof(Attachments)));
+            RaisePropertyChanged(new PropertyChangedEventArgs(nameof(Options)));
         }
 
         public override void LoadData(DevExpress.Xpf.WindowsUI.Navigation.NavigationEventArgs navigationContext)

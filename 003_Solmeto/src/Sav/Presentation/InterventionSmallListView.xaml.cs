@@ -11,6 +11,8 @@ namespace Solmeto.Sav.Presentation
         public InterventionSmallListView()
         {
             InitializeComponent();
+            // Like the other Dashboard tabs, the list loads when it is made: no navigation reaches it.
+            (DataContext as InterventionListViewModel)?.LoadData(null);
         }
     }
 }

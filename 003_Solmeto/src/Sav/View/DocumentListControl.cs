@@ -381,6 +381,15 @@ namespace Solmeto.Sav.View
             }
         }
 
+        /// <summary>
+        /// Files and mails dropped anywhere on the control go to PreviewDropCommand.
+        /// </summary>
+        protected override void OnPreviewDrop(DragEventArgs e)
+        {
+            base.OnPreviewDrop(e);
+            PreviewDropCommand?.Execute(e.Data);
+        }
+
         public DocumentResultDto InsertDocument(string file, int? classementDetailId = null)
         {
             try

@@ -71,6 +71,8 @@ namespace Solmeto.Edition.Console.ViewModel
             }
 
             Type = this.Modele.GetDataType();
+            // The window is shown before the load: every binding reads the loaded template again.
+            RaisePropertyChanged(new PropertyChangedEventArgs(string.Empty));
 
           
             SaveCommand.RaiseCanExecuteChanged();
