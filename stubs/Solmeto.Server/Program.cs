@@ -649,6 +649,8 @@ fluxApi.MapGet("GetEtapesByFluxId", (int fluxId) => Json(Trouve(s.Flux, f => f.I
 fluxApi.MapGet("GetEtapesByObjectType", (ObjectType objectType) => Json(s.Flux.Where(f => f.ObjectType == objectType).SelectMany(f => f.Etapes)));
 fluxApi.MapGet("GetFluxByObjectType", (ObjectType objectType) => Json(s.Flux.Where(f => f.ObjectType == objectType).Select(Map<FluxDto>)));
 fluxApi.MapGet("GetFluxHistoriqueById", (int id) => Json(Trouve(s.Historiques, h => h.Id == id, "Historique", id)));
+fluxApi.MapGet("GetFluxHistoriques", (ObjectType objectType, string objectId) =>
+    Json(s.Historiques.Where(h => h.ObjectType == objectType && h.ObjectId == objectId).OrderBy(h => h.Id)));
 fluxApi.MapPost("UpdateFlux", async (HttpRequest request) => Json(s.NouvelleEtape(await Corps<FluxUpdateDto>(request))));
 fluxApi.MapPost("UpdateFluxHistorique", async (int id, HttpRequest request) =>
 {

@@ -71,4 +71,21 @@ public class FluxTests
         Assert.Equal(historique, (await demandes.GetDetailDemandeAsync(id)).FluxHistoriqueId);
         Assert.Equal(2, (await app.Client<FluxClient>().GetFluxHistoriqueByIdAsync(historique!.Value)).UserEtapeId);
     }
+
+    /// <summary>
+    /// Job 15: the history window's control asks for the object's history when its ids are set
+    /// (WPF), so the job is followed through that call.
+    /// </summary>
+    [Fact]
+    public async Task TheHistoryOfADemandeListsEveryStepItWentThrough()
+    {
+        using var app = await TestApp.StartAsync();
+        var id = await DemandesTests.NouvelleDemande(app, "Clim en panne");
+        ChoisirEtape(app, new object?[] { ObjectType.Demande, id.ToString(), null, null }, 2);
+
+        var historique = await app.Client<FluxClient>().GetFluxHistoriquesAsync(ObjectType.Demande, id.ToString());
+
+        Assert.Equal(new[] { "Nouvelle demande", "En traitement" }, historique.Select(h => h.EvenementTypeIntitule));
+        Assert.Empty(await app.Client<FluxClient>().GetFluxHistoriquesAsync(ObjectType.Dossier, id.ToString()));
+    }
 }

@@ -13,6 +13,8 @@ namespace Solmeto.Api
 
         public Task<HistoriqueFluxResult> GetFluxHistoriqueByIdAsync(int id) => SendAsync<HistoriqueFluxResult>(new { id });
 
+        public Task<ICollection<HistoriqueFluxResult>> GetFluxHistoriquesAsync(ObjectType objectType, string objectId) => SendAsync<ICollection<HistoriqueFluxResult>>(new { objectType, objectId });
+
         public Task<HistoriqueFluxResult> UpdateFluxAsync(FluxUpdateDto body) => SendBodyAsync<HistoriqueFluxResult>(null, body);
 
         public Task<HistoriqueFluxResult> UpdateFluxHistoriqueAsync(int id, HistoriqueFluxResult body) => SendBodyAsync<HistoriqueFluxResult>(new { id }, body);
