@@ -2,7 +2,6 @@
 // (api/{Resource}/{Action}, verbs and query as in 005_SolmetoApi/src/Clients/ClientBase.cs), on the
 // in-memory store of Store.cs, seeded from seed.json beside it. Requests run one at a time.
 using Microsoft.AspNetCore.Mvc;
-using Newtonsoft.Json;
 using Solmeto.Api;
 using Solmeto.Server;
 using static Solmeto.Server.Reponses;
@@ -21,9 +20,9 @@ app.Use(async (context, next) =>
     {
         await next();
     }
-    catch (Exception e) when (e is ApiError or JsonException)
+    catch (ApiError e)
     {
-        context.Response.StatusCode = (e as ApiError)?.StatusCode ?? 400;
+        context.Response.StatusCode = e.StatusCode;
         await context.Response.WriteAsync(e.Message);
     }
     finally
@@ -32,14 +31,11 @@ app.Use(async (context, next) =>
     }
 });
 
-var societeId = s.Societe.Id;
-
 // ActiviteDetails: the lines of an activité, numbered by IdInterne within it
 var activiteDetailsApi = app.MapGroup("api/ActiviteDetails");
 activiteDetailsApi.MapPost("Create", (long activiteId, int articleId) =>
 {
     var article = s.Article(articleId);
-    s.Activite(activiteId);
     var lignes = s.ActiviteLignes.Where(l => l.ActiviteId == activiteId).ToList();
     var ligne = new ActiviteLigne
     {
@@ -55,10 +51,7 @@ activiteDetailsApi.MapPost("Create", (long activiteId, int articleId) =>
 activiteDetailsApi.MapDelete("Delete", (long activiteId, int idInterne) =>
     Retire(s.ActiviteLignes, Trouve(s.ActiviteLignes, l => l.ActiviteId == activiteId && l.IdInterne == idInterne, "Ligne", $"{activiteId}/{idInterne}")));
 activiteDetailsApi.MapGet("GetByActiviteId", (long activiteId) =>
-{
-    s.Activite(activiteId);
-    return Json(s.ActiviteLignes.Where(l => l.ActiviteId == activiteId).Select(Map<ActiviteDetailResultDto>));
-});
+    Json(s.ActiviteLignes.Where(l => l.ActiviteId == activiteId).Select(Map<ActiviteDetailResultDto>)));
 activiteDetailsApi.MapPost("Update", async (HttpRequest request) =>
 {
     var dto = await Corps<ActiviteDetailResultDto>(request);
@@ -73,7 +66,6 @@ activiteTypesApi.MapGet("GetAll", () => Json(s.ActiviteTypes));
 var activitesApi = app.MapGroup("api/Activites");
 Activite CreerActivite(ActiviteCreateDto dto)
 {
-    Trouve(s.ActiviteTypes, t => t.Id == dto.ActiviteTypeId, "Type d'activité", dto.ActiviteTypeId);
     var activite = Map<Activite>(dto);
     activite.Id = Suivant(s.Activites, a => (int)a.Id);
     activite.Code = $"FI{activite.Id:00000}";
@@ -89,9 +81,7 @@ IEnumerable<Activite> FiltreActivites(ActiviteFilterDto f) => s.Activites
 activitesApi.MapPost("Create", async (HttpRequest request) => Json(CreerActivite(await Corps<ActiviteCreateDto>(request)).Id));
 activitesApi.MapPost("Dupliquer", async (long activiteParenteId, HttpRequest request) =>
 {
-    var dto = await Corps<ActiviteCreateDto>(request);
-    s.Activite(activiteParenteId);
-    var activite = CreerActivite(dto);
+    var activite = CreerActivite(await Corps<ActiviteCreateDto>(request));
     foreach (var ligne in s.ActiviteLignes.Where(l => l.ActiviteId == activiteParenteId).ToList())
     {
         var copie = Map<ActiviteLigne>(ligne);
@@ -103,23 +93,23 @@ activitesApi.MapPost("Dupliquer", async (long activiteParenteId, HttpRequest req
 activitesApi.MapGet("GetActiviteEditable", (long id) => Json(s.ActiviteEditable(s.Activite(id))));
 activitesApi.MapPost("GetActivites", async (HttpRequest request) => Json(FiltreActivites(await Corps<ActiviteFilterDto>(request)).Select(s.ActiviteResult)));
 activitesApi.MapGet("GetById", (long id) => Json(s.ActiviteCourte(s.Activite(id))));
-IEnumerable<string?> LignesActivite(Activite a) => new[]
+(string, IEnumerable<string?>) Fiche(Activite a) => ($"Fiche d'intervention {a.Code}", new[]
 {
     $"Intitulé : {a.Intitule}", $"Date : {a.DateOperation:dd/MM/yyyy}", $"Client : {s.Clients.FirstOrDefault(c => c.Id == a.ClientId)?.Intitule}",
     $"Intervenant : {s.NomUtilisateur(a.OperateurId)}", $"Statut : {Statut(s.Etape(ObjectType.Activite, a.Id))}",
-}.Concat(s.ActiviteLignes.Where(l => l.ActiviteId == a.Id).OrderBy(l => l.ZIndex).Select(l => "- " + l.Intitule));
+}.Concat(s.ActiviteLignes.Where(l => l.ActiviteId == a.Id).OrderBy(l => l.ZIndex).Select(l => "- " + l.Intitule)));
 activitesApi.MapGet("GetPdf", (long id) =>
 {
     var a = s.Activite(id);
-    return Fichier(Pdf(new[] { ($"Fiche d'intervention {a.Code}", LignesActivite(a)) }), $"FI_{a.Code}.pdf");
+    return Fichier(Pdf(new[] { Fiche(a) }), $"FI_{a.Code}.pdf");
 });
 activitesApi.MapGet("GetPdfOrZipFile", ([FromQuery] long[] ids, OptionTelechargementPlusieursPdfs option) =>
 {
     var activites = ids.Select(s.Activite).ToList();
     var nom = "FI_" + string.Join("_", activites.Select(a => a.Code));
     return option == OptionTelechargementPlusieursPdfs.Zip
-        ? Fichier(Zip(activites.Select(a => ($"FI_{a.Code}.pdf", Pdf(new[] { ($"Fiche d'intervention {a.Code}", LignesActivite(a)) })))), nom + ".zip")
-        : Fichier(Pdf(activites.Select(a => ($"Fiche d'intervention {a.Code}", LignesActivite(a)))), nom + ".pdf");
+        ? Fichier(Zip(activites.Select(a => ($"FI_{a.Code}.pdf", Pdf(new[] { Fiche(a) })))), nom + ".zip")
+        : Fichier(Pdf(activites.Select(Fiche)), nom + ".pdf");
 });
 activitesApi.MapPost("GetPlanning", async (HttpRequest request) => Json(FiltreActivites(await Corps<ActiviteFilterDto>(request)).Select(s.Planning)));
 activitesApi.MapPost("GetStatistiquesActivite", () => Json(Statistiques(s.Activites.Select(a => Statut(s.Etape(ObjectType.Activite, a.Id))))));
@@ -147,12 +137,7 @@ var articlesApi = app.MapGroup("api/Articles");
 articlesApi.MapPost("Create", async (HttpRequest request) =>
 {
     var article = await Corps<Article>(request);
-    if (article.ArticleParentId != null)
-    {
-        s.Article(article.ArticleParentId.Value);
-    }
     article.Id = Suivant(s.Articles, a => a.Id);
-    article.Actif = true;
     s.Articles.Add(article);
     return Json(article.Id);
 });
@@ -168,21 +153,16 @@ articlesApi.MapPost("CreateOrUpdate", async (HttpRequest request) =>
     Remplir(dto, article);
     return Results.Ok();
 });
-articlesApi.MapGet("GetById", (int id) => Json(s.ArticleResult(s.Article(id))));
+articlesApi.MapGet("GetById", (int id) => Json(Map<ArticleResultDto>(s.Article(id))));
 articlesApi.MapGet("GetDetail", (int id) => Json(Map<ArticleDetailDto>(s.Article(id))));
-articlesApi.MapGet("GetVariantesById", (int id) =>
-{
-    s.Article(id);
-    return Json(s.Articles.Where(a => a.ArticleParentId == id).Select(s.ArticleResult));
-});
+articlesApi.MapGet("GetVariantesById", (int id) => Json(s.Articles.Where(a => a.ArticleParentId == id).Select(Map<ArticleResultDto>)));
 articlesApi.MapPost("Rechercher", async (HttpRequest request) =>
 {
     var f = await Corps<ArticleFilterDto>(request);
     return Json(s.Articles
         .Where(a => Correspond(f.Pattern, f.Contient, a.CodeBo, a.Intitule, a.ReferenceFournisseur)
-            && (f.AvecSuiviSav == null || a.SuiviSav == f.AvecSuiviSav) && (f.AvecParc == null || s.Parcs.Any(p => p.ArticleId == a.Id) == f.AvecParc)
-            && (f.InclureVariante || a.ArticleParentId == null) && (f.InclureBloque || a.Actif))
-        .Select(s.ArticleResult));
+            && (f.AvecSuiviSav == null || a.SuiviSav == f.AvecSuiviSav) && (f.InclureVariante || a.ArticleParentId == null) && (f.InclureBloque || a.Actif))
+        .Select(Map<ArticleResultDto>));
 });
 articlesApi.MapPost("SetSuiviSav", (int id, bool suiviSav) =>
 {
@@ -208,10 +188,7 @@ var classementsApi = app.MapGroup("api/Classements");
 classementsApi.MapGet("GetClassementDetailByClassementId", (int classementId) =>
     Json(Trouve(s.Classements, c => c.Id == classementId, "Classement", classementId).Details.Where(d => d.ParentId == null).Select(Map<ClassementDetailDto>)));
 classementsApi.MapGet("GetClassementDetailByParentId", (int parentId) =>
-{
-    var details = Trouve(s.Classements, c => c.Details.Any(d => d.Id == parentId), "Détail de classement", parentId).Details;
-    return Json(details.Where(d => d.ParentId == parentId).Select(Map<ClassementDetailDto>));
-});
+    Json(s.Classements.SelectMany(c => c.Details).Where(d => d.ParentId == parentId).Select(Map<ClassementDetailDto>)));
 classementsApi.MapGet("GetClassementForObjectType", (ObjectType? objectType) =>
     Json(s.Classements.Where(c => objectType == null || c.ObjectType == null || c.ObjectType == objectType).Select(Map<ClassementDto>)));
 
@@ -235,7 +212,7 @@ clientsApi.MapPost("RechercherClient", async (HttpRequest request) =>
     return Json(s.Clients.Select(s.ClientResult)
         .Where(c => Correspond(f.Pattern, f.Contient, c.CodeBo, c.CodeBoClient, c.Intitule, c.Email, c.Telephone)
             && (f.AvecContrat == null || c.SousContrat == f.AvecContrat) && (f.AvecParc == null || s.Parcs.Any(p => p.ProprietaireActuelId == c.Id) == f.AvecParc)
-            && (f.EquipeId == null || s.Dossiers.Any(d => d.ClientId == c.Id && d.PortefeuilleId == f.EquipeId)) && (f.InclureBloque || c.Actif)
+            && (f.InclureBloque || c.Actif)
             && (f.ModeleIds == null || f.ModeleIds.Count == 0 || s.Parcs.Any(p => p.ProprietaireActuelId == c.Id && f.ModeleIds.Contains(p.ArticleId)))
             && s.FiltreFlux(ObjectType.Partenaire, c.Id, null, f.EtapeIds, f.Statuts)));
 });
@@ -252,27 +229,21 @@ var composantsApi = app.MapGroup("api/Composants");
 composantsApi.MapPost("Create", async (HttpRequest request) =>
 {
     var composant = await Corps<Composant>(request);
-    s.Article(composant.ArticleId);
     composant.Id = Suivant(s.Composants, c => c.Id);
     s.Composants.Add(composant);
     return Json(new ComposantDto { Id = composant.Id });
 });
 composantsApi.MapDelete("Delete", (int id) => Retire(s.Composants, Trouve(s.Composants, c => c.Id == id, "Composant", id)));
 IResult ComposantsDe(ObjectType type, int id) => Json(s.Composants.Where(c => c.ObjectType == type && c.ObjectId == Id(id)).Select(c => new ComposantDto { Id = c.Id }));
-composantsApi.MapGet("GetComposantsByArticleId", (int articleId) => ComposantsDe(ObjectType.Article, s.Article(articleId).Id));
-composantsApi.MapGet("GetComposantsByParcId", (int parcId) => ComposantsDe(ObjectType.Materiel, s.Parc(parcId).Id));
+composantsApi.MapGet("GetComposantsByArticleId", (int articleId) => ComposantsDe(ObjectType.Article, articleId));
+composantsApi.MapGet("GetComposantsByParcId", (int parcId) => ComposantsDe(ObjectType.Materiel, parcId));
 
 // Contacts: a contact's roles are its RoleUtilisateur relations of ObjectType.Contact
 var contactsApi = app.MapGroup("api/Contacts");
 ContactDetailDto Contact(int id) => Trouve(s.Contacts, c => c.Id == id, "Contact", id);
 contactsApi.MapPost("Create", async (HttpRequest request) =>
 {
-    var dto = await Corps<ContactToCreateDto>(request);
-    if (dto.ClientId != null)
-    {
-        s.Client(dto.ClientId.Value);
-    }
-    var contact = Map<ContactDetailDto>(dto);
+    var contact = Map<ContactDetailDto>(await Corps<ContactToCreateDto>(request));
     contact.Id = Suivant(s.Contacts, c => c.Id);
     s.Contacts.Add(contact);
     return Json(s.ContactDetail(contact));
@@ -298,7 +269,10 @@ contactsApi.MapPost("Rechercher", async (HttpRequest request) =>
         .Select(s.ContactResult));
 });
 contactsApi.MapPost("ReinitialiserAccesPortail", (int id) =>
-    Contact(id).AccesAutorise ? Results.Ok() : throw new ApiError(400, "Le contact n'a pas accès au portail"));
+{
+    Contact(id);
+    return Results.Ok();
+});
 contactsApi.MapPost("Update", async (int id, HttpRequest request) =>
 {
     var dto = await Corps<ContactDetailDto>(request);
@@ -319,16 +293,7 @@ demandeTypesApi.MapDelete("Supprimer", (int id) => Retire(s.DemandeTypes, Trouve
 demandeTypesApi.MapPost("Update", async (HttpRequest request) =>
 {
     var dto = await Corps<DemandeTypeDto>(request);
-    if (dto.Id == 0)
-    {
-        dto.Id = Suivant(s.DemandeTypes, t => t.Id);
-        s.DemandeTypes.Add(dto);
-    }
-    else
-    {
-        s.DemandeTypes[s.DemandeTypes.IndexOf(Trouve(s.DemandeTypes, t => t.Id == dto.Id, "Type de demande", dto.Id))] = dto;
-    }
-    return Json(DemandeType(dto));
+    return Json(DemandeType(Enregistrer(s.DemandeTypes, dto, t => t.Id, id => dto.Id = id, "Type de demande")));
 });
 
 // Demandes: DetailDemandeDto is the record; a create starts its flux at the given step
@@ -336,11 +301,6 @@ var demandesApi = app.MapGroup("api/Demandes");
 demandesApi.MapPost("CreateDemande", async (HttpRequest request) =>
 {
     var dto = await Corps<DemandeCreateDto>(request);
-    if (dto.PortefeuilleId == null)
-    {
-        throw new ApiError(400, "Le portefeuille de la demande est obligatoire");
-    }
-    Trouve(s.DemandeTypes, t => t.Id == dto.DemandeTypeId, "Type de demande", dto.DemandeTypeId);
     var demande = Map<DetailDemandeDto>(dto);
     demande.Id = Suivant(s.Demandes, d => d.Id);
     demande.Date = DateTimeOffset.Now;
@@ -365,11 +325,7 @@ demandesApi.MapPost("GetDemandes", async (HttpRequest request) =>
             && s.FiltreFlux(ObjectType.Demande, d.Id, f.FluxIds, f.FluxEtapeIds, f.Statuts))
         .Select(s.DemandeResult));
 });
-demandesApi.MapGet("GetDemandesByDossierId", (int dossierId) =>
-{
-    s.Dossier(dossierId);
-    return Json(s.Demandes.Where(d => d.DossierId == dossierId).Select(s.DemandeResult));
-});
+demandesApi.MapGet("GetDemandesByDossierId", (int dossierId) => Json(s.Demandes.Where(d => d.DossierId == dossierId).Select(s.DemandeResult)));
 demandesApi.MapGet("GetDetailDemande", (int id) => Json(s.DemandeDetail(s.Demande(id))));
 demandesApi.MapGet("GetDocument", (int id, Guid templateId) =>
 {
@@ -404,14 +360,13 @@ documentApi.MapGet("GetContentById", (Guid id) => Json(Doc(id).Content ?? Array.
 documentApi.MapPost("InsertFile", async (HttpRequest request) =>
 {
     var dto = await Corps<FileToAddDto>(request);
-    var detail = s.Classements.SelectMany(c => c.Details).FirstOrDefault(d => d.Id == dto.ClassementDetailId);
     var document = new Document
     {
         Id = Guid.NewGuid(),
         ObjectType = dto.ObjectType,
         ObjectId = dto.ObjectId,
         ClassementParentId = dto.ClassementId,
-        ClassementId = detail?.Id,
+        ClassementId = dto.ClassementDetailId,
         ContentType = dto.ContentType,
         DocumentType = dto.DocumentType,
         FileName = dto.FileName,
@@ -439,9 +394,9 @@ documentApi.MapPost("ResetClassement", (Guid id) =>
 documentApi.MapDelete("Supprimer", (Guid id) => Retire(s.Documents, Doc(id)));
 documentApi.MapPost("Update", async (Guid id, HttpRequest request) =>
 {
-    var dto = await Corps<DocumentResultDto>(request);
-    Remplir(dto, Doc(id));
-    Doc(id).Id = id;
+    var document = Doc(id);
+    Remplir(await Corps<DocumentResultDto>(request), document);
+    document.Id = id;
     return Results.Ok();
 });
 
@@ -457,24 +412,16 @@ dossierBudgetsApi.MapPost("Create", async (HttpRequest request) =>
     {
         budget.DossierId = Periode(budget.PeriodeId).DossierId;
     }
-    if (budget.PartenaireId == 0)
-    {
-        budget.PartenaireId = s.Dossiers.FirstOrDefault(d => d.Id == budget.DossierId)?.ClientId ?? 0;
-    }
     s.Budgets.Add(budget);
     return Json(s.Budget(budget));
 });
 dossierBudgetsApi.MapDelete("Delete", (int id) => Retire(s.Budgets, Budget(id)));
-dossierBudgetsApi.MapGet("GetByDossierId", (int dossierId) =>
-{
-    s.Dossier(dossierId);
-    return Json(s.Budgets.Where(b => b.DossierId == dossierId).OrderBy(b => b.ZIndex).Select(s.Budget));
-});
+dossierBudgetsApi.MapGet("GetByDossierId", (int dossierId) => Json(s.Budgets.Where(b => b.DossierId == dossierId).OrderBy(b => b.ZIndex).Select(s.Budget)));
 dossierBudgetsApi.MapPost("Initialiser", (int periodeId, string dossierId) =>
 {
     // One budget line for each commande of the dossier, in the given period.
     var periode = Periode(periodeId);
-    var dossier = s.Dossier(int.TryParse(dossierId, out var id) ? id : throw new ApiError(404, $"Dossier {dossierId} introuvable"));
+    var dossier = s.Dossier(int.Parse(dossierId));
     foreach (var commande in s.Commandes.Where(c => c.DossierId == dossier.Id).OrderBy(c => c.ZIndex))
     {
         s.Budgets.Add(new DossierBudgetDto
@@ -482,7 +429,6 @@ dossierBudgetsApi.MapPost("Initialiser", (int periodeId, string dossierId) =>
             Id = Suivant(s.Budgets, b => b.Id),
             PeriodeId = periode.Id,
             DossierId = dossier.Id,
-            PartenaireId = dossier.ClientId ?? 0,
             ZIndex = s.Budgets.Count(b => b.DossierId == dossier.Id) + 1,
             ArticleId = commande.ArticleId,
             CodeArticle = commande.ArticleCodeBo,
@@ -509,8 +455,6 @@ dossierBudgetsApi.MapPost("Update", async (int id, HttpRequest request) =>
 var dossierParcsApi = app.MapGroup("api/DossierParcs");
 dossierParcsApi.MapPost("Creer", (int dossierId, int parcId) =>
 {
-    s.Dossier(dossierId);
-    s.Parc(parcId);
     if (!s.DossierParcs.Any(l => l.DossierId == dossierId && l.ParcId == parcId))
     {
         s.DossierParcs.Add(new DossierParc { DossierId = dossierId, ParcId = parcId });
@@ -529,11 +473,7 @@ dossierPeriodesApi.MapPost("Create", async (HttpRequest request) =>
     return Json(s.Periode(periode));
 });
 dossierPeriodesApi.MapDelete("Delete", (int id) => Retire(s.Periodes, Periode(id)));
-dossierPeriodesApi.MapGet("GetByDossierId", (int dossierId) =>
-{
-    s.Dossier(dossierId);
-    return Json(s.Periodes.Where(p => p.DossierId == dossierId).OrderBy(p => p.DateDebut).Select(s.Periode));
-});
+dossierPeriodesApi.MapGet("GetByDossierId", (int dossierId) => Json(s.Periodes.Where(p => p.DossierId == dossierId).OrderBy(p => p.DateDebut).Select(s.Periode)));
 dossierPeriodesApi.MapPost("Update", async (int id, HttpRequest request) =>
 {
     var dto = await Corps<DossierPeriodeDto>(request);
@@ -549,16 +489,7 @@ dossierTypesApi.MapDelete("Supprimer", (int id) => Retire(s.DossierTypes, Trouve
 dossierTypesApi.MapPost("Update", async (HttpRequest request) =>
 {
     var dto = await Corps<DossierTypeDetailDto>(request);
-    if (dto.Id == 0)
-    {
-        dto.Id = Suivant(s.DossierTypes, t => t.Id);
-        s.DossierTypes.Add(dto);
-    }
-    else
-    {
-        s.DossierTypes[s.DossierTypes.IndexOf(Trouve(s.DossierTypes, t => t.Id == dto.Id, "Type de dossier", dto.Id))] = dto;
-    }
-    return Json(dto);
+    return Json(Enregistrer(s.DossierTypes, dto, t => t.Id, id => dto.Id = id, "Type de dossier"));
 });
 
 // Dossiers: DossierDetailDto is the record; a create starts the flux of its type at its first step
@@ -566,10 +497,6 @@ var dossiersApi = app.MapGroup("api/Dossiers");
 dossiersApi.MapPost("CreateDossier", async (HttpRequest request) =>
 {
     var dto = await Corps<DossierCreationDto>(request);
-    if (string.IsNullOrWhiteSpace(dto.Intitule))
-    {
-        throw new ApiError(400, "L'intitulé du dossier est obligatoire");
-    }
     var type = Trouve(s.DossierTypes, t => t.Id == dto.DossierTypeId, "Type de dossier", dto.DossierTypeId);
     var dossier = Map<DossierDetailDto>(dto);
     dossier.Id = Suivant(s.Dossiers, d => d.Id);
@@ -591,25 +518,19 @@ dossiersApi.MapPost("ExportDossier", (int id) =>
     s.Dossier(id).Synchronized = true;
     return Results.Ok();
 });
-dossiersApi.MapGet("GetCommandes", (int dossierId) =>
-{
-    s.Dossier(dossierId);
-    return Json(s.Commandes.Where(c => c.DossierId == dossierId).OrderBy(c => c.ZIndex));
-});
+dossiersApi.MapGet("GetCommandes", (int dossierId) => Json(s.Commandes.Where(c => c.DossierId == dossierId).OrderBy(c => c.ZIndex)));
 dossiersApi.MapGet("GetDossierDetail", (int id) => Json(s.DossierDetail(s.Dossier(id))));
 dossiersApi.MapGet("GetDossierTypes", () => Json(s.DossierTypes));
 dossiersApi.MapPost("GetDossiers", async (HttpRequest request) =>
 {
     var f = await Corps<DossierFilterDto>(request);
-    var dossiers = s.Dossiers
+    return Json(s.Dossiers
         .Where(d => Correspond(f.Pattern, f.Contient, d.CodeBo, d.Intitule, s.Clients.FirstOrDefault(c => c.Id == d.ClientId)?.Intitule)
             && Dans(f.UserIds, d.ResponsableId) && (f.ClientId == null || d.ClientId == f.ClientId)
             && (f.ParcId == null || s.DossierParcs.Any(l => l.DossierId == d.Id && l.ParcId == f.ParcId))
             && Dans(f.PortefeuilleIds, d.PortefeuilleId) && Dans(f.DossierTypeIds, d.DossierTypeId)
-            && (f.DateDebut == null || d.DateOuverture >= f.DateDebut) && (f.DateFin == null || d.DateOuverture <= f.DateFin)
             && s.FiltreFlux(ObjectType.Dossier, d.Id, f.FluxIds, f.FluxEtapeIds, f.Statuts))
-        .Select(s.DossierResult).Skip(f.Skip);
-    return Json(f.Take > 0 ? dossiers.Take(f.Take) : dossiers);
+        .Select(s.DossierResult));
 });
 dossiersApi.MapPost("GetStatistiquesDossier", () => Json(Statistiques(s.Dossiers.Select(d => Statut(s.Etape(ObjectType.Dossier, d.Id))))));
 dossiersApi.MapPost("Update", async (HttpRequest request) =>
@@ -669,7 +590,6 @@ parcsApi.MapPost("CreerParc", async (HttpRequest request) =>
 {
     var dto = await Corps<ParcCreationDto>(request);
     var article = s.Article(dto.ArticleId);
-    s.Client(dto.ClientId);
     var parc = Map<ParcDto>(dto);
     parc.Id = Suivant(s.Parcs, p => p.Id);
     parc.Intitule = article.Intitule;
@@ -684,11 +604,7 @@ parcsApi.MapPost("CreerParc", async (HttpRequest request) =>
     return Json(s.ParcDetail(parc));
 });
 parcsApi.MapGet("GetById", (int id) => Json(s.ParcDetail(s.Parc(id))));
-parcsApi.MapGet("GetParcResultByArticleId", (int articleId) =>
-{
-    s.Article(articleId);
-    return Json(s.Parcs.Where(p => p.ArticleId == articleId).Select(s.ParcResult));
-});
+parcsApi.MapGet("GetParcResultByArticleId", (int articleId) => Json(s.Parcs.Where(p => p.ArticleId == articleId).Select(s.ParcResult)));
 parcsApi.MapGet("GetParcResultById", (int id) => Json(s.ParcResult(s.Parc(id))));
 parcsApi.MapPost("Rechercher", async (HttpRequest request) =>
 {
@@ -732,7 +648,6 @@ var roleUtilisateurApi = app.MapGroup("api/RoleUtilisateur");
 roleUtilisateurApi.MapPost("Create", async (HttpRequest request) =>
 {
     var dto = await Corps<RoleUtilisationDto>(request);
-    Trouve(s.Roles, r => r.Id == dto.RoleId, "Rôle", dto.RoleId);
     if (!s.Relations.Any(r => r.ObjectType == dto.ObjectType && r.ObjectId == dto.ObjectId && r.RoleId == dto.RoleId && r.UtilisateurId == dto.UtilisateurId))
     {
         s.Relations.Add(dto);
@@ -748,7 +663,7 @@ rolesApi.MapGet("GetAll", ([FromQuery] RoleTypes[]? types) =>
     Json(s.Roles.Where(r => types == null || types.Length == 0 || types.Contains(r.Type)).Select(Map<RoleDto>)));
 
 var securityApi = app.MapGroup("api/Security");
-securityApi.MapGet("GetAll", (bool inclureInactifs) => Json(s.Utilisateurs.Where(u => inclureInactifs || u.Actif).Select(s.User)));
+securityApi.MapGet("GetAll", (bool inclureInactifs) => Json(s.Utilisateurs.Where(u => inclureInactifs || u.Actif).Select(Map<UserDto>)));
 securityApi.MapGet("GetSocietes", () => Json(new[] { s.Societe }));
 
 // Sites: a client's sites are those whose PartenaireId is the client
@@ -758,10 +673,6 @@ sitesApi.MapPost("Create", async (HttpRequest request) =>
 {
     var site = await Corps<SiteForUpdateDto>(request);
     site.Id = Suivant(s.Sites, x => x.Id);
-    if (site.SocieteId == 0)
-    {
-        site.SocieteId = societeId;
-    }
     s.Sites.Add(site);
     return Results.Ok();
 });
@@ -800,12 +711,12 @@ utilisateurRelationApi.MapGet("GetPourObjet", (ObjectType objectType, string obj
 utilisateurRelationApi.MapGet("GetPourObjetEtRoleType", (ObjectType objectType, string objectId, RoleTypes roleType) => Json(s.UtilisateursLies(objectType, objectId, roleType)));
 
 var utilisateursApi = app.MapGroup("api/Utilisateurs");
-utilisateursApi.MapGet("GetUserById", (int id) => Json(s.User(Trouve(s.Utilisateurs, u => u.Id == id, "Utilisateur", id))));
+utilisateursApi.MapGet("GetUserById", (int id) => Json(Map<UserDto>(Trouve(s.Utilisateurs, u => u.Id == id, "Utilisateur", id))));
 utilisateursApi.MapGet("GetUtilisateurs", (TypeUtilisateur type, bool inclureInactifs, bool societeCourante) =>
     Json(s.Utilisateurs
         .Where(u => u.Type == type && (inclureInactifs || u.Actif)
-            && (!societeCourante || s.Relations.Any(r => r.ObjectType == ObjectType.Societe && r.ObjectId == Id(societeId) && r.UtilisateurId == u.Id)))
-        .Select(s.User)));
+            && (!societeCourante || s.Relations.Any(r => r.ObjectType == ObjectType.Societe && r.ObjectId == Id(s.Societe.Id) && r.UtilisateurId == u.Id)))
+        .Select(Map<UserDto>)));
 
 app.Run();
 

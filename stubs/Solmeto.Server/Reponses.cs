@@ -12,8 +12,7 @@ namespace Solmeto.Server
         public static async Task<T> Corps<T>(HttpRequest request)
         {
             using var reader = new StreamReader(request.Body);
-            return JsonConvert.DeserializeObject<T>(await reader.ReadToEndAsync())
-                ?? throw new ApiError(400, "Corps de requête vide");
+            return JsonConvert.DeserializeObject<T>(await reader.ReadToEndAsync())!;
         }
 
         public static IResult Json(object? value) => Results.Content(JsonConvert.SerializeObject(value), "application/json");

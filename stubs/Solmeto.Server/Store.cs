@@ -248,6 +248,23 @@ namespace Solmeto.Server
         public static int Suivant<T>(IEnumerable<T> items, Func<T, int> id) => items.Select(id).DefaultIfEmpty().Max() + 1;
 
         /// <summary>
+        /// Saves a record sent whole: with an id of 0 it is added under the next id, else it replaces the stored one.
+        /// </summary>
+        public static T Enregistrer<T>(List<T> items, T dto, Func<T, int> id, Action<int> numeroter, string quoi)
+        {
+            if (id(dto) == 0)
+            {
+                numeroter(Suivant(items, id));
+                items.Add(dto);
+            }
+            else
+            {
+                items[items.IndexOf(Trouve(items, x => id(x) == id(dto), quoi, id(dto)))] = dto;
+            }
+            return dto;
+        }
+
+        /// <summary>
         /// A filter on a set: an empty or missing set keeps everything.
         /// </summary>
         public static bool Dans<T>(ICollection<T>? set, T? value) where T : struct
@@ -303,23 +320,6 @@ namespace Solmeto.Server
         /// </summary>
         public HistoriqueFluxResult NouvelleEtape(FluxUpdateDto dto)
         {
-            if (dto.FluxEtapeId == null)
-            {
-                throw new ApiError(400, "L'étape est obligatoire");
-            }
-            var existe = dto.ObjectType switch
-            {
-                ObjectType.Demande => Demandes.Any(d => Id(d.Id) == dto.ObjectId),
-                ObjectType.Dossier => Dossiers.Any(d => Id(d.Id) == dto.ObjectId),
-                ObjectType.Partenaire => Clients.Any(c => Id(c.Id) == dto.ObjectId),
-                ObjectType.Materiel => Parcs.Any(p => Id(p.Id) == dto.ObjectId),
-                ObjectType.Activite => Activites.Any(a => Id(a.Id) == dto.ObjectId),
-                _ => true,
-            };
-            if (!existe)
-            {
-                throw new ApiError(404, $"{dto.ObjectType} {dto.ObjectId} introuvable");
-            }
             var etape = new HistoriqueFluxResult
             {
                 Id = Suivant(Historiques, h => h.Id),
@@ -327,7 +327,7 @@ namespace Solmeto.Server
                 SocieteId = dto.SocieteId,
                 ObjectType = dto.ObjectType,
                 ObjectId = dto.ObjectId,
-                FluxEtapeId = dto.FluxEtapeId.Value,
+                FluxEtapeId = dto.FluxEtapeId ?? 0,
                 UserEtapeId = dto.UserId,
                 DateEtape = dto.DateEtape ?? DateTimeOffset.Now,
                 DateLimite = dto.DateLimite,
@@ -375,8 +375,6 @@ namespace Solmeto.Server
 
         #region Views built from the stored records
 
-        public UserDto User(CompteUtilisateur u) => Map<UserDto>(u);
-
         public IEnumerable<UtilisateurListDto> UtilisateursLies(ObjectType type, string objectId, RoleTypes? roleType)
             => Relations
                 .Where(r => r.ObjectType == type && r.ObjectId == objectId
@@ -422,8 +420,6 @@ namespace Solmeto.Server
             r.AccesPortail = c.AccesAutorise;
             return r;
         }
-
-        public ArticleResultDto ArticleResult(Article a) => Map<ArticleResultDto>(a);
 
         public ParcDto ParcDetail(ParcDto p)
         {
@@ -486,7 +482,6 @@ namespace Solmeto.Server
             var client = Clients.FirstOrDefault(c => c.Id == d.ClientId);
             var etape = Etape(ObjectType.Demande, d.Id);
             r.ClientCodeBo = client?.CodeBo;
-            r.ClientIntitule = client?.Intitule;
             r.TypeId = d.DemandeTypeId;
             r.TypeIntitule = DemandeTypes.FirstOrDefault(t => t.Id == d.DemandeTypeId)?.Intitule;
             r.ArticleCodeBo = Articles.FirstOrDefault(a => a.Id == d.ArticleId)?.CodeBo;
@@ -615,11 +610,7 @@ namespace Solmeto.Server
 
         public DocumentResultDto DocumentResult(Document d)
         {
-            var detail = Classements.SelectMany(c => c.Details).FirstOrDefault(x => x.Id == d.ClassementId);
-            if (detail != null)
-            {
-                d.ClassementIntitule = detail.Intitule;
-            }
+            d.ClassementIntitule = Classements.SelectMany(c => c.Details).FirstOrDefault(x => x.Id == d.ClassementId)?.Intitule;
             return Map<DocumentResultDto>(d);
         }
 
