@@ -18,16 +18,15 @@ namespace DevExpress.Mvvm
             return values.TryGetValue(GetPropertyName(expression), out var value) ? (T)value! : default!;
         }
 
-        protected bool SetProperty<T>(Expression<Func<T>> expression, T value)
+        protected void SetProperty<T>(Expression<Func<T>> expression, T value)
         {
             if (EqualityComparer<T>.Default.Equals(GetProperty(expression), value))
             {
-                return false;
+                return;
             }
             var name = GetPropertyName(expression);
             values[name] = value;
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
-            return true;
         }
 
         private static string GetPropertyName<T>(Expression<Func<T>> expression)

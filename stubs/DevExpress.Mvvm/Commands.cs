@@ -95,8 +95,8 @@ namespace DevExpress.Mvvm
     }
 
     /// <summary>
-    /// Runs a task-returning method. While the task runs, IsExecuting is true and CanExecute is
-    /// false, so the command does not start twice.
+    /// Runs a task-returning method. While the task runs, CanExecute is false, so the command does
+    /// not start twice.
     /// </summary>
     public class AsyncCommand<T> : CommandBase<T>
     {
@@ -109,19 +109,9 @@ namespace DevExpress.Mvvm
             this.execute = execute;
         }
 
-        public bool IsExecuting
-        {
-            get => isExecuting;
-            private set
-            {
-                isExecuting = value;
-                RaiseCanExecuteChanged();
-            }
-        }
-
         public override bool CanExecute(object? parameter)
         {
-            return !IsExecuting && base.CanExecute(parameter);
+            return !isExecuting && base.CanExecute(parameter);
         }
 
         /// <summary>
@@ -142,14 +132,16 @@ namespace DevExpress.Mvvm
             {
                 return;
             }
-            IsExecuting = true;
+            isExecuting = true;
+            RaiseCanExecuteChanged();
             try
             {
                 await execute(ToParameter(parameter));
             }
             finally
             {
-                IsExecuting = false;
+                isExecuting = false;
+                RaiseCanExecuteChanged();
             }
         }
     }

@@ -16,21 +16,17 @@ namespace DevExpress.Xpf.WindowsUI.Navigation
     }
 
     /// <summary>
-    /// A navigation about to leave the current view.
+    /// A navigation about to leave the current view (the type of a handler the program declares).
     /// </summary>
     public class NavigatingEventArgs : EventArgs
     {
     }
 
     /// <summary>
-    /// A view model told of navigations to and from its view.
+    /// A view model told of the navigation to its view.
     /// </summary>
     public interface INavigationAware
     {
         void NavigatedTo(NavigationEventArgs e);
-
-        void NavigatingFrom(NavigatingEventArgs e);
-
-        void NavigatedFrom(NavigationEventArgs e);
     }
 }

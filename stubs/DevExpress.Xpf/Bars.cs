@@ -11,8 +11,6 @@ namespace DevExpress.Xpf.Bars
     {
     }
 
-    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
-
     /// <summary>A command item shown as a menu item; Content is shown as its header.</summary>
     public abstract class BarItem : MenuItem
     {
@@ -25,7 +23,7 @@ namespace DevExpress.Xpf.Bars
             set => SetValue(ContentProperty, value);
         }
 
-        public event ItemClickEventHandler? ItemClick;
+        public event EventHandler<ItemClickEventArgs>? ItemClick;
 
         protected virtual void OnContentChanged() => Header = Content;
 

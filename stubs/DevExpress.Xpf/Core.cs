@@ -1,7 +1,6 @@
 // Stand-in for DevExpress.Xpf.Core: only the members this program calls.
 using System.Collections;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace DevExpress.Xpf.Core
 {
@@ -11,14 +10,6 @@ namespace DevExpress.Xpf.Core
     }
 
     public class DXWindow : Window
-    {
-    }
-
-    public class DXTabControl : TabControl
-    {
-    }
-
-    public class DXTabItem : TabItem
     {
     }
 
@@ -47,14 +38,6 @@ namespace DevExpress.Xpf.Core
     {
     }
 
-    public delegate void StartRecordDragEventHandler(object sender, StartRecordDragEventArgs e);
-    public delegate void DragRecordOverEventHandler(object sender, DragRecordOverEventArgs e);
-    public delegate void DropRecordEventHandler(object sender, DropRecordEventArgs e);
-    public delegate void CompleteRecordDragDropEventHandler(object sender, CompleteRecordDragDropEventArgs e);
-}
-
-namespace DevExpress.Xpf.Core
-{
     /// <summary>
     /// Has the commands of DevExpress.Mvvm test CanExecute again whenever WPF's command manager
     /// asks (focus, input), as commands that use the command manager do.

@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.Xpf.Docking: panels laid out side by side or as tabs, without docking; only the members this program calls.
-using System.Windows;
 using System.Windows.Controls;
 
 namespace DevExpress.Xpf.Docking
@@ -13,25 +12,12 @@ namespace DevExpress.Xpf.Docking
     {
     }
 
-    /// <summary>Its LayoutPanels as tabs headed by their Caption.</summary>
+    /// <summary>Its LayoutPanels as tabs.</summary>
     public class TabbedGroup : TabControl
     {
-        protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
-        {
-            base.PrepareContainerForItemOverride(element, item);
-            if (element is TabItem tab && item is LayoutPanel panel)
-                tab.Header = panel.Caption;
-        }
     }
 
     public class LayoutPanel : ContentControl
     {
-        public static readonly DependencyProperty CaptionProperty = DependencyProperty.Register(nameof(Caption), typeof(object), typeof(LayoutPanel));
-
-        public object? Caption
-        {
-            get => GetValue(CaptionProperty);
-            set => SetValue(CaptionProperty, value);
-        }
     }
 }

@@ -51,11 +51,8 @@ namespace DevExpress.Xpf.Grid.DragDrop
         public DropTargetType DropTargetType => TargetRow != null ? DropTargetType.InsertRowsAfter : DropTargetType.None;
     }
 
-    public class TreeListDropEventArgs : DragDropEventArgsBase
+    public class TreeListDropEventArgs : EventArgs
     {
-        internal TreeListDropEventArgs(IList draggedRows, object? targetRow, FrameworkElement sourceControl) : base(draggedRows, targetRow, sourceControl)
-        {
-        }
     }
 
     public class TreeListStartDragEventArgs : EventArgs
@@ -66,11 +63,6 @@ namespace DevExpress.Xpf.Grid.DragDrop
 
         public bool CanDrag { get; set; } = true;
     }
-
-    public delegate void GridDragOverEventHandler(object sender, GridDragOverEventArgs e);
-    public delegate void GridDropEventHandler(object sender, GridDropEventArgs e);
-    public delegate void TreeListStartDragEventHandler(object sender, TreeListStartDragEventArgs e);
-    public delegate void TreeListDropEventHandler(object sender, TreeListDropEventArgs e);
 
     /// <summary>
     /// Drags the selected rows of its grid to any grid that has a manager; the target's events
@@ -147,9 +139,9 @@ namespace DevExpress.Xpf.Grid.DragDrop
 
     public class GridDragDropManager : DragDropManagerBase
     {
-        public event GridDragOverEventHandler? DragOver;
+        public event EventHandler<GridDragOverEventArgs>? DragOver;
 
-        public event GridDropEventHandler? Drop;
+        public event EventHandler<GridDropEventArgs>? Drop;
 
         protected override bool CanDrop(DragDropManagerBase source, object? targetRow)
         {
@@ -165,9 +157,9 @@ namespace DevExpress.Xpf.Grid.DragDrop
     /// <summary>Its dragged rows are TreeListNodes whose Content is the row.</summary>
     public class TreeListDragDropManager : DragDropManagerBase
     {
-        public event TreeListStartDragEventHandler? StartDrag;
+        public event EventHandler<TreeListStartDragEventArgs>? StartDrag;
 
-        public event TreeListDropEventHandler? Drop;
+        public event EventHandler<TreeListDropEventArgs>? Drop;
 
         protected override object DragRow(object row) => new TreeListNode { Content = row };
 
@@ -179,6 +171,6 @@ namespace DevExpress.Xpf.Grid.DragDrop
         }
 
         protected override void DropRows(DragDropManagerBase source, object? targetRow) =>
-            Drop?.Invoke(this, new TreeListDropEventArgs(source.DraggingRows, targetRow, source.AssociatedObject));
+            Drop?.Invoke(this, new TreeListDropEventArgs());
     }
 }

@@ -149,15 +149,15 @@ namespace DevExpress.Xpf.Grid
 
         public List<FormatCondition> FormatConditions { get; } = new();
 
-        public event StartRecordDragEventHandler? StartRecordDrag;
+        public event EventHandler<StartRecordDragEventArgs>? StartRecordDrag;
 
-        public event DragRecordOverEventHandler? DragRecordOver;
+        public event EventHandler<DragRecordOverEventArgs>? DragRecordOver;
 
-        public event DropRecordEventHandler? DropRecord;
+        public event EventHandler<DropRecordEventArgs>? DropRecord;
 
-        public event CompleteRecordDragDropEventHandler? CompleteRecordDragDrop;
+        public event EventHandler<CompleteRecordDragDropEventArgs>? CompleteRecordDragDrop;
 
-        public event CellValueChangedEventHandler? CellValueChanging;
+        public event EventHandler<CellValueChangedEventArgs>? CellValueChanging;
     }
 #pragma warning restore CS0067
 
@@ -178,8 +178,6 @@ namespace DevExpress.Xpf.Grid
     public class CellValueChangedEventArgs : EventArgs
     {
     }
-
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 }
 
 namespace DevExpress.Xpf.Grid.TreeList

@@ -119,9 +119,6 @@ namespace DevExpress.Xpf.LayoutControl
     /// <summary>A button showing Header.</summary>
     public class Tile : Button
     {
-        public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(nameof(Header), typeof(object), typeof(Tile),
-            new PropertyMetadata(null, (d, e) => ((Tile)d).Content ??= e.NewValue));
-
         public Tile()
         {
             MinWidth = 120;
@@ -131,8 +128,8 @@ namespace DevExpress.Xpf.LayoutControl
 
         public object? Header
         {
-            get => GetValue(HeaderProperty);
-            set => SetValue(HeaderProperty, value);
+            get => Content;
+            set => Content = value;
         }
     }
 }

@@ -44,10 +44,6 @@ namespace DevExpress.Mvvm.UI.Interactivity
     {
         readonly DependencyObject? owner;
 
-        public BehaviorCollection() : this(null)
-        {
-        }
-
         internal BehaviorCollection(DependencyObject? owner)
         {
             this.owner = owner;
@@ -64,7 +60,7 @@ namespace DevExpress.Mvvm.UI.Interactivity
                 behavior.Attach(owner);
         }
 
-        protected override Freezable CreateInstanceCore() => new BehaviorCollection();
+        protected override Freezable CreateInstanceCore() => new BehaviorCollection(null);
     }
 
     public static class Interaction

@@ -13,15 +13,12 @@ namespace DevExpress.Xpf.Ribbon
     }
 
     /// <summary>Its pages as tabs.</summary>
-    public abstract class RibbonPageCategoryBase : TabControl
+    public class RibbonDefaultPageCategory : TabControl
     {
     }
 
-    public class RibbonDefaultPageCategory : RibbonPageCategoryBase
-    {
-    }
-
-    public class RibbonPageCategory : RibbonPageCategoryBase
+    /// <summary>Its pages as tabs.</summary>
+    public class RibbonPageCategory : TabControl
     {
         public string? Caption { get; set; }
     }

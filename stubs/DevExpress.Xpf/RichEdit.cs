@@ -36,35 +36,18 @@ namespace DevExpress.Xpf.RichEdit
 
         public bool ReadOnly { get; set; }
 
-        public Stream? DocumentStream { get; private set; }
-
-        public DocumentFormat DocumentFormat { get; private set; }
-
+        /// <summary>The stand-in shows no document.</summary>
         public void LoadDocument(Stream stream, DocumentFormat format)
         {
-            DocumentStream = stream;
-            DocumentFormat = format;
         }
     }
 
-    /// <summary>A document's content and format (a string or the file's bytes).</summary>
+    /// <summary>A document's content (a string or the file's bytes) and format; nothing reads them back.</summary>
     public readonly struct RichEditDocumentContent
     {
-        public RichEditDocumentContent(DocumentFormat format, string content)
+        public RichEditDocumentContent(DocumentFormat format, object content)
         {
-            Format = format;
-            Content = content;
         }
-
-        public RichEditDocumentContent(DocumentFormat format, byte[] content)
-        {
-            Format = format;
-            Content = content;
-        }
-
-        public DocumentFormat Format { get; }
-
-        public object Content { get; }
     }
 }
 

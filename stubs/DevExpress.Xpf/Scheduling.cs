@@ -196,13 +196,6 @@ namespace DevExpress.Xpf.Scheduling
         public bool Handled { get; set; }
     }
 
-    public delegate void AppointmentEditedEventHandler(object sender, AppointmentEditedEventArgs e);
-    public delegate void AppointmentRemovedEventHandler(object sender, AppointmentRemovedEventArgs e);
-    public delegate void AppointmentWindowShowingEventHandler(object sender, AppointmentWindowShowingEventArgs e);
-    public delegate void StartAppointmentDragFromOutsideEventHandler(object sender, StartAppointmentDragFromOutsideEventArgs e);
-    public delegate void DropAppointmentEventHandler(object sender, DropAppointmentEventArgs e);
-    public delegate void CustomizeSelectedDatesEventHandler(object sender, CustomizeSelectedDatesEventArgs e);
-
 #pragma warning disable CS0067 // The events are kept for the handlers; the stand-in raises none.
     [ContentProperty(nameof(Views))]
     public class SchedulerControl : Control
@@ -214,8 +207,6 @@ namespace DevExpress.Xpf.Scheduling
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits));
 
         public static SchedulerControl? GetScheduler(DependencyObject obj) => (SchedulerControl?)obj.GetValue(SchedulerProperty);
-
-        public static void SetScheduler(DependencyObject obj, SchedulerControl? value) => obj.SetValue(SchedulerProperty, value);
 
         public DataSource? DataSource
         {
@@ -233,15 +224,15 @@ namespace DevExpress.Xpf.Scheduling
 
         public DayOfWeek FirstDayOfWeek { get; set; } = DayOfWeek.Monday;
 
-        public event AppointmentEditedEventHandler? AppointmentEdited;
+        public event EventHandler<AppointmentEditedEventArgs>? AppointmentEdited;
 
-        public event AppointmentRemovedEventHandler? AppointmentRemoved;
+        public event EventHandler<AppointmentRemovedEventArgs>? AppointmentRemoved;
 
-        public event AppointmentWindowShowingEventHandler? AppointmentWindowShowing;
+        public event EventHandler<AppointmentWindowShowingEventArgs>? AppointmentWindowShowing;
 
-        public event StartAppointmentDragFromOutsideEventHandler? StartAppointmentDragFromOutside;
+        public event EventHandler<StartAppointmentDragFromOutsideEventArgs>? StartAppointmentDragFromOutside;
 
-        public event DropAppointmentEventHandler? DropAppointment;
+        public event EventHandler<DropAppointmentEventArgs>? DropAppointment;
 
         /// <summary>The stand-in prints nothing.</summary>
         public void ShowPrintPreview()
@@ -277,7 +268,7 @@ namespace DevExpress.Xpf.Scheduling
             set => SetValue(SchedulerProperty, value);
         }
 
-        public event CustomizeSelectedDatesEventHandler? CustomizeSelectedDates;
+        public event EventHandler<CustomizeSelectedDatesEventArgs>? CustomizeSelectedDates;
     }
 #pragma warning restore CS0067
 }

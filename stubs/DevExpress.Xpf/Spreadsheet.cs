@@ -17,17 +17,12 @@ namespace DevExpress.Spreadsheet
 
 namespace DevExpress.Xpf.Spreadsheet
 {
+    /// <summary>A workbook's stream and format; nothing reads them back.</summary>
     public class SpreadsheetDocumentSource
     {
         public SpreadsheetDocumentSource(Stream stream, DevExpress.Spreadsheet.DocumentFormat documentFormat)
         {
-            Stream = stream;
-            DocumentFormat = documentFormat;
         }
-
-        public Stream Stream { get; }
-
-        public DevExpress.Spreadsheet.DocumentFormat DocumentFormat { get; }
     }
 
     public class SpreadsheetControl : Control

@@ -20,7 +20,9 @@ namespace DevExpress.Xpf.WindowsUI
         {
         }
 
-        public WinUIDialogWindow(string title, MessageBoxButton buttons) : this(title, CommandsFor(buttons))
+        /// <summary>The program passes OKCancel only: an OK and an Annuler button.</summary>
+        public WinUIDialogWindow(string title, MessageBoxButton buttons)
+            : this(title, new UICommand[] { new() { Caption = "OK", IsDefault = true }, new() { Caption = "Annuler", IsCancel = true } })
         {
         }
 
@@ -36,14 +38,6 @@ namespace DevExpress.Xpf.WindowsUI
         }
 
         public bool ShowTitle { get; set; } = true;
-
-        static IEnumerable<UICommand> CommandsFor(MessageBoxButton buttons)
-        {
-            var result = new List<UICommand> { new() { Caption = "OK", IsDefault = true } };
-            if (buttons != MessageBoxButton.OK)
-                result.Add(new() { Caption = "Annuler", IsCancel = true });
-            return result;
-        }
 
         static ControlTemplate CreateTemplate()
         {
