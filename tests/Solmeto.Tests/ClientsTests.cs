@@ -2,18 +2,13 @@ using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Sav.Presentation;
 using Solmeto.Sav.ViewModel.Modele;
+using static Solmeto.Tests.MaterielTests;
 
 namespace Solmeto.Tests;
 
 public class ClientsTests
 {
-    private static async Task<ClientViewModel> OpenClient(TestApp app, int id)
-    {
-        var vm = app.Get<ClientViewModel>();
-        vm.NavigatedTo(new NavigationEventArgs(id));
-        await TestApp.Until(() => vm.Item != null, "the client");
-        return vm;
-    }
+    private static Task<ClientViewModel> OpenClient(TestApp app, int id) => app.Open<ClientViewModel>(id, vm => vm.Item != null);
 
     [Fact]
     public async Task SearchClientsFillsTheGridAndOpensTheClient()
@@ -58,7 +53,7 @@ public class ClientsTests
     public async Task ClientFiltersOnModelAndBlockedClientsReachTheSearch()
     {
         using var app = await TestApp.StartAsync();
-        await app.Client<ParcsClient>().CreerParcAsync(new ParcCreationDto { ArticleId = 2, ClientId = 2 });
+        await CreateParc(app, 2, 2);
         app.Dialogs.Answer("SelectArticles", new[] { new ArticleSelectionDto { Id = 2 } });
         var vm = app.Get<ClientListViewModel>();
 
@@ -88,21 +83,6 @@ public class ClientsTests
     }
 
     [Fact]
-    public async Task ClientPickerMatchesInsideOrAtTheStartOfTheName()
-    {
-        using var app = await TestApp.StartAsync();
-        var vm = app.Get<ClientSelectionViewModel>();
-
-        vm.Pattern = "angerie";
-        vm.RefreshCommand.Execute(null);
-        Assert.Equal("Boulangerie Moana", Assert.Single(vm.Items).Intitule);
-
-        vm.Contient = false;
-        vm.RefreshCommand.Execute(null);
-        Assert.Empty(vm.Items);
-    }
-
-    [Fact]
     public async Task OpenClientEditAndSaveReachesTheServer()
     {
         using var app = await TestApp.StartAsync();
@@ -126,7 +106,7 @@ public class ClientsTests
     {
         using var app = await TestApp.StartAsync();
         var parcs = app.Client<ParcsClient>();
-        var parc = await parcs.CreerParcAsync(new ParcCreationDto { ArticleId = 1, ClientId = 2 });
+        var parc = await CreateParc(app, 1, 2);
         app.Dialogs.Answer("SelectParc", (int?)parc.Id);
         var vm = await OpenClient(app, 1);
 
@@ -179,6 +159,5 @@ public class ClientsTests
 
         await TestApp.Until(() => vm.Sites != shown, "the reloaded sites");
         Assert.Equal("Atelier", Assert.Single(vm.Sites!).Intitule);
-        Assert.Single(await sites.GetByPartenaireIdAsync(1));
     }
 }

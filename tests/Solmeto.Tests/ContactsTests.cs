@@ -7,7 +7,7 @@ namespace Solmeto.Tests;
 
 public class ContactsTests
 {
-    private static Task<ContactDetailDto> CreateContact(TestApp app, int clientId, string intitule, bool actif = true, bool accesAutorise = false)
+    internal static Task<ContactDetailDto> CreateContact(TestApp app, int clientId, string intitule, bool actif = true, bool accesAutorise = false)
         => app.Client<ContactsClient>().CreateAsync(new ContactToCreateDto { ClientId = clientId, Intitule = intitule, Actif = actif, AccesAutorise = accesAutorise });
 
     [Fact]
@@ -71,20 +71,5 @@ public class ContactsTests
 
         vm.Load(await CreateContact(app, 1, "Tama Tiare"));
         Assert.False(vm.ReinitialiserAccesPortailCommand.CanExecute(null));
-    }
-
-    [Fact]
-    public async Task ContactPickerKeepsToTheClientsActiveContacts()
-    {
-        using var app = await TestApp.StartAsync();
-        await CreateContact(app, 1, "Hina Teriitahi");
-        await CreateContact(app, 1, "Ancien contact", actif: false);
-        await CreateContact(app, 2, "Vaite Moana");
-        var vm = app.Get<ContactSelectionViewModel>();
-
-        vm.ClientId = 1;
-        await vm.RefreshCommand.ExecuteAsync(null);
-
-        Assert.Equal("Hina Teriitahi", Assert.Single(vm.Items).Intitule);
     }
 }

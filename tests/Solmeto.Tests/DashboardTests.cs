@@ -11,7 +11,7 @@ public class DashboardTests
     public async Task DashboardShowsTheStatisticsTheServerCounts()
     {
         using var app = await TestApp.StartAsync();
-        await app.Client<DemandesClient>().CreateDemandeAsync(new DemandeCreateDto { Intitule = "Clim en panne", DemandeTypeId = 1, FluxId = 1, PortefeuilleId = 1, SocieteId = 1 });
+        await DemandesTests.NouvelleDemande(app, "Clim en panne");
         var vm = app.Get<DashboardViewModel>();
         var changed = new ConcurrentBag<string?>();
         vm.PropertyChanged += (_, e) => changed.Add(e.PropertyName);

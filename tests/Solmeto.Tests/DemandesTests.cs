@@ -4,6 +4,8 @@ using MsgReader.Outlook;
 using Solmeto.Api;
 using Solmeto.Core;
 using Solmeto.Sav.Presentation;
+using static Solmeto.Tests.MaterielTests;
+using static Solmeto.Tests.ShellOpener;
 
 namespace Solmeto.Tests;
 
@@ -38,13 +40,8 @@ public class DemandesTests
         return form.CreatedDemande;
     }
 
-    private static async Task<DemandeViewModel> OpenDemande(TestApp app, int id)
-    {
-        var vm = app.Get<DemandeViewModel>();
-        vm.NavigatedTo(new NavigationEventArgs(id));
-        await TestApp.Until(() => vm.Item != null && vm.Types != null && vm.Interventions != null && vm.Users != null, "the demande");
-        return vm;
-    }
+    private static Task<DemandeViewModel> OpenDemande(TestApp app, int id)
+        => app.Open<DemandeViewModel>(id, vm => vm.Item != null && vm.Types != null && vm.Interventions != null && vm.Users != null);
 
     [Fact]
     public async Task SearchDemandesWithFiltersAndOpenOne()
@@ -141,7 +138,7 @@ public class DemandesTests
     public async Task CreateDemandeFromADossierOrAnEquipmentCarriesItsLinks()
     {
         using var app = await TestApp.StartAsync();
-        var parc = await app.Client<ParcsClient>().CreerParcAsync(new ParcCreationDto { ArticleId = 2, ClientId = 2 });
+        var parc = await CreateParc(app, 2, 2);
         var form = app.Get<DemandeCreateViewModel>();
 
         await form.LoadFromDossierAsync(1);
@@ -163,7 +160,7 @@ public class DemandesTests
         var form = app.Get<DemandeCreateViewModel>();
         app.Dialogs.Answer("CreerDemande", a => Creer(form, a, f => f.SelectedAttachements = f.Attachements.Cast<object>().ToList()));
         var vm = app.Get<DemandeListViewModel>();
-        using var mail = Mail("gerant@hotel-tiare.pf", "Clim chambre 12", "photo.jpg", new byte[] { 1, 2, 3 });
+        using var mail = Mail("gerant@hotel-tiare.pf", "Clim chambre 12");
 
         // The drop on the list (DemandeListView.gridControl_Drop), for a mail of normal importance
         var contacts = await vm.ContactsClient.GetByEmailAsync(mail.Sender.Email);
@@ -177,15 +174,19 @@ public class DemandesTests
         Assert.Equal(new byte[] { 1, 2, 3 }, await documents.GetContentByIdAsync(document.Id));
     }
 
-    /// <summary>An Outlook message as a drop hands it over, read back as the drop reads it.</summary>
-    private static Storage.Message Mail(string from, string subject, string fileName, byte[] content)
+    /// <summary>
+    /// An Outlook message as a drop hands it over, with photo.jpg (1, 2, 3) attached and, if asked,
+    /// an inline picture, read back as the drop reads it.
+    /// </summary>
+    internal static Storage.Message Mail(string from, string subject, bool inlinePicture = false)
     {
         var stream = new MemoryStream();
         using (var email = new MsgKit.Email(new MsgKit.Sender(from, from), subject))
         {
             email.Recipients.AddTo("sav@solmeto.pf");
             email.BodyHtml = "<p>Elle ne refroidit plus.</p>";
-            email.Attachments.Add(new MemoryStream(content), fileName);
+            email.Attachments.Add(new MemoryStream(new byte[] { 1, 2, 3 }), "photo.jpg");
+            if (inlinePicture) email.Attachments.Add(new MemoryStream(new byte[] { 4, 5 }), "logo.png", -1, true, "logo@boulangerie.pf");
             email.Save(stream);
         }
         stream.Position = 0;
@@ -196,7 +197,7 @@ public class DemandesTests
     public async Task OpenDemandeAndLinkEquipmentAndDossierSavesEachLink()
     {
         using var app = await TestApp.StartAsync();
-        var parc = await app.Client<ParcsClient>().CreerParcAsync(new ParcCreationDto { ArticleId = 2, ClientId = 1 });
+        var parc = await CreateParc(app, 2, 1);
         var id = await NouvelleDemande(app, "Chambre froide en panne");
         var selection = app.Get<DossierSelectionViewModel>();
         app.Dialogs.Answer("SelectParc", (int?)parc.Id);
@@ -294,21 +295,18 @@ public class DemandesTests
     [Fact]
     public async Task DemandeDocumentComesBackFromTheChosenTemplate()
     {
+        _ = Opener.Value;
         using var app = await TestApp.StartAsync();
         var id = await NouvelleDemande(app, "Clim en panne", clientId: 1);
         var vm = await OpenDemande(app, id);
         Assert.Equal(new[] { "Bon de demande", "Accusé de réception" }, vm.Templates!.Select(t => t.Intitule));
 
-        // OpenReport asks for this file, then opens it from %TEMP% through the shell
-        using var file = await app.Client<DemandesClient>().GetDocumentAsync(vm.Item.Id, vm.Templates!.First().Id);
+        vm.OpenReportCommand.Execute(vm.Templates!.First().Id);
 
-        using var content = new MemoryStream();
-        file.Stream.CopyTo(content);
-        var pdf = Encoding.Latin1.GetString(content.ToArray());
-        Assert.StartsWith("%PDF", pdf);
+        await TestApp.Until(() => Opened($"Demande_{id}.pdf"), "the demande's document");
+        var pdf = File.ReadAllText(Path.Combine(Path.GetTempPath(), $"Demande_{id}.pdf"), Encoding.Latin1);
         Assert.Contains($"Bon de demande - demande {id}", pdf);
         Assert.Contains("Client : Hôtel Tiare", pdf);
-        Assert.Contains($"Demande_{id}.pdf", file.Headers["Content-Disposition"].Single());
     }
 
     [Fact]

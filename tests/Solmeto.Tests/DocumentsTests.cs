@@ -1,4 +1,3 @@
-using MsgReader.Outlook;
 using Solmeto.Api;
 using Solmeto.Sav.ViewModel;
 
@@ -15,7 +14,7 @@ public class DocumentsTests
     public async Task ADemandesDocumentIsFiledFoundReadAndRemoved()
     {
         using var app = await TestApp.StartAsync();
-        var demandeId = (await app.Client<DemandesClient>().CreateDemandeAsync(new DemandeCreateDto { SocieteId = 1, DemandeTypeId = 1, Intitule = "Four en panne", PortefeuilleId = 1 })).ToString();
+        var demandeId = (await DemandesTests.NouvelleDemande(app, "Four en panne")).ToString();
         var classements = app.Client<ClassementsClient>();
         var documents = app.Client<DocumentClient>();
 
@@ -49,7 +48,7 @@ public class DocumentsTests
         var shown = new List<string?>();
         vm.PropertyChanged += (sender, e) => shown.Add(e.PropertyName);
 
-        vm.Load(Mail());
+        vm.Load(DemandesTests.Mail("moana@boulangerie.pf", "Four en panne", inlinePicture: true));
         Assert.Contains(nameof(vm.Options), shown);
         var photo = Assert.Single(vm.Attachments);
         Assert.Equal("photo.jpg", photo.FileName);
@@ -65,19 +64,5 @@ public class DocumentsTests
         Assert.Empty(vm.Options.FichierJoints);
         vm.CancelCommand.Execute(null);
         Assert.Null(vm.Options);
-    }
-
-    /// <summary>An Outlook mail with a visible attachment and an inline picture, read as a drop reads it.</summary>
-    private static Storage.Message Mail()
-    {
-        var stream = new MemoryStream();
-        using (var email = new MsgKit.Email(new MsgKit.Sender("moana@boulangerie.pf", "Moana"), "Four en panne"))
-        {
-            email.Attachments.Add(new MemoryStream(new byte[] { 1, 2, 3 }), "photo.jpg");
-            email.Attachments.Add(new MemoryStream(new byte[] { 4, 5 }), "logo.png", -1, true, "logo@boulangerie.pf");
-            email.Save(stream);
-        }
-        stream.Position = 0;
-        return new Storage.Message(stream, FileAccess.Read);
     }
 }

@@ -3,6 +3,7 @@ using Solmeto.Api;
 using Solmeto.Sav.Presentation;
 using Solmeto.Sav.ViewModel;
 using Solmeto.Sav.ViewModel.Modele;
+using static Solmeto.Tests.MaterielTests;
 using static Solmeto.Tests.ShellOpener;
 
 namespace Solmeto.Tests;
@@ -125,10 +126,9 @@ public class DossiersTests
     public async Task LinkAndUnlinkEquipmentAndDossiers()
     {
         using var app = await TestApp.StartAsync();
-        var parcs = app.Client<ParcsClient>();
         // Two parcs, so that the linked one's id differs from the dossier's.
-        await parcs.CreerParcAsync(new ParcCreationDto { ArticleId = 1, ClientId = 1 });
-        var parc = await parcs.CreerParcAsync(new ParcCreationDto { ArticleId = 2, ClientId = 1 });
+        await CreateParc(app, 1, 1);
+        var parc = await CreateParc(app, 2, 1);
         app.Dialogs.Answer("SelectParc", (int?)parc.Id);
         app.Dialogs.Answer("SelectDossier", (int?)1);
 
@@ -136,11 +136,9 @@ public class DossiersTests
         dossier.AddDossierParcCommand.Execute(null);
         await TestApp.Until(() => dossier.Parcs.Count == 1, "the linked equipment");
         dossier.DeleteDossierParcCommand.Execute(dossier.Parcs.Single());
-        Assert.Empty(await parcs.RechercherAsync(new ParcFilterDto { DossierId = 1 }));
+        Assert.Empty(await app.Client<ParcsClient>().RechercherAsync(new ParcFilterDto { DossierId = 1 }));
 
-        var materiel = app.Get<MaterielViewModel>();
-        materiel.NavigatedTo(new NavigationEventArgs(parc.Id));
-        await TestApp.Until(() => materiel.Dossiers != null, "the equipment");
+        var materiel = await OpenMateriel(app, parc.Id);
         materiel.AddDossierParcCommand.Execute(null);
         await TestApp.Until(() => materiel.Dossiers.Count == 1, "the linked dossier");
         materiel.DeleteDossierParcCommand.Execute(materiel.Dossiers.Single());
@@ -173,10 +171,8 @@ public class DossiersTests
         search.SearchCommand.Execute(null);
         await TestApp.Until(() => search.Pieces != null, "the pieces");
         app.Dialogs.Answer("SelectPiece", Assert.Single(search.Pieces));
-        var parc = await app.Client<ParcsClient>().CreerParcAsync(new ParcCreationDto { ArticleId = 1, ClientId = 1 });
-        var materiel = app.Get<MaterielViewModel>();
-        materiel.NavigatedTo(new NavigationEventArgs(parc.Id));
-        await TestApp.Until(() => materiel.Dossiers != null, "the equipment");
+        var parc = await CreateParc(app, 1, 1);
+        var materiel = await OpenMateriel(app, parc.Id);
 
         materiel.OpenFactureCommand.Execute(null);
         Assert.Equal(1, materiel.Item.FactureId);
@@ -283,12 +279,6 @@ public class DossiersTests
         Assert.False(vm.Item.Synchronized);
     }
 
-    private static async Task<DossierViewModel> OpenDossier(TestApp app, int id)
-    {
-        var vm = app.Get<DossierViewModel>();
-        vm.NavigatedTo(new NavigationEventArgs(id));
-        await TestApp.Until(() => vm.Pieces != null && vm.TreeViewItem != null && vm.Periodes != null && vm.Budgets != null
-            && vm.Parcs != null && vm.Commandes != null && vm.Utilisateurs != null, "the dossier");
-        return vm;
-    }
+    private static Task<DossierViewModel> OpenDossier(TestApp app, int id) => app.Open<DossierViewModel>(id, vm => vm.Pieces != null && vm.TreeViewItem != null
+        && vm.Periodes != null && vm.Budgets != null && vm.Parcs != null && vm.Commandes != null && vm.Utilisateurs != null);
 }

@@ -1,8 +1,8 @@
 using System.IO.Compression;
-using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
 using Solmeto.Sav.Presentation;
 using Solmeto.Sav.ViewModel.Modele;
+using static Solmeto.Tests.MaterielTests;
 using static Solmeto.Tests.ShellOpener;
 
 namespace Solmeto.Tests;
@@ -62,7 +62,7 @@ public class InterventionsTests
     public async Task OpenAnInterventionSheetAndLinkEquipmentAndContact()
     {
         using var app = await TestApp.StartAsync();
-        var parc = await app.Client<ParcsClient>().CreerParcAsync(new ParcCreationDto { ArticleId = 1, ClientId = 1 });
+        var parc = await CreateParc(app, 1, 1);
         var vm = await OpenSheet(app, 1L);
         Assert.Equal(("Maintenance préventive  FI00001", "Hôtel Tiare", "CTR00001"), (vm.Title, vm.Client.Intitule, vm.Dossier.CodeBo));
 
@@ -98,7 +98,7 @@ public class InterventionsTests
         await TestApp.Until(() => Lignes(app).Count() == 1, "the line deleted");
         vm.RefreshCommand.Execute(null);
 
-        await TestApp.Until(() => vm.Activites.Count == 1 && vm.Activites != null, "the lines reloaded");
+        await TestApp.Until(() => vm.Activites?.Count == 1, "the lines reloaded");
         Assert.Equal("Visite trimestrielle", vm.Activites.Single().Intitule);
     }
 
@@ -202,7 +202,7 @@ public class InterventionsTests
     public async Task ACreationNeedsATeamAndTakesTheEquipmentOwnerAsClient()
     {
         using var app = await TestApp.StartAsync();
-        var parc = await app.Client<ParcsClient>().CreerParcAsync(new ParcCreationDto { ArticleId = 2, ClientId = 2 });
+        var parc = await CreateParc(app, 2, 2);
         var dialog = app.Get<InterventionCreateViewModel>();
 
         await dialog.Load(parc.Id);
@@ -238,21 +238,9 @@ public class InterventionsTests
             (depuisDemande.DemandeId, depuisDemande.ClientId, depuisDemande.EquipeId, depuisDemande.NomContact, depuisDemande.Email));
     }
 
-    private static async Task<InterventionListViewModel> OpenList(TestApp app)
-    {
-        var vm = app.Get<InterventionListViewModel>();
-        vm.NavigatedTo(new NavigationEventArgs(null));
-        await TestApp.Until(() => vm.Items != null && vm.InterventionTypes != null, "the activities");
-        return vm;
-    }
+    private static Task<InterventionListViewModel> OpenList(TestApp app) => app.Open<InterventionListViewModel>(null, vm => vm.Items != null && vm.InterventionTypes != null);
 
-    private static async Task<InterventionViewModel> OpenSheet(TestApp app, object id)
-    {
-        var vm = app.Get<InterventionViewModel>();
-        vm.NavigatedTo(new NavigationEventArgs(id));
-        await TestApp.Until(() => vm.Users != null && vm.Portefeuilles != null && !vm.IsBusy, "the intervention sheet");
-        return vm;
-    }
+    private static Task<InterventionViewModel> OpenSheet(TestApp app, object id) => app.Open<InterventionViewModel>(id, vm => vm.Users != null && vm.Portefeuilles != null && !vm.IsBusy);
 
     private static IEnumerable<ActiviteDetailResultDto> Lignes(TestApp app) => app.Store.ActiviteLignes.Where(l => l.ActiviteId == 1).ToList();
 }

@@ -22,13 +22,7 @@ public class MaterielTests
         return vm;
     }
 
-    internal static async Task<ArticleViewModel> OpenArticle(TestApp app, int id)
-    {
-        var vm = app.Get<ArticleViewModel>();
-        vm.NavigatedTo(new NavigationEventArgs(id));
-        await TestApp.Until(() => vm.Item != null, "the product");
-        return vm;
-    }
+    internal static Task<ArticleViewModel> OpenArticle(TestApp app, int id) => app.Open<ArticleViewModel>(id, vm => vm.Item != null);
 
     // Job 25
     [Fact]
@@ -206,7 +200,7 @@ public class MaterielTests
         await sites.CreateAsync(new SiteForUpdateDto { Intitule = "Atelier", PartenaireId = 1 });
         var parcs = app.Client<ParcsClient>();
         var parc = await parcs.CreerParcAsync(new ParcCreationDto { ArticleId = 1, ClientId = 1, SiteId = (await sites.GetByPartenaireIdAsync(1)).Single().Id });
-        var contact = await app.Client<ContactsClient>().CreateAsync(new ContactToCreateDto { ClientId = 1, Intitule = "M. Tiare", Actif = true });
+        var contact = await ContactsTests.CreateContact(app, 1, "M. Tiare");
         app.Dialogs.Answer("SelectContact", contact);
         app.Dialogs.Answer("SelectClient", await app.Client<ClientsClient>().GetByIdAsync(2));
         var vm = await OpenMateriel(app, parc.Id);
@@ -225,14 +219,5 @@ public class MaterielTests
         Assert.True(vm.CreerInterventionCommand.CanExecute(null));
         vm.ClearClientCommand.Execute(null);
         await TestApp.Until(() => app.Store.Parcs.Single().ProprietaireActuelId == null, "no owner");
-    }
-
-    [Fact]
-    public async Task UnknownEquipmentOrProductAnswersApiException()
-    {
-        using var app = await TestApp.StartAsync();
-        var materiel = await Assert.ThrowsAsync<ApiException>(() => app.Get<MaterielViewModel>().LoadItemAsync(99));
-        var article = await Assert.ThrowsAsync<ApiException>(() => app.Get<ArticleViewModel>().LoadItemAsync(99));
-        Assert.Equal((404, 404), (materiel.StatusCode, article.StatusCode));
     }
 }

@@ -14,13 +14,11 @@ public class SelectionTests
         using var app = await TestApp.StartAsync();
         await CreateParc(app, 1, 1);
         var parc = await CreateParc(app, 2, 2);
-        var contacts = app.Client<ContactsClient>();
-        await contacts.CreateAsync(new ContactToCreateDto { ClientId = 1, Intitule = "M. Tiare", Actif = true });
-        await contacts.CreateAsync(new ContactToCreateDto { ClientId = 2, Intitule = "Mme Moana", Actif = true });
-        await contacts.CreateAsync(new ContactToCreateDto { ClientId = 2, Intitule = "M. Parti" });
-        var demandes = app.Client<DemandesClient>();
-        await demandes.CreateDemandeAsync(new DemandeCreateDto { SocieteId = 1, DemandeTypeId = 1, Intitule = "Clim bruyante", ClientId = 1, PortefeuilleId = 1 });
-        var demandeId = await demandes.CreateDemandeAsync(new DemandeCreateDto { SocieteId = 1, DemandeTypeId = 1, Intitule = "Four en panne", ClientId = 2, PortefeuilleId = 1 });
+        await ContactsTests.CreateContact(app, 1, "M. Tiare");
+        await ContactsTests.CreateContact(app, 2, "Mme Moana");
+        await ContactsTests.CreateContact(app, 2, "M. Parti", actif: false);
+        await DemandesTests.NouvelleDemande(app, "Clim bruyante", clientId: 1);
+        var demandeId = await DemandesTests.NouvelleDemande(app, "Four en panne", clientId: 2);
         await app.Client<DossiersClient>().CreateDossierAsync(new DossierCreationDto { Intitule = "Réparation four", DossierTypeId = 2, ClientId = 2, SocieteId = 1 });
 
         var clientPicker = app.Get<ClientSelectionViewModel>();
@@ -108,7 +106,7 @@ public class SelectionTests
     public async Task DossierPickerOpenedFromADemandeListsAndCreatesForThatDemande()
     {
         using var app = await TestApp.StartAsync();
-        var demandeId = await app.Client<DemandesClient>().CreateDemandeAsync(new DemandeCreateDto { SocieteId = 1, DemandeTypeId = 1, Intitule = "Clim bruyante", ClientId = 1, PortefeuilleId = 1 });
+        var demandeId = await DemandesTests.NouvelleDemande(app, "Clim bruyante", clientId: 1);
         app.Dialogs.Answer("CreerAffaireFromDemande", (int?)5);
         var dossierPicker = app.Get<DossierSelectionViewModel>();
 

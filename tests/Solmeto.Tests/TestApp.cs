@@ -1,6 +1,7 @@
 using System.Reflection;
 using Autofac;
 using DevExpress.Mvvm;
+using DevExpress.Xpf.WindowsUI.Navigation;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
 using Solmeto.Api;
@@ -40,12 +41,16 @@ public sealed class TestApp : IDisposable
     }
 
     /// <summary>
-    /// Saved filters and layouts go to a folder of this test run (AppData is XDG_CONFIG_HOME
-    /// here), so no run reads what another left.
+    /// Saved filters and layouts (AppData is XDG_CONFIG_HOME here) and the files the program
+    /// writes to %TEMP% go to folders of this test run, so no run reads what another left.
     /// </summary>
     [System.Runtime.CompilerServices.ModuleInitializer]
-    internal static void UseOwnAppData() =>
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateTempSubdirectory("solmeto-tests-").FullName);
+    internal static void UseOwnFolders()
+    {
+        var run = Directory.CreateTempSubdirectory("solmeto-tests-").FullName;
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Directory.CreateDirectory(Path.Combine(run, "config")).FullName);
+        Environment.SetEnvironmentVariable("TMPDIR", Directory.CreateDirectory(Path.Combine(run, "tmp")).FullName);
+    }
 
     public IContainer Container { get; }
 
@@ -71,6 +76,18 @@ public sealed class TestApp : IDisposable
     public T Get<T>() where T : notnull => Container.Resolve<T>();
 
     public T Client<T>() where T : ClientBase => Container.Resolve<T>();
+
+    /// <summary>
+    /// Builds the view model and navigates to it as the frame does (LoadData, and LoadItem for a
+    /// record), then waits until <paramref name="loaded"/> holds.
+    /// </summary>
+    public async Task<T> Open<T>(object? parameter, Func<T, bool> loaded) where T : SolmetoViewModelBase
+    {
+        var vm = Get<T>();
+        vm.NavigatedTo(new NavigationEventArgs(parameter));
+        await Until(() => loaded(vm), "the " + typeof(T).Name);
+        return vm;
+    }
 
     /// <summary>Waits for the work a view model starts without awaiting it.</summary>
     public static async Task Until(Func<bool> done, string what = "the condition")
