@@ -941,7 +941,7 @@ namespace Solmeto.Api
     public partial class StatistiquesDossierFilterDto { }
 
     /// <summary>
-    /// What the three statistics routes count: all the records, then those at each status.
+    /// What the three statistics routes count: all the records, the new ones and those with no step.
     /// </summary>
     public abstract class StatistiquesDto
     {
@@ -950,27 +950,6 @@ namespace Solmeto.Api
 
         [JsonProperty("nouveau")]
         public int Nouveau { get; set; }
-
-        [JsonProperty("enCours")]
-        public int EnCours { get; set; }
-
-        [JsonProperty("enAttente")]
-        public int EnAttente { get; set; }
-
-        [JsonProperty("enRetard")]
-        public int EnRetard { get; set; }
-
-        [JsonProperty("aValider")]
-        public int AValider { get; set; }
-
-        [JsonProperty("aFacturer")]
-        public int AFacturer { get; set; }
-
-        [JsonProperty("facturee")]
-        public int Facturee { get; set; }
-
-        [JsonProperty("fini")]
-        public int Fini { get; set; }
 
         [JsonProperty("pasDEtape")]
         public int PasDEtape { get; set; }

@@ -59,7 +59,6 @@ namespace Solmeto.Sav
             DocumentListControl.Container = container;
             View.DocumentViewer.Container = container;
             Presentation.Commands._dialogService = container.Resolve<ILxDialogService>();
-            Presentation.Commands._securityManager = securityManager;
             // The first read runs ImageSources' static constructor, which adds the image keys to
             // the resources; it runs once.
             _ = ImageSources.ContactKey;

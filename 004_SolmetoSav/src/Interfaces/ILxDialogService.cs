@@ -24,8 +24,6 @@ namespace Solmeto.Sav.Interfaces
 
         DemandeResultDto SelectDemande(int? clientId = null, int? materielId = null);
 
-        CaracteristiqueDto SelectCaracteristique();
-
         ClientResultDto SelectClient();
 
         IEnumerable<ClientResultDto> SelectClients();
@@ -44,17 +42,11 @@ namespace Solmeto.Sav.Interfaces
 
         bool? ShowContact(ContactDetailDto contact, int? clientId);
 
-        void ShowHistoriqueFlux(ObjectType objectType, string objectId, string intitule);
-
-        ContactDetailDto CreateContact(int? clientId);
-
         int? CreateClient();
 
         int? CreerAffaireFromDemande(int demandeId, int? affaireTypeId = null);
 
         int? CreerAffaire(int? idClient = null, int? affaireTypeId = null);
-
-        void ShowPlanning();
 
         void ShowPlanningSemaine();
 

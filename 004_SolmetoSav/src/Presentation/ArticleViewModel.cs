@@ -119,7 +119,7 @@ namespace Solmeto.Sav.Presentation
 												ParcsClient parcsClient,
 												DevExpress.Mvvm.INavigationService navigationService) : base(messageService, navigationService)
 		{
-			MainUri = "ArticleView";
+			MainUri = "ModeleView";
 			this.securityManager = securityManager;
 			this.dialogService = dialogService;
 

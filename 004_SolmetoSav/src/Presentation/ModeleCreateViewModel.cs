@@ -16,7 +16,6 @@ namespace Solmeto.Sav.Presentation
 
         [GenerateProperty] private ArticleDetailDto? item;
         [GenerateProperty] private ArticleDetailDto? modeleParent;
-        [GenerateProperty] private bool modeleParentIsPreselected;
         [GenerateProperty] private int? createdModele;
 
         public ModeleCreateViewModel(
@@ -73,7 +72,6 @@ namespace Solmeto.Sav.Presentation
         {
             CreatedModele = null;
             ModeleParent = null;
-            ModeleParentIsPreselected = modeleParentId is not null;
             Item = new ArticleDetailDto { SuiviSav = true };
 
             if (modeleParentId is not null)

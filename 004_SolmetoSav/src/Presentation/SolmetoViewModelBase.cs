@@ -62,13 +62,5 @@ namespace Solmeto.Sav.Presentation
         {
             LoadData(e);
         }
-
-        public virtual void NavigatingFrom(NavigatingEventArgs e)
-        {
-        }
-
-        public virtual void NavigatedFrom(NavigationEventArgs e)
-        {
-        }
     }
 }

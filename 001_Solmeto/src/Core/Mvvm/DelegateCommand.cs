@@ -29,7 +29,7 @@ public class DelegateCommand : ICommand
 
     public event EventHandler? CanExecuteChanged;
 
-    public bool CanExecute(object? parameter = null)
+    public bool CanExecute(object? parameter)
     {
         return canExecute == null || canExecute();
     }

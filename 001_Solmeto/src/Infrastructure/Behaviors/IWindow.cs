@@ -1,6 +1,3 @@
-using System;
-using System.Windows;
-
 namespace Solmeto.Infrastructure.Behaviors;
 
 /// <summary>
@@ -8,15 +5,4 @@ namespace Solmeto.Infrastructure.Behaviors;
 /// </summary>
 public interface IWindow
 {
-    event EventHandler Closed;
-
-    object Content { get; set; }
-
-    object Owner { get; set; }
-
-    Style Style { get; set; }
-
-    void Show();
-
-    void Close();
 }

@@ -37,7 +37,7 @@ namespace Solmeto.Sav.Presentation
         public static DelegateCommand NewInterventionCommand { get; private set; }
         #endregion
         internal static ILxDialogService _dialogService;
-        internal static ISecurityManager _securityManager;
+        static ISecurityManager _securityManager;
         public static DelegateCommand<string> SendMailCommand { get; private set; }
         public static RoutedCommand CreateClientCommand { get; private set; }
 

@@ -20,7 +20,7 @@ namespace Solmeto.Sav.Shell
     /// </summary>
     public class NavigationFrame : ContentControl, INavigationService
     {
-        private static readonly Dictionary<string, Type?> Views = new Dictionary<string, Type?>
+        private static readonly Dictionary<string, Type> Views = new Dictionary<string, Type>
         {
             ["Dashboard"] = typeof(Dashboard),
             [GlobalNavigation.BlankPage] = typeof(BlankPage),
@@ -42,10 +42,6 @@ namespace Solmeto.Sav.Shell
             ["DossierTypeListView"] = typeof(DossierTypeListView),
             ["ListeCaracteristiqueTypesView"] = typeof(ListeCaracteristiqueTypesView),
             ["EditionsListView"] = typeof(EditionsListView),
-            // Screens of other modules, not part of this program.
-            ["AppelView"] = null,
-            ["SocieteView"] = null,
-            ["SiteView"] = null,
         };
 
         private readonly ILifetimeScope scope;
@@ -66,7 +62,7 @@ namespace Solmeto.Sav.Shell
                 Dispatcher.Invoke(() => Navigate(viewType, parameter, parentViewModel));
                 return;
             }
-            if (viewType == null || !Views.TryGetValue(viewType, out var type) || type == null)
+            if (viewType == null || !Views.TryGetValue(viewType, out var type))
                 return;
             var view = (FrameworkElement)scope.Resolve(type);
             Content = view;

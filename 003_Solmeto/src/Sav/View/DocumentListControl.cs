@@ -387,7 +387,7 @@ namespace Solmeto.Sav.View
         protected override void OnPreviewDrop(DragEventArgs e)
         {
             base.OnPreviewDrop(e);
-            PreviewDropCommand?.Execute(e.Data);
+            PreviewDropCommand.Execute(e.Data);
         }
 
         public DocumentResultDto InsertDocument(string file, int? classementDetailId = null)

@@ -5,17 +5,12 @@ using System.Runtime.InteropServices;
 namespace Solmeto.Sav.View
 {
     /// <summary>
-    /// What the shell may hand back for a thumbnail (SIIGBF flags of IShellItemImageFactory).
+    /// What the shell may hand back for a thumbnail (SIIGBF flags of IShellItemImageFactory); None
+    /// lets it give a thumbnail or, failing that, the icon.
     /// </summary>
-    [Flags]
     public enum ThumbnailOptions
     {
-        None = 0,
-        BiggerSizeOk = 1,
-        InMemoryOnly = 2,
-        IconOnly = 4,
-        ThumbnailOnly = 8,
-        InCacheOnly = 16
+        None = 0
     }
 
     /// <summary>

@@ -18,7 +18,6 @@ namespace Solmeto.Security
     {
         private readonly SecurityClient securityClient;
         private readonly SignInService signInService;
-        private OpenIdSettings openIdSettings;
         private ListeSocieteDto currentSociete;
         private UserDto currentUser;
 
@@ -63,7 +62,6 @@ namespace Solmeto.Security
 
         public void Reset()
         {
-            openIdSettings = null;
             AvailableSocietes = Array.Empty<ListeSocieteDto>();
             CurrentSociete = null;
             SetUser(null);
@@ -94,7 +92,6 @@ namespace Solmeto.Security
 
         public void SetOpenIdSettings(OpenIdSettings settings)
         {
-            openIdSettings = settings;
         }
 
         public void LoadCache(int? did = null)

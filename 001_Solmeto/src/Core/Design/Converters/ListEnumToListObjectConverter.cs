@@ -18,7 +18,6 @@ public class ListEnumToListObjectConverter<TEnum> : IValueConverter where TEnum 
     /// </summary>
     public enum ImageSize
     {
-        Small,
         Large
     }
 
