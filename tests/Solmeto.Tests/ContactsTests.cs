@@ -43,9 +43,10 @@ public class ContactsTests
 
         // The contact dialog, filled as the dialog service does it.
         var vm = app.Get<ContactViewModel>();
+        var rolesShown = false;
+        vm.PropertyChanged += (sender, e) => rolesShown |= e.PropertyName == nameof(vm.SelectedRoles) && vm.Roles != null;
         vm.Load((ContactDetailDto)shown[0]!, (int?)shown[1]);
-        var preselection = vm.SelectedRoles;
-        await TestApp.Until(() => vm.SelectedRoles != preselection && vm.Client != null, "the roles and the client");
+        await TestApp.Until(() => rolesShown && vm.Client != null, "the roles and the client");
         vm.Item.Fonction = "Gérante";
         vm.SelectedRoles = vm.Roles.Select(r => (object)r.Id).ToList();
         vm.SaveCommand.Execute(null);

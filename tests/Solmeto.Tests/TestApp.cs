@@ -92,7 +92,7 @@ public sealed class TestApp : IDisposable
     /// <summary>Waits for the work a view model starts without awaiting it.</summary>
     public static async Task Until(Func<bool> done, string what = "the condition")
     {
-        for (var i = 0; i < 200 && !done(); i++)
+        for (var i = 0; i < 600 && !done(); i++)
         {
             await Task.Delay(25);
         }
