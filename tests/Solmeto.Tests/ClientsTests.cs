@@ -28,6 +28,20 @@ public class ClientsTests
     }
 
     [Fact]
+    public async Task UpdateFluxOfTheSelectedClientShowsItsNewStep()
+    {
+        using var app = await TestApp.StartAsync();
+        app.Dialogs.Answer("SelectFlux", a => FluxTests.ChoisirEtape(app, a, 11));
+        var vm = app.Get<ClientListViewModel>();
+        vm.NavigatedTo(new NavigationEventArgs(null));
+        vm.SelectedItems.Add(vm.Items.First());
+
+        vm.UpdateFluxCommand.Execute(null);
+
+        Assert.Equal(("Client actif", FluxStatut.EnCours), vm.Items.Select(c => (c.EtapeIntitule, c.Statut)).First());
+    }
+
+    [Fact]
     public async Task CreateClientFromTheListShowsItAfterTheRefresh()
     {
         using var app = await TestApp.StartAsync();

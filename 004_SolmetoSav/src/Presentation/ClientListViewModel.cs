@@ -181,10 +181,8 @@ namespace Solmeto.Sav.Presentation
             {
                 dialogService.SelectFlux(ObjectType.Partenaire, this.SelectedItems.Select(d => d.Id.ToString()).ToArray());
             }
-            // Re-runs the search after the flux dialog closes so the list shows the new steps. The
-            // result is discarded here; this call is only useful if the base class or the search
-            // refreshes the display.
-            var items = this.GetItems(null);
+            // Re-runs the search after the flux dialog closes so the list shows the new steps.
+            Items = this.GetItems(null);
         }
 
         public override IEnumerable<ClientResultDto> GetItems(NavigationEventArgs e)
