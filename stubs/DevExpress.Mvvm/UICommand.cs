@@ -33,5 +33,21 @@ namespace DevExpress.Mvvm
         public bool IsCancel { get; set; }
 
         public object? Tag { get; set; }
+
+        /// <summary>
+        /// What the dialog's button does when clicked: null when the command cannot execute;
+        /// otherwise runs it, waiting for an async command to finish, then answers true, or false
+        /// for the cancel button.
+        /// </summary>
+        public async Task<bool?> ClickAsync()
+        {
+            if (Command?.CanExecute(null) == false)
+                return null;
+            if (Command is AsyncCommand<object?> asyncCommand)
+                await asyncCommand.ExecuteAsync(null);
+            else
+                Command?.Execute(null);
+            return !IsCancel;
+        }
     }
 }

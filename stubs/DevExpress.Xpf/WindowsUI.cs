@@ -8,7 +8,8 @@ namespace DevExpress.Xpf.WindowsUI
 {
     /// <summary>
     /// A dialog window: Content above a row of buttons, one per UICommand. A button runs its
-    /// command, then closes the window with DialogResult true, or false for the cancel button.
+    /// command (waiting for an async command to finish), then closes the window with DialogResult
+    /// true, or false for the cancel button.
     /// </summary>
     public class WinUIDialogWindow : Window
     {
@@ -68,12 +69,9 @@ namespace DevExpress.Xpf.WindowsUI
             {
                 var button = new Button { Content = command.Caption, IsDefault = command.IsDefault, IsCancel = command.IsCancel, MinWidth = 80, Margin = new Thickness(6) };
                 // A cancel button without Command closes the dialog by itself, with DialogResult false.
-                button.Click += (sender, e) =>
+                button.Click += async (sender, e) =>
                 {
-                    if (command.Command?.CanExecute(null) == false)
-                        return;
-                    command.Command?.Execute(null);
-                    if (!command.IsCancel)
+                    if (await command.ClickAsync() == true)
                         DialogResult = true;
                 };
                 buttons.Children.Add(button);

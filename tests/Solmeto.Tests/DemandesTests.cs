@@ -1,8 +1,10 @@
 using System.Text;
+using DevExpress.Mvvm;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using MsgReader.Outlook;
 using Solmeto.Api;
 using Solmeto.Core;
+using Solmeto.Resources;
 using Solmeto.Sav.Presentation;
 using static Solmeto.Tests.MaterielTests;
 using static Solmeto.Tests.ShellOpener;
@@ -31,12 +33,12 @@ public class DemandesTests
         return id;
     }
 
-    /// <summary>The CreerDemande dialog: the form loaded with the caller's arguments, filled, then "Nouveau".</summary>
+    /// <summary>The CreerDemande dialog: the form loaded with the caller's arguments, filled, then its "Nouveau" button clicked.</summary>
     private static int? Creer(DemandeCreateViewModel form, object?[] a, Action<DemandeCreateViewModel> saisie)
     {
         AsyncHelpers.RunSync(() => form.Load((int?)a[0], (int?)a[1], (int?)a[2], null, (Priorite)a[5]!, (string?)a[3], (string?)a[4], (int?)a[6], (List<object>?)a[7]));
         saisie(form);
-        AsyncHelpers.RunSync(() => form.CreateCommand.ExecuteAsync(null));
+        AsyncHelpers.RunSync(() => new UICommand(1, Strings.Nouveau, form.CreateCommand, true).ClickAsync());
         return form.CreatedDemande;
     }
 
