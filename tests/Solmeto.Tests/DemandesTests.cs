@@ -227,6 +227,16 @@ public class DemandesTests
 
         vm.SelectClientCommand.Execute(null);
         Assert.Equal(("ClientView", (object?)1), app.Navigation.Visits.Last());
+
+        vm.ClearClientCommand.Execute(null);
+        app.Dialogs.Answer("SelectClient", new ClientResultDto { Id = 2, Intitule = "Boulangerie Moana" });
+        vm.SelectClientCommand.Execute(null);
+        Assert.Equal((2, "Boulangerie Moana"), ((await demandes.GetDetailDemandeAsync(id)).ClientId, vm.Client?.Intitule));
+
+        vm.ClearModeleCommand.Execute(null);
+        vm.SelectModeleCommand.Execute(null);
+        var picker = app.Dialogs.Calls.Last();
+        Assert.Equal(("SelectArticle", (object?)true), (picker.Method, picker.Arguments[0]));
     }
 
     [Fact]

@@ -395,7 +395,7 @@ public partial class DemandeViewModel : SolmetoViewModelBaseApi<DetailDemandeDto
         else
         {
             // Lancement Sélection Article
-            ArticleSelectionDto? result = dialogService.SelectArticle();
+            ArticleSelectionDto? result = dialogService.SelectArticle(true);
             if (result != null)
             {
                 SetModeleValue(result);
