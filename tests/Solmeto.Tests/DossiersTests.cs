@@ -29,6 +29,18 @@ public class DossiersTests
         vm.OpenCommand.Execute(null);
         Assert.Equal(("DossierView", (object?)1), app.Navigation.Visits.Single());
 
+        // Job 17: the saved statut filter replaces the default one, as saved.
+        foreach (var statuts in new[] { new List<FluxStatut> { FluxStatut.Nouveau }, new() })
+        {
+            vm.SelectedStatuts = statuts;
+            vm.SaveLayoutCommand.Execute(null);
+            var rouvert = app.Get<DossierListViewModel>();
+            rouvert.NavigatedTo(new NavigationEventArgs(null));
+            await TestApp.Until(() => rouvert.Items != null && !rouvert.IsBusy, "the search with the saved filters");
+            Assert.Equal(statuts, rouvert.SelectedStatuts);
+            Assert.Equal((await app.Client<DossiersClient>().GetDossiersAsync(new DossierFilterDto { Statuts = statuts, Contient = true })).Count, rouvert.Items.Count());
+        }
+
         var small = app.Get<DossierSmallListViewModel>();
         await TestApp.Until(() => small.Items != null && !small.IsBusy, "the dashboard's first search");
         small.SelectedStatuts = new();

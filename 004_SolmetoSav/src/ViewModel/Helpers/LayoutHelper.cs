@@ -1,21 +1,21 @@
 using System;
 using System.IO;
-using System.Xml;
-using System.Xml.Serialization;
+using System.Text.Json;
 using Solmeto.Core;
 
 namespace Solmeto.Sav.ViewModel.Helpers
 {
     /// <summary>
-    /// Saves a list screen's filter choices as XML under %AppData%\Solmeto\Layout, one file per
+    /// Saves a list screen's filter choices as JSON under %AppData%\Solmeto\Layout, one file per
     /// SelectedData type, named after the type's full name (each list has its own nested
-    /// SelectedData class).
+    /// SelectedData class). A saved property replaces the constructor's default; one the file
+    /// lacks keeps it.
     /// </summary>
     public static class LayoutHelper
     {
         private static string LayoutFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Solmeto", "Layout");
 
-        private static string FileName<T>() => Path.Combine(LayoutFolder, typeof(T).FullName + ".xml");
+        private static string FileName<T>() => Path.Combine(LayoutFolder, typeof(T).FullName + ".json");
 
         /// <summary>
         /// Never null: a new T, with its defaults, when nothing was saved or the file cannot be read.
@@ -29,10 +29,7 @@ namespace Solmeto.Sav.ViewModel.Helpers
             }
             try
             {
-                using (XmlReader reader = XmlReader.Create(fileName))
-                {
-                    return new XmlSerializer(typeof(T)).Deserialize(reader) is T data ? data : new T();
-                }
+                return JsonSerializer.Deserialize<T>(File.ReadAllText(fileName)) is T data ? data : new T();
             }
             catch (Exception ex)
             {
@@ -47,10 +44,7 @@ namespace Solmeto.Sav.ViewModel.Helpers
         public static void SaveLayout<T>(T data)
         {
             Directory.CreateDirectory(LayoutFolder);
-            using (XmlWriter writer = XmlWriter.Create(FileName<T>()))
-            {
-                new XmlSerializer(typeof(T)).Serialize(writer, data);
-            }
+            File.WriteAllText(FileName<T>(), JsonSerializer.Serialize(data));
         }
     }
 }
