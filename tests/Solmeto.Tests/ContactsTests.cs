@@ -36,29 +36,38 @@ public class ContactsTests
     {
         using var app = await TestApp.StartAsync();
         var hina = await CreateContact(app, 1, "Hina Teriitahi");
+        await app.Client<RoleUtilisateurClient>().CreateAsync(new RoleUtilisationDto { ObjectType = ObjectType.Contact, ObjectId = "1", RoleId = 3, UtilisateurId = hina.Id });
+        Action<ContactViewModel> saisie = vm => vm.Item.Fonction = "Gérante";
+        app.Dialogs.Answer("ShowContact", a =>
+        {
+            // The contact dialog, filled as the dialog service does it, then "Enregistrer".
+            var vm = app.Get<ContactViewModel>();
+            var rolesShown = false;
+            vm.PropertyChanged += (sender, e) => rolesShown |= e.PropertyName == nameof(vm.SelectedRoles) && vm.Roles != null;
+            Task.Run(() => { vm.Load((ContactDetailDto)a[0]!, (int?)a[1]); return TestApp.Until(() => rolesShown && vm.Client != null, "the roles and the client"); }).GetAwaiter().GetResult();
+            saisie(vm);
+            vm.SaveCommand.Execute(null);
+            return true;
+        });
         var list = app.Get<ContactListViewModelV2>();
         list.RefreshCommand.Execute(null);
+
         list.OpenContactCommand.Execute(Assert.Single(list.Items));
-        var shown = Assert.Single(app.Dialogs.Calls, c => c.Method == "ShowContact").Arguments;
+        var row = Assert.Single(list.Items);
+        Assert.Equal(("Gérante", 3), (row.Fonction, Assert.Single(row.Relations).Id));
 
-        // The contact dialog, filled as the dialog service does it.
-        var vm = app.Get<ContactViewModel>();
-        var rolesShown = false;
-        vm.PropertyChanged += (sender, e) => rolesShown |= e.PropertyName == nameof(vm.SelectedRoles) && vm.Roles != null;
-        vm.Load((ContactDetailDto)shown[0]!, (int?)shown[1]);
-        await TestApp.Until(() => rolesShown && vm.Client != null, "the roles and the client");
-        vm.Item.Fonction = "Gérante";
-        vm.SelectedRoles = vm.Roles.Select(r => (object)r.Id).ToList();
-        vm.SaveCommand.Execute(null);
+        bool Roles(params int[] ids) => app.Store.Relations.Where(r => r.ObjectType == ObjectType.Contact && r.ObjectId == "1" && r.UtilisateurId == hina.Id)
+            .Select(r => r.RoleId).Order().SequenceEqual(ids);
+        saisie = vm => vm.SelectedRoles = vm.Roles.Select(r => (object)r.Id).ToList();
+        list.OpenContactCommand.Execute(row);
+        await TestApp.Until(() => Roles(2, 3), "the contact's two roles");
+        list.SelectedRoles = new List<object> { 2 };
+        list.RefreshCommand.Execute(null);
+        row = Assert.Single(list.Items); // found by the role ticked in the dialog
 
-        bool Lie() => app.Store.Relations.Any(r => r.ObjectType == ObjectType.Contact && r.ObjectId == "1" && r.UtilisateurId == hina.Id);
-        await TestApp.Until(() => Lie() && app.Store.Contacts.Single().Fonction == "Gérante", "the saved contact and role");
-        var saved = await app.Client<ContactsClient>().GetByIdAsync(hina.Id);
-        Assert.Equal(vm.Roles.Select(r => r.Id), saved.Roles.Select(r => r.Id));
-
-        vm.SelectedRoles = new List<object>();
-        vm.SaveCommand.Execute(null);
-        await TestApp.Until(() => !Lie(), "the removed role");
+        saisie = vm => vm.SelectedRoles = new List<object>();
+        list.OpenContactCommand.Execute(row);
+        await TestApp.Until(() => Roles(), "the removed roles");
     }
 
     [Fact]

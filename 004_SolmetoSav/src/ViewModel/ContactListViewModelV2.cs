@@ -165,8 +165,11 @@ namespace Solmeto.Sav.ViewModel
             var detail = AsyncHelpers.RunSync(async () => await contactsClient.GetByIdAsync(contact.Id));
             detail.Roles = contact.Relations;
             // The contact's ClientId is passed so the dialog opens in the context of that
-            // customer.
-            dialogService.ShowContact(detail, contact.ClientId);
+            // customer; after a save the list is searched again so the row shows it.
+            if (dialogService.ShowContact(detail, contact.ClientId) == true)
+            {
+                Refresh();
+            }
         }
         private bool CanOpenContact(ContactResultDto contact)
         {

@@ -110,12 +110,12 @@ public partial class ContactViewModel : Solmeto.Sav.Presentation.SolmetoViewMode
 	}
 	
 	/// <summary>
-	/// Only user-type roles are offered, sorted by label. For an existing contact, the preselection
+	/// Only contact-type roles are offered, sorted by label. For an existing contact, the preselection
 	/// keeps only its roles that appear in that list, stored as boxed ids to match SelectedRoles.
 	/// </summary>
 	private async Task LoadRoles()
 	{
-		var response = await rolesClient.GetAllAsync(new [] {RoleTypes.Utilisateur});
+		var response = await rolesClient.GetAllAsync(new [] {RoleTypes.Contact});
 		Roles = response.OrderBy(i => i.Intitule);
 		if (Item.Id > 0)
 		{
@@ -170,6 +170,7 @@ public partial class ContactViewModel : Solmeto.Sav.Presentation.SolmetoViewMode
 		{
 			var task = Task.Run(async () => await contactsClient.UpdateAsync(Item.Id, Item));
 			task.ConfigureAwait(true);
+			task.Wait();
 		}
 
 		// Role links are keyed on the selected client, so without one the roles are left
