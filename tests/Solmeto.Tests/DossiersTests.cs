@@ -95,7 +95,7 @@ public class DossiersTests
     {
         using var app = await TestApp.StartAsync();
         app.Dialogs.Answer("SelectPiecePourClient", await app.Client<PiecesClient>().GetByIdAsync(1));
-        app.Dialogs.Answer("SelectArticle", new ArticleSelectionDto { Id = 4, CodeBo = "MO", Intitule = "Main d'oeuvre", UniteId = 2 });
+        app.Dialogs.Answer("SelectArticle", new ArticleSelectionDto { Id = 4, CodeBo = "MO", Intitule = "Main d'oeuvre", UniteId = 2, UniteIntitule = "H" });
         app.Dialogs.Answer("CreerActiviteFromObject", 2L);
         var vm = await OpenDossier(app, 1);
 
@@ -105,6 +105,7 @@ public class DossiersTests
 
         vm.SelectionnerFactureCommand.Execute(periode);
         await TestApp.Until(() => app.Store.Periodes.Single().FactureCodeBo == "FA00001", "the invoice on the period");
+        Assert.True(vm.PreviewPieceCommand.CanExecute(periode.FactureClientLongId));
 
         await vm.InitialiserBudgetCommand.ExecuteAsync(null);
         Assert.Equal(new[] { "CLIM12", "MO" }, vm.Budgets.Select(b => b.CodeArticle));
@@ -112,7 +113,7 @@ public class DossiersTests
 
         vm.AjouterBudgetCommand.Execute(null);
         var ligne = vm.Budgets.Last();
-        Assert.Equal((periode.Id, 4, 1), (ligne.PeriodeId, ligne.ArticleId, ligne.DossierId));
+        Assert.Equal((periode.Id, 4, 1, "H"), (ligne.PeriodeId, ligne.ArticleId, ligne.DossierId, ligne.UniteIntitule));
         ligne.Quantite = 3;
         vm.EnregistrerBudgetCommand.Execute(ligne);
         await TestApp.Until(() => app.Store.Budgets.Single(b => b.Id == ligne.Id).Quantite == 3, "the saved budget line");
@@ -168,8 +169,10 @@ public class DossiersTests
         var search = app.Get<SelectPieceViewModel>();
         search.Load(1);
         search.Pattern = "FA";
+        var shown = false;
+        search.PropertyChanged += (_, e) => shown |= e.PropertyName == nameof(search.Pieces);
         search.SearchCommand.Execute(null);
-        await TestApp.Until(() => search.Pieces != null, "the pieces");
+        await TestApp.Until(() => shown, "the pieces shown");
         app.Dialogs.Answer("SelectPiece", Assert.Single(search.Pieces));
         var parc = await CreateParc(app, 1, 1);
         var materiel = await OpenMateriel(app, parc.Id);
@@ -177,9 +180,9 @@ public class DossiersTests
         materiel.OpenFactureCommand.Execute(null);
         Assert.Equal(1, materiel.Item.FactureId);
         materiel.SaveCommand.Execute(null);
-        materiel.OpenFactureCommand.Execute(null);
+        await TestApp.Until(() => app.Store.Parcs.Single().FactureId == 1, "the saved invoice");
+        (await OpenMateriel(app, parc.Id)).OpenFactureCommand.Execute(null);
         await TestApp.Until(() => Opened("FA00001.pdf"), "the invoice's PDF");
-        Assert.Equal(1, (await app.Client<ParcsClient>().GetByIdAsync(parc.Id)).FactureId);
 
         var dossier = await OpenDossier(app, 1);
         await dossier.PreviewPieceCommand.ExecuteAsync(2L);
@@ -249,12 +252,13 @@ public class DossiersTests
     public async Task RemovingAnInvoiceABudgetLineAndAPeriodReachesTheServer()
     {
         using var app = await TestApp.StartAsync();
-        var periode = await app.Client<DossierPeriodesClient>().CreateAsync(new DossierPeriodeDto { DossierId = 1, DateDebut = DateTimeOffset.Now, FactureCodeBo = "FA00001" });
+        var periode = await app.Client<DossierPeriodesClient>().CreateAsync(new DossierPeriodeDto { DossierId = 1, DateDebut = DateTimeOffset.Now, FactureCodeBo = "FA00001", FactureClientLongId = 1 });
         await app.Client<DossierBudgetsClient>().CreateAsync(new DossierBudgetDto { PeriodeId = periode.Id, ArticleId = 4, Quantite = 1 });
         var vm = await OpenDossier(app, 1);
 
         vm.SupprimerFactureCommand.Execute(vm.Periodes.Single());
         await TestApp.Until(() => app.Store.Periodes.Single().FactureCodeBo == null, "the invoice unlinked");
+        Assert.Null(vm.Periodes.Single().FactureClientLongId);
         vm.SupprimerBudgetCommand.Execute(vm.Budgets.Single());
         vm.SupprimerPeriodeCommand.Execute(vm.Periodes.Single());
 

@@ -204,9 +204,10 @@ namespace Solmeto.Sav.Presentation
                 throw new ArgumentNullException(nameof(periode));
             }
 
-            // Clearing these three fields unlinks the invoice from the period, and the change is
+            // Clearing these four fields unlinks the invoice from the period, and the change is
             // sent right away.
             periode.FactureClientId = null;
+            periode.FactureClientLongId = null;
             periode.FactureCodeBo = null;
             periode.FactureDate = null;
             Task task = Task.Run(async () => await periodesClient.UpdateAsync(periode.Id, periode));
@@ -237,6 +238,7 @@ namespace Solmeto.Sav.Presentation
                 periode.FactureDate = facture.DateOperation;
                 periode.FactureCodeBo = facture.CodeBo;
                 periode.FactureClientId = facture.UniqueId;
+                periode.FactureClientLongId = facture.Id;
             }
 
             // The period is sent whether or not a piece was chosen.
@@ -360,7 +362,7 @@ namespace Solmeto.Sav.Presentation
                     PeriodeId = periode.Id,
                     Quantite = 1,
                     ZIndex = Budgets.Count + 1,
-                    UniteIntitule = article.Intitule,
+                    UniteIntitule = article.UniteIntitule,
                 };
 
                 Task<DossierBudgetDto> task = Task.Run(async () => await budgetsClient.CreateAsync(budget));

@@ -426,6 +426,7 @@ namespace Solmeto.Sav.Presentation
                 LoadComposants(),
                 LoadInterventions(materiel),
                 LoadContact(materiel.ContactId),
+                LoadFacture(materiel.FactureId),
                 LoadProprietaires());
 
             if (Item.LogoId is not null)

@@ -73,6 +73,7 @@ namespace Solmeto.Sav.ViewModel
 
             var result = await piecesClient.RechercheAsync(Session.Current.CurrentSocieteId, filtre);
             Pieces = result;
+            RaisePropertyChanged(nameof(Pieces));
             IsBusy = false;
         }
 
