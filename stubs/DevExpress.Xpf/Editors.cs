@@ -75,6 +75,14 @@ namespace DevExpress.Xpf.Editors
             if (!syncing)
                 SetCurrentValue(EditValueProperty, SelectedValue);
         }
+
+        public event RoutedEventHandler? PopupOpened;
+
+        protected override void OnDropDownOpened(EventArgs e)
+        {
+            base.OnDropDownOpened(e);
+            PopupOpened?.Invoke(this, new RoutedEventArgs());
+        }
     }
 
     /// <summary>

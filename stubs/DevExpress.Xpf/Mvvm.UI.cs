@@ -1,6 +1,8 @@
 // Stand-in for DevExpress.Mvvm.UI and DevExpress.Mvvm.UI.Interactivity (WPF part): only the members this program calls.
 using System.Collections.Specialized;
+using System.Reflection;
 using System.Windows;
+using System.Windows.Input;
 
 namespace DevExpress.Mvvm.UI.Interactivity
 {
@@ -87,5 +89,41 @@ namespace DevExpress.Mvvm.UI
     /// <summary>A service set on an element through Interaction.Behaviors.</summary>
     public abstract class ServiceBase : Interactivity.Behavior<FrameworkElement>
     {
+    }
+
+    /// <summary>Runs Command, when it can execute, each time the element raises the event named EventName.</summary>
+    public class EventToCommand : Interactivity.Behavior<FrameworkElement>
+    {
+        public static readonly DependencyProperty CommandProperty = DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(EventToCommand));
+
+        Delegate? handler;
+
+        public string EventName { get; set; } = "";
+
+        public ICommand? Command
+        {
+            get => (ICommand?)GetValue(CommandProperty);
+            set => SetValue(CommandProperty, value);
+        }
+
+        protected override void OnAttached()
+        {
+            base.OnAttached();
+            var info = AssociatedObject.GetType().GetEvent(EventName)!;
+            handler = Delegate.CreateDelegate(info.EventHandlerType!, this, typeof(EventToCommand).GetMethod(nameof(OnEvent), BindingFlags.NonPublic | BindingFlags.Instance)!);
+            info.AddEventHandler(AssociatedObject, handler);
+        }
+
+        protected override void OnDetaching()
+        {
+            base.OnDetaching();
+            AssociatedObject.GetType().GetEvent(EventName)!.RemoveEventHandler(AssociatedObject, handler);
+        }
+
+        void OnEvent(object sender, EventArgs e)
+        {
+            if (Command?.CanExecute(null) == true)
+                Command.Execute(null);
+        }
     }
 }

@@ -53,6 +53,7 @@ public class ArticlesTests
 
         vm.CreateVarianteCommand.Execute(null);
 
+        await TestApp.Until(() => vm.Variantes.Any(v => v.CodeBo == "CLIM12-WIFI"), "the new variant in the tab");
         var articles = app.Client<ArticlesClient>();
         var variante = Assert.Single(await articles.GetVariantesByIdAsync(1), v => v.CodeBo == "CLIM12-WIFI");
         var detail = await articles.GetDetailAsync(variante.Id);

@@ -88,7 +88,8 @@ public class MaterielTests
     {
         using var app = await TestApp.StartAsync();
         var parc = await CreateParc(app, 1, 1);
-        app.Dialogs.Answer("SelectArticle", new ArticleSelectionDto { Id = 2 });
+        // The picker offers the CF6 model only among the SAV-tracked products.
+        app.Dialogs.Answer("SelectArticle", args => Equals(args[0], true) ? new ArticleSelectionDto { Id = 2 } : null);
         app.Dialogs.Answer("CreerActivite", args => Task.Run(async () =>
         {
             // The user creates an intervention on this equipment: activité 2 stands for it.

@@ -45,6 +45,10 @@ public class SelectionTests
         await TestApp.Until(() => parcPicker.Items != null, "the equipment");
         parcPicker.SelectMaterielCommand.Execute(Assert.Single(parcPicker.Items));
         Assert.Equal(parc.Id, parcPicker.SelectedItem.Id);
+        var cree = await CreateParc(app, 1, 2);
+        app.Dialogs.Answer("CreerParc", cree);
+        parcPicker.CreateMaterielCommand.Execute(null);
+        Assert.Equal(cree.Id, parcPicker.SelectedItem.Id);
 
         var articlePicker = app.Get<ArticleSelectionViewModelV2>();
         (articlePicker.AvecSuiviSav, articlePicker.InclureVariante) = (true, false);

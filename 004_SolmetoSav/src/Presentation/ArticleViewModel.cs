@@ -222,7 +222,11 @@ namespace Solmeto.Sav.Presentation
 		[GenerateCommand]
 		private void CreateVariante()
 		{
-			dialogService.CreerProduit(null, Item.Id);
+			// Reloads the variants after a creation so that the new one appears in the list.
+			if (dialogService.CreerProduit(null, Item.Id).HasValue)
+			{
+				LoadVariantes(Item.Id);
+			}
 		}
 
 		[GenerateProperty] ObservableCollection<ComposantDto> composants;

@@ -47,9 +47,14 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         void CreateMateriel()
         {
-            // The result is discarded and the list is not reloaded, so a newly created record
-            // appears only after Refresh.
-            dialogService.CreerParc(null, null, IsCreateAndOpenEnabled);
+            // The created record becomes the list's only row and the selection, so the picker
+            // returns it: the grid keeps a selection only among its rows.
+            var parc = dialogService.CreerParc(null, null, IsCreateAndOpenEnabled);
+            if (parc != null)
+            {
+                Items = new[] { new ParcResultDto { Id = parc.Id, NumeroSerie = parc.NumeroSerie } };
+                SelectedItem = Items.Single();
+            }
         }
 
         #endregion

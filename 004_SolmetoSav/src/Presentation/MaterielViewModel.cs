@@ -599,7 +599,7 @@ namespace Solmeto.Sav.Presentation
             }
             else
             {
-                var res = dialogService.SelectArticle();
+                var res = dialogService.SelectArticle(true);
                 if (res != null)
                 {
                     SetArticleValue(res.Id);

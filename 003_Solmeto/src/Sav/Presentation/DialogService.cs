@@ -265,6 +265,7 @@ public class DialogService : ILxDialogService
 
             var view = GetView<MaterielSelectionView>();
             dlg.Content = view;
+            view.ViewModel.IdClient = null;
             view.ViewModel.Refresh();
             if (dlg.ShowDialog() != true) return null;
             return ((view.DataContext as MaterielSelectionViewModel)).SelectedItems;
@@ -275,8 +276,8 @@ public class DialogService : ILxDialogService
     {
         return Application.Current.Dispatcher.Invoke(() =>
         {
-            // This view is shared with SelectMateriels, so IdClient and IsCreateAndOpenEnabled set
-            // here stay on the view model for later calls. The idModele parameter is not used.
+            // This view is shared with SelectMateriels, which clears IdClient; IsCreateAndOpenEnabled
+            // set here stays on the view model for later calls. The idModele parameter is not used.
             var view = GetView<MaterielSelectionView>();
             var viewModel = view.DataContext as MaterielSelectionViewModel;
 
