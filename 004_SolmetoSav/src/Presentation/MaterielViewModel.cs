@@ -426,6 +426,7 @@ namespace Solmeto.Sav.Presentation
                 LoadComposants(),
                 LoadInterventions(materiel),
                 LoadContact(materiel.ContactId),
+                LoadFacture(materiel.FactureId),
                 LoadProprietaires());
 
             if (Item.LogoId is not null)
@@ -598,7 +599,7 @@ namespace Solmeto.Sav.Presentation
             }
             else
             {
-                var res = dialogService.SelectArticle();
+                var res = dialogService.SelectArticle(true);
                 if (res != null)
                 {
                     SetArticleValue(res.Id);
