@@ -17,6 +17,7 @@ public class InterventionsTests
         using var app = await TestApp.StartAsync();
         var vm = await OpenList(app);
         Assert.Equal(new[] { "FI00001", "FI00002" }, vm.Items.Select(a => a.Code));
+        await TestApp.Until(() => vm.Utilisateurs?.Any() == true, "the technicians offered with no team restored");
 
         app.Dialogs.Answer("SelectClients", new[] { new ClientResultDto { Id = 2 } });
         vm.AddClientCommand.Execute(null);
@@ -63,12 +64,15 @@ public class InterventionsTests
     {
         using var app = await TestApp.StartAsync();
         var parc = await CreateParc(app, 1, 1);
+        var composant = await app.Client<ComposantsClient>().CreateAsync(new ComposantToCreateDto { ObjectType = ObjectType.Materiel, ObjectId = parc.Id.ToString(), ArticleId = 4 });
+        var historique = await app.Client<ActivitesClient>().CreateAsync(new ActiviteCreateDto { ActiviteTypeId = 1, ClientId = 1, MaterielId = parc.Id, Intitule = "Contrôle" });
         var vm = await OpenSheet(app, 1L);
         Assert.Equal(("Maintenance préventive  FI00001", "Hôtel Tiare", "CTR00001"), (vm.Title, vm.Client.Intitule, vm.Dossier.CodeBo));
 
         app.Dialogs.Answer("SelectParc", (int?)parc.Id);
         vm.SelectMaterielCommand.Execute(null);
         await TestApp.Until(() => app.Store.Activite(1).MaterielId == parc.Id, "the equipment saved");
+        Assert.Equal((composant.Id, historique), (Assert.Single(vm.Composants).Id, Assert.Single(vm.InterventionView).Id));
         app.Dialogs.Answer("SelectContact", new ContactDetailDto { Intitule = "Tehani", Email = "tehani@hotel-tiare.pf", TelephoneMobile = "87 00 00 01" });
         vm.SelectContactCommand.Execute(null);
         await TestApp.Until(() => app.Store.Activite(1).Email == "tehani@hotel-tiare.pf", "the contact saved");
@@ -96,6 +100,9 @@ public class InterventionsTests
         await TestApp.Until(() => Lignes(app).Count() == 2 && Lignes(app).All(l => l.OperateurId == 2) && Lignes(app).Any(l => l.BudgetId == budget.Id), "the lines saved");
         vm.DeleteActiviteCommand.Execute(vm.Activites.First());
         await TestApp.Until(() => Lignes(app).Count() == 1, "the line deleted");
+        app.Messages.Answer("ShowConfirmationMessage", (bool?)null);
+        vm.DeleteAllOperationCommand.Execute(null);
+        Assert.Single(vm.Activites);
         vm.RefreshCommand.Execute(null);
 
         await TestApp.Until(() => vm.Activites?.Count == 1, "the lines reloaded");

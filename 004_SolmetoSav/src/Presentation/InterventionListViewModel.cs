@@ -256,6 +256,9 @@ namespace Solmeto.Sav.Presentation
 			SelectedPortefeuilles = data.SelectedEquipes?.OfType<object>().ToList();
 			SelectedInterventionTypes = data.SelectedInterventionTypes?.OfType<object>().ToList();
 			Contient = data.Contient;
+			// With no team restored, the technician list is filled once for the company.
+			if (SelectedPortefeuilles == null)
+				OnSelectedPortefeuillesChanged();
 			// An empty property name tells bindings that every property changed, so all restored
 			// filters show at once.
 			RaisePropertyChanged(string.Empty);

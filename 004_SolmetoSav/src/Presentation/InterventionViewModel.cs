@@ -247,7 +247,7 @@ namespace Solmeto.Sav.Presentation
             // Cancelling the confirmation leaves both the server and the list untouched.
             var responce = messageService.ShowConfirmationMessage("Toutes les activités vont être supprimées.\nCette opération est irréversible.\n\nConfirmez-vous la suppression ?",
                 "Supprimer toutes les activités");
-            if (responce == false)
+            if (responce != true)
                 return;
 
             if (Activites?.Count() > 0)
@@ -499,6 +499,7 @@ namespace Solmeto.Sav.Presentation
             Item.ClientId = Parc.ClientId;
 
             Article = await articlesClient.GetByIdAsync(Parc.ArticleId);
+            await Task.WhenAll(LoadComposants(), LoadLogoMateriel(), LoadInterventions());
 
             Save();
         }
