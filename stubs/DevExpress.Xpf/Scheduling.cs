@@ -113,7 +113,17 @@ namespace DevExpress.Xpf.Scheduling
 
         public object? StatusId { get; set; }
 
-        public object? ResourceId { get; set; }
+        /// <summary>The first of ResourceIds; setting it makes it the appointment's one resource.</summary>
+        public object? ResourceId
+        {
+            get => ResourceIds.FirstOrDefault();
+            set
+            {
+                ResourceIds.Clear();
+                if (value != null)
+                    ResourceIds.Add(value);
+            }
+        }
 
         public List<object> ResourceIds { get; } = new();
 
@@ -139,6 +149,15 @@ namespace DevExpress.Xpf.Scheduling
         public List<CustomFieldMapping> CustomFieldMappings { get; } = new();
     }
 
+    public class ResourceMappings
+    {
+        public string? Id { get; set; }
+
+        public string? Caption { get; set; }
+
+        public string? Visible { get; set; }
+    }
+
     /// <summary>A plain class: its Name is a field name, not an element name.</summary>
     public class CustomFieldMapping
     {
@@ -147,10 +166,12 @@ namespace DevExpress.Xpf.Scheduling
         public string? Name { get; set; }
     }
 
-    /// <summary>A Freezable, so that AppointmentsSource binds to the scheduler's DataContext.</summary>
+    /// <summary>A Freezable, so that AppointmentsSource and ResourcesSource bind to the scheduler's DataContext.</summary>
     public class DataSource : Freezable
     {
         public static readonly DependencyProperty AppointmentsSourceProperty = DependencyProperty.Register(nameof(AppointmentsSource), typeof(IEnumerable), typeof(DataSource));
+
+        public static readonly DependencyProperty ResourcesSourceProperty = DependencyProperty.Register(nameof(ResourcesSource), typeof(IEnumerable), typeof(DataSource));
 
         public IEnumerable? AppointmentsSource
         {
@@ -159,6 +180,14 @@ namespace DevExpress.Xpf.Scheduling
         }
 
         public AppointmentMappings? AppointmentMappings { get; set; }
+
+        public IEnumerable? ResourcesSource
+        {
+            get => (IEnumerable?)GetValue(ResourcesSourceProperty);
+            set => SetValue(ResourcesSourceProperty, value);
+        }
+
+        public ResourceMappings? ResourceMappings { get; set; }
 
         protected override Freezable CreateInstanceCore() => new DataSource();
     }
