@@ -544,13 +544,20 @@ dossiersApi.MapPost("Update", async (HttpRequest request) =>
 var editionTemplatesApi = app.MapGroup("api/EditionTemplates");
 EditionTemplateDto Template(Guid id) => Trouve(s.EditionTemplates, t => t.Id == id, "Modèle", id);
 editionTemplatesApi.MapDelete("Delete", (Guid id) => Retire(s.EditionTemplates, Template(id)));
-editionTemplatesApi.MapGet("GetAll", () => Json(s.EditionTemplates.Select(s.Template)));
+// A list read gives the templates without their content, which GetById gives
+editionTemplatesApi.MapGet("GetAll", () => Json(s.EditionTemplates.Select(t =>
+{
+    var liste = Map<EditionTemplateDto>(s.Template(t));
+    liste.Contenu = null!;
+    return liste;
+})));
 editionTemplatesApi.MapGet("GetById", (Guid id) => Json(s.Template(Template(id))));
 editionTemplatesApi.MapGet("GetByObjectType", (ObjectType objectType) =>
     Json(s.EditionTemplates.Where(t => s.EditionTypes.Any(e => e.Id == t.TypeId && e.ObjectType == objectType)).Select(t => Map<EditionTemplateListDto>(s.Template(t)))));
 editionTemplatesApi.MapPost("Update", async (Guid id, HttpRequest request) =>
 {
     var dto = await Corps<EditionTemplateDto>(request);
+    dto.Contenu ??= Template(id).Contenu;
     s.EditionTemplates[s.EditionTemplates.IndexOf(Template(id))] = dto;
     dto.Id = id;
     dto.ModifiedOn = DateTimeOffset.Now;

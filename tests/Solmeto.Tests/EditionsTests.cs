@@ -25,10 +25,16 @@ public class EditionsTests
         vm.SelectedItem = vm.Items[2];
         await vm.DeleteCommand.ExecuteAsync(null);
         vm.Items[0].Intitule = "Bon de demande SAV";
+        var editor = app.Get<EditeurTexteViewModel>();
+        editor.LoadItem(BonDeDemande);
+        editor.Contenu = "Demande {{ intitule }}";
+        editor.SaveCommand.Execute(null);
+        await TestApp.Until(() => app.Store.EditionTemplates[0].Contenu == editor.Contenu, "the editor's content");
         await vm.SaveCommand.ExecuteAsync(null);
 
         var templates = await app.Client<EditionTemplatesClient>().GetAllAsync();
         Assert.Equal(new[] { "Bon de demande SAV", "Accusé de réception" }, templates.Select(t => t.Intitule));
+        Assert.Equal("Demande {{ intitule }}", app.Store.EditionTemplates[0].Contenu);
     }
 
     [Fact]
