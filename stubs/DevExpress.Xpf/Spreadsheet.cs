@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.Spreadsheet, DevExpress.Xpf.Spreadsheet and DevExpress.Xpf.Spreadsheet.UI:
 // the spreadsheet keeps what is set on it and draws nothing of its own; only the members this program calls.
 using System.IO;
+using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Bars;
 
@@ -27,6 +28,13 @@ namespace DevExpress.Xpf.Spreadsheet
 
     public class SpreadsheetControl : Control
     {
+        public static readonly DependencyProperty DocumentSourceProperty = DependencyProperty.Register(nameof(DocumentSource), typeof(object), typeof(SpreadsheetControl));
+
+        public object? DocumentSource
+        {
+            get => GetValue(DocumentSourceProperty);
+            set => SetValue(DocumentSourceProperty, value);
+        }
     }
 }
 

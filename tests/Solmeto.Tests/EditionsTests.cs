@@ -81,5 +81,18 @@ public class EditionsTests
         vm.SaveCommand.Execute(null);
 
         await TestApp.Until(() => app.Store.EditionTemplates[1].Contenu == vm.Contenu, "the saved content");
+
+        var fiche = app.Store.EditionTemplates[2];
+        (fiche.EditionGenerateurType, fiche.Contenu) = (EditionGenerateurType.SpreadSheetMerge, "A1;{{ code }}");
+        var sheet = app.Get<SpreadsheetEditorViewModel>();
+        shown.Clear();
+        sheet.PropertyChanged += (sender, e) => shown.Add(e.PropertyName);
+        sheet.LoadItem(fiche.Id);
+        Assert.Equal(("Fusion : Fiche d'intervention", "A1;{{ code }}"), (sheet.Title, sheet.Contenu));
+        Assert.Contains(string.Empty, shown);
+
+        sheet.Contenu = "A1;{{ code }};{{ intitule }}";
+        sheet.SaveCommand.Execute(null);
+        await TestApp.Until(() => app.Store.EditionTemplates[2].Contenu == sheet.Contenu, "the saved sheet");
     }
 }

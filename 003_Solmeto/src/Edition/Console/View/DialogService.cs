@@ -72,7 +72,7 @@ public class DialogService : IDialogService
 
     #region SpreadSheetEditor
     /// <summary>
-    /// Opens the spreadsheet editor without blocking; no item is loaded and no title is set.
+    /// Opens the spreadsheet editor without blocking, then loads the item and sets the title.
     /// </summary>
     public void ShowSpreadSheetEditor(Guid idModelEdition)
     {
@@ -83,6 +83,8 @@ public class DialogService : IDialogService
 
         };
         dxWindow.Show();
+        (editorview.DataContext as SpreadsheetEditorViewModel).LoadItem(idModelEdition);
+        dxWindow.Title = (editorview.DataContext as SpreadsheetEditorViewModel).Title;
     }
     #endregion
 }

@@ -68,6 +68,8 @@ namespace Solmeto.Edition.Console.ViewModel
             Type type = Type.GetType(EditionTemplate.DataSource);
              // Two default instances serve as sample rows for the editor.
              this.DataSourceSample = new List<ModelBase> { Activator.CreateInstance(type) as ModelBase, Activator.CreateInstance(type) as ModelBase };
+            // The window is shown before the load: every binding reads the loaded template again.
+            RaisePropertyChanged(new PropertyChangedEventArgs(string.Empty));
 
 
         }
