@@ -407,8 +407,8 @@ namespace Solmeto.Sav.View
             }
 
 
-            var pictureId = (this.SelectedItem as DocumentListItem)?.IdClassement;
-            var detailId = classementDetailId ?? pictureId;
+            var pictureId = classementDetailId ?? (this.SelectedItem as DocumentListItem)?.Id;
+            var detailId = pictureId != -1 ? pictureId : null;
             var content = File.ReadAllBytes(file);
 
             var dto = new FileToAddDto { FileName = Path.GetFileName(file), Path = file, ContentType = Path.GetExtension(file), IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Partenaire, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, ClassementDetailId = detailId, Content = content, DocumentType = GedDocumentType.Fichier };
