@@ -382,12 +382,41 @@ namespace Solmeto.Sav.View
         }
 
         /// <summary>
-        /// Files and mails dropped anywhere on the control go to PreviewDropCommand.
+        /// Files, mails and documents dropped on a folder go to that folder's PreviewDropCommand;
+        /// files and mails dropped anywhere else on the control go to PreviewDropCommand.
         /// </summary>
         protected override void OnPreviewDrop(DragEventArgs e)
         {
             base.OnPreviewDrop(e);
-            PreviewDropCommand.Execute(e.Data);
+            var folder = (e.OriginalSource as FrameworkElement)?.DataContext as DocumentListItem;
+            (folder?.PreviewDropCommand ?? PreviewDropCommand).Execute(e.Data);
+        }
+
+        private DocumentResultDto? draggedDocument;
+        private System.Windows.Point dragStart;
+
+        protected override void OnPreviewMouseLeftButtonDown(MouseButtonEventArgs e)
+        {
+            base.OnPreviewMouseLeftButtonDown(e);
+            draggedDocument = (e.OriginalSource as FrameworkElement)?.DataContext as DocumentResultDto;
+            dragStart = e.GetPosition(this);
+        }
+
+        /// <summary>
+        /// A document row pressed and moved past the drag distance is dragged as
+        /// "DragDropItemsControl", the format the folders take.
+        /// </summary>
+        protected override void OnPreviewMouseMove(MouseEventArgs e)
+        {
+            base.OnPreviewMouseMove(e);
+            var moved = e.GetPosition(this) - dragStart;
+            if (draggedDocument is not null && e.LeftButton == MouseButtonState.Pressed
+                && (Math.Abs(moved.X) >= SystemParameters.MinimumHorizontalDragDistance || Math.Abs(moved.Y) >= SystemParameters.MinimumVerticalDragDistance))
+            {
+                var document = draggedDocument;
+                draggedDocument = null;
+                DragDrop.DoDragDrop(this, new DataObject("DragDropItemsControl", document), DragDropEffects.Move);
+            }
         }
 
         public DocumentResultDto InsertDocument(string file, int? classementDetailId = null)
@@ -722,6 +751,8 @@ namespace Solmeto.Sav.View
             DeleteDocumentCommand = new DelegateCommand<DocumentResultDto>(DeleteDocument, CanDeleteDocument);
             OfficialiserDocumentCommand = new DelegateCommand<DocumentResultDto>(OfficialiserDocument, CanOfficialiserDocument);
             AnnulerOfficialiserDocumentCommand = new DelegateCommand<DocumentResultDto>(AnnulerOfficialiserDocument, CanAnnulerOfficialiserDocument);
+            // The folder selected in the template's tree is the control's SelectedItem.
+            AddHandler(TreeView.SelectedItemChangedEvent, new RoutedPropertyChangedEventHandler<object>((sender, e) => SelectedItem = e.NewValue));
         }
 
         protected override void OnInitialized(EventArgs e)
