@@ -25,10 +25,16 @@ public class EditionsTests
         vm.SelectedItem = vm.Items[2];
         await vm.DeleteCommand.ExecuteAsync(null);
         vm.Items[0].Intitule = "Bon de demande SAV";
+        var editor = app.Get<EditeurTexteViewModel>();
+        editor.LoadItem(BonDeDemande);
+        editor.Contenu = "Demande {{ intitule }}";
+        editor.SaveCommand.Execute(null);
+        await TestApp.Until(() => app.Store.EditionTemplates[0].Contenu == editor.Contenu, "the editor's content");
         await vm.SaveCommand.ExecuteAsync(null);
 
         var templates = await app.Client<EditionTemplatesClient>().GetAllAsync();
         Assert.Equal(new[] { "Bon de demande SAV", "Accusé de réception" }, templates.Select(t => t.Intitule));
+        Assert.Equal("Demande {{ intitule }}", app.Store.EditionTemplates[0].Contenu);
     }
 
     [Fact]
@@ -75,5 +81,18 @@ public class EditionsTests
         vm.SaveCommand.Execute(null);
 
         await TestApp.Until(() => app.Store.EditionTemplates[1].Contenu == vm.Contenu, "the saved content");
+
+        var fiche = app.Store.EditionTemplates[2];
+        (fiche.EditionGenerateurType, fiche.Contenu) = (EditionGenerateurType.SpreadSheetMerge, "A1;{{ code }}");
+        var sheet = app.Get<SpreadsheetEditorViewModel>();
+        shown.Clear();
+        sheet.PropertyChanged += (sender, e) => shown.Add(e.PropertyName);
+        sheet.LoadItem(fiche.Id);
+        Assert.Equal(("Fusion : Fiche d'intervention", "A1;{{ code }}"), (sheet.Title, sheet.Contenu));
+        Assert.Contains(string.Empty, shown);
+
+        sheet.Contenu = "A1;{{ code }};{{ intitule }}";
+        sheet.SaveCommand.Execute(null);
+        await TestApp.Until(() => app.Store.EditionTemplates[2].Contenu == sheet.Contenu, "the saved sheet");
     }
 }
