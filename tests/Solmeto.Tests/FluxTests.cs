@@ -10,15 +10,16 @@ public class FluxTests
     /// <summary>
     /// The SelectFlux dialog, either form: the form loaded as the dialog service loads it, the user
     /// picks a step (for several records, the "Demande SAV" flux first, once the lists are loaded),
-    /// then "Mettre à jour".
+    /// then "Mettre à jour". Given a form, that one is loaded again, as the dialog service keeps one.
     /// </summary>
-    internal static HistoriqueFluxResult? ChoisirEtape(TestApp app, object?[] a, int etapeId)
+    internal static HistoriqueFluxResult? ChoisirEtape(TestApp app, object?[] a, int etapeId, FluxEtapeSelectionViewModel? form = null)
     {
-        var form = app.Get<FluxEtapeSelectionViewModel>();
+        form ??= app.Get<FluxEtapeSelectionViewModel>();
         if (a[1] is string[] ids)
         {
+            var utilisateurs = form.Utilisateurs;
             form.Load((ObjectType)a[0]!, ids);
-            SpinWait.SpinUntil(() => form.SelectedUtilisateurId != null, 5000);
+            SpinWait.SpinUntil(() => form.Utilisateurs != utilisateurs, 5000);
             form.SelectedTemplateId = form.TemplateList.Single(f => f.Intitule == "Demande SAV").Id;
         }
         else
@@ -34,9 +35,10 @@ public class FluxTests
     public async Task UpdateEtapeOfTheSelectedDemandesShowsTheirNewStep()
     {
         using var app = await TestApp.StartAsync();
-        await DemandesTests.NouvelleDemande(app, "Clim en panne");
+        var clim = await DemandesTests.NouvelleDemande(app, "Clim en panne");
         await DemandesTests.NouvelleDemande(app, "Four en panne");
-        app.Dialogs.Answer("SelectFlux", a => ChoisirEtape(app, a, 2));
+        var form = app.Get<FluxEtapeSelectionViewModel>();
+        app.Dialogs.Answer("SelectFlux", a => ChoisirEtape(app, a, 2, form));
         var vm = app.Get<DemandeListViewModel>();
         await TestApp.Until(() => vm.Items?.Count() == 2, "the demandes");
         Assert.False(vm.UpdateEtapeCommand.CanExecute(null));
@@ -50,6 +52,21 @@ public class FluxTests
 
         await TestApp.Until(() => vm.Items != before, "the refreshed list");
         Assert.All(vm.Items, d => Assert.Equal(("En traitement", FluxStatut.EnCours), (d.EtapeIntitule, d.FluxStatut)));
+
+        // The same form then moves a client, "Clim en panne" from its own screen (its history
+        // entry), and a new demande from the list: each its own record, the entry left as it was.
+        var flux = app.Client<FluxClient>();
+        ChoisirEtape(app, new object?[] { ObjectType.Partenaire, "1", null, null }, 11, form);
+        var entree = (await app.Client<DemandesClient>().GetDetailDemandeAsync(clim)).FluxHistoriqueId!.Value;
+        var avant = await flux.GetFluxHistoriqueByIdAsync(entree);
+        ChoisirEtape(app, new object?[] { ObjectType.Demande, clim.ToString(), entree, null }, 3, form);
+        var vitrine = await DemandesTests.NouvelleDemande(app, "Vitrine réglée");
+        ChoisirEtape(app, new object?[] { ObjectType.Demande, vitrine.ToString(), null, null }, 2, form);
+
+        async Task<string> Etape(ObjectType type, int id) => (await flux.GetFluxHistoriquesAsync(type, id.ToString())).Last().EvenementTypeIntitule;
+        Assert.Equal(("Client actif", "Clôturée", "En traitement"), (await Etape(ObjectType.Partenaire, 1), await Etape(ObjectType.Demande, clim), await Etape(ObjectType.Demande, vitrine)));
+        var apres = await flux.GetFluxHistoriqueByIdAsync(entree);
+        Assert.Equal((avant.DateEtape, avant.DateLimite, avant.UserEtapeId), (apres.DateEtape, apres.DateLimite, apres.UserEtapeId));
     }
 
     [Fact]

@@ -176,6 +176,8 @@ namespace Solmeto.Sav.ViewModel
         /// </summary>
         public async void Load(ObjectType type, string[] ids)
         {
+            _currentHistorique = null;
+            SelectedEtapeId = SelectedTemplateId = null;
             this.ObjectType = type;
             this._ids = ids;
             this._objectId = null;
@@ -196,6 +198,8 @@ namespace Solmeto.Sav.ViewModel
         /// </summary>
         public async Task Load(ObjectType type, string objectId, int? historiqueId = null, int? scopeId = null)
         {
+            _currentHistorique = null;
+            SelectedEtapeId = SelectedTemplateId = null;
             this.ObjectType = type;
             this._objectId = objectId;
             this._ids = null;
