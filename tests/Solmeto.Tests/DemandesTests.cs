@@ -336,6 +336,19 @@ public class DemandesTests
             Assert.Equal((3, 2), (saved.OperateurId, saved.PortefeuilleId));
         }
         Assert.All(vm.Items, d => Assert.Equal(("Technicien Terrain", "Equipe Terrain"), (d.Intervenant, d.Portefeuille)));
+
+        var dossiers = app.Get<DossierListViewModel>();
+        dossiers.NavigatedTo(new NavigationEventArgs(null));
+        await TestApp.Until(() => dossiers.Items != null && !dossiers.IsBusy && dossiers.Portefeuilles != null, "the dossier list");
+        dossiers.SelectedStatuts = new();
+        dossiers.RefreshCommand.Execute(null);
+        await TestApp.Until(() => dossiers.Items.Any(), "the dossiers");
+        dossiers.SelectedItems.Add(dossiers.Items.Single());
+
+        dossiers.ChangerEquipeCommand.Execute(dossiers.Portefeuilles.Single(e => e.Id == 2));
+
+        await TestApp.Until(() => app.Store.Dossiers.Single().PortefeuilleId == 2, "the dossier reassigned to the team");
+        Assert.Equal("Equipe Terrain", dossiers.Items.Single().PortefeuilleIntitule);
     }
 
     [Fact]

@@ -209,6 +209,7 @@ namespace Solmeto.Sav.Presentation
         /// async void: each file is fetched, changed and saved in turn, and an exception here is
         /// not seen by the caller.
         /// </summary>
+        [GenerateCommand]
         public async void ChangerEquipe(EquipeDto equipe)
         {
             if (this.SelectedItems == null || equipe == null)
