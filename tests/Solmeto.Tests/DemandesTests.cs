@@ -354,7 +354,7 @@ public class DemandesTests
         await TestApp.Until(() => dossiers.Items != null && !dossiers.IsBusy && dossiers.Portefeuilles != null, "the dossier list");
         dossiers.SelectedStatuts = new();
         dossiers.RefreshCommand.Execute(null);
-        await TestApp.Until(() => dossiers.Items.Any(), "the dossiers");
+        await TestApp.Until(() => !dossiers.IsBusy && dossiers.Items.Any(), "the dossiers");
         dossiers.SelectedItems.Add(dossiers.Items.Single());
 
         dossiers.ChangerEquipeCommand.Execute(dossiers.Portefeuilles.Single(e => e.Id == 2));
