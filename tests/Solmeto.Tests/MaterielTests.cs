@@ -199,6 +199,7 @@ public class MaterielTests
         using var app = await TestApp.StartAsync();
         var sites = app.Client<SitesClient>();
         await sites.CreateAsync(new SiteForUpdateDto { Intitule = "Atelier", PartenaireId = 1 });
+        await sites.CreateAsync(new SiteForUpdateDto { Intitule = "Fournil", PartenaireId = 2 });
         var parcs = app.Client<ParcsClient>();
         var parc = await parcs.CreerParcAsync(new ParcCreationDto { ArticleId = 1, ClientId = 1, SiteId = (await sites.GetByPartenaireIdAsync(1)).Single().Id });
         var contact = await ContactsTests.CreateContact(app, 1, "M. Tiare");
@@ -215,6 +216,7 @@ public class MaterielTests
         vm.SelectClientCommand.Execute(null);
 
         await TestApp.Until(() => app.Store.Parcs.Single().ProprietaireActuelId == 2, "the new owner");
+        await TestApp.Until(() => vm.Sites.Select(s => s.Intitule).SequenceEqual(new[] { "Fournil", "Aucun" }), "the new owner's sites");
         var saved = await parcs.GetByIdAsync(parc.Id);
         Assert.Equal(((int?)contact.Id, (int?)null), (saved.ContactId, saved.SiteId));
         Assert.True(vm.CreerInterventionCommand.CanExecute(null));

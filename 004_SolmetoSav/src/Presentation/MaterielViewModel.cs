@@ -645,6 +645,8 @@ namespace Solmeto.Sav.Presentation
             ProprietaireActuel = res;
             Item.ProprietaireActuelId = res?.Id;
             Save();
+            // The site list follows the new owner: Save leaves edit mode, where the view reloads it.
+            LoadClientSites();
         }
 
         private async Task LoadParcs()
