@@ -38,6 +38,7 @@ public class ContactsTests
         var hina = await CreateContact(app, 1, "Hina Teriitahi");
         await app.Client<RoleUtilisateurClient>().CreateAsync(new RoleUtilisationDto { ObjectType = ObjectType.Contact, ObjectId = "1", RoleId = 3, UtilisateurId = hina.Id });
         Action<ContactViewModel> saisie = vm => vm.Item.Fonction = "Gérante";
+        string? rolesOnReturn = null;
         app.Dialogs.Answer("ShowContact", a =>
         {
             // The contact dialog, filled as the dialog service does it, then "Enregistrer".
@@ -47,6 +48,7 @@ public class ContactsTests
             Task.Run(() => { vm.Load((ContactDetailDto)a[0]!, (int?)a[1]); return TestApp.Until(() => rolesShown && vm.Client != null, "the roles and the client"); }).GetAwaiter().GetResult();
             saisie(vm);
             vm.SaveCommand.Execute(null);
+            rolesOnReturn = Roles(); // the server's roles as ShowContact returns
             return true;
         });
         var list = app.Get<ContactListViewModelV2>();
@@ -56,18 +58,21 @@ public class ContactsTests
         var row = Assert.Single(list.Items);
         Assert.Equal(("Gérante", 3), (row.Fonction, Assert.Single(row.Relations).Id));
 
-        bool Roles(params int[] ids) => app.Store.Relations.Where(r => r.ObjectType == ObjectType.Contact && r.ObjectId == "1" && r.UtilisateurId == hina.Id)
-            .Select(r => r.RoleId).Order().SequenceEqual(ids);
-        saisie = vm => vm.SelectedRoles = vm.Roles.Select(r => (object)r.Id).ToList();
+        string Roles() => string.Join(",", app.Store.Relations.Where(r => r.ObjectType == ObjectType.Contact && r.ObjectId == "1" && r.UtilisateurId == hina.Id)
+            .Select(r => r.RoleId).Order());
+        // One role added and one removed: both are on the server as soon as the dialog returns,
+        // so the list's search after it shows them.
+        saisie = vm => vm.SelectedRoles = new List<object> { 2 };
         list.OpenContactCommand.Execute(row);
-        await TestApp.Until(() => Roles(2, 3), "the contact's two roles");
+        Assert.Equal("2", rolesOnReturn);
+        Assert.Equal(2, Assert.Single(Assert.Single(list.Items).Relations).Id);
         list.SelectedRoles = new List<object> { 2 };
         list.RefreshCommand.Execute(null);
         row = Assert.Single(list.Items); // found by the role ticked in the dialog
 
         saisie = vm => vm.SelectedRoles = new List<object>();
         list.OpenContactCommand.Execute(row);
-        await TestApp.Until(() => Roles(), "the removed roles");
+        Assert.Equal("", rolesOnReturn);
     }
 
     [Fact]

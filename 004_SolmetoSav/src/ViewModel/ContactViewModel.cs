@@ -182,9 +182,10 @@ public partial class ContactViewModel : Solmeto.Sav.Presentation.SolmetoViewMode
 			// calls.
 			IEnumerable<int> tmpRoles = SelectedRoles?.OfType<int>();
 			var rolesASuppr = Item.Roles.Where(r => tmpRoles == null || !tmpRoles.Contains(r.Id));
+			var tasks = new List<Task>();
 			foreach (var role in rolesASuppr)
 			{
-				roleUtilisateursClient.DeleteAsync(ObjectType.Contact, Client.Id.ToString(), Item.Id, role.Id);
+				tasks.Add(Task.Run(async () => await roleUtilisateursClient.DeleteAsync(ObjectType.Contact, Client.Id.ToString(), Item.Id, role.Id)));
 			}
 			if (tmpRoles != null)
 			{
@@ -198,7 +199,7 @@ public partial class ContactViewModel : Solmeto.Sav.Presentation.SolmetoViewMode
 						RoleId = role,
 						UtilisateurId = Item.Id
 					};
-					roleUtilisateursClient.CreateAsync(rel);                
+					tasks.Add(Task.Run(async () => await roleUtilisateursClient.CreateAsync(rel)));
 				}
 
 				// After syncing, the contact's roles are rebuilt from the loaded role list so they
@@ -209,6 +210,7 @@ public partial class ContactViewModel : Solmeto.Sav.Presentation.SolmetoViewMode
 			{
 				Item.Roles = null;
 			}
+			Task.WaitAll(tasks.ToArray());
 		}
 	}
 }
