@@ -14,26 +14,56 @@ namespace DevExpress.Spreadsheet
         Xlsx,
         Xlsm,
     }
+
+    /// <summary>A workbook as the control holds it; only its mail-merge data source, kept as set.</summary>
+    public interface IWorkbook
+    {
+        object? MailMergeDataSource { get; set; }
+    }
 }
 
 namespace DevExpress.Xpf.Spreadsheet
 {
-    /// <summary>A workbook's stream and format; nothing reads them back.</summary>
+    /// <summary>A workbook's stream and format; the control reads the stream, the format is not kept.</summary>
     public class SpreadsheetDocumentSource
     {
         public SpreadsheetDocumentSource(Stream stream, DevExpress.Spreadsheet.DocumentFormat documentFormat)
         {
+            Stream = stream;
         }
+
+        public Stream Stream { get; }
     }
 
     public class SpreadsheetControl : Control
     {
-        public static readonly DependencyProperty DocumentSourceProperty = DependencyProperty.Register(nameof(DocumentSource), typeof(object), typeof(SpreadsheetControl));
+        public static readonly DependencyProperty DocumentSourceProperty = DependencyProperty.Register(nameof(DocumentSource), typeof(object), typeof(SpreadsheetControl),
+            new PropertyMetadata(null, (d, e) => ((SpreadsheetControl)d).Load(e.NewValue as SpreadsheetDocumentSource)));
+
+        private byte[] loaded = [];
 
         public object? DocumentSource
         {
             get => GetValue(DocumentSourceProperty);
             set => SetValue(DocumentSourceProperty, value);
+        }
+
+        public DevExpress.Spreadsheet.IWorkbook Document { get; } = new Workbook();
+
+        /// <summary>The stand-in edits nothing: it gives back the bytes last loaded, in whatever format is asked.</summary>
+        public byte[] SaveDocument(DevExpress.Spreadsheet.DocumentFormat format) => loaded;
+
+        /// <summary>Keeps the bytes of a workbook's stream; no source (null) is a new, empty workbook.</summary>
+        private void Load(SpreadsheetDocumentSource? source)
+        {
+            var bytes = new MemoryStream();
+            source?.Stream.CopyTo(bytes);
+            loaded = bytes.ToArray();
+        }
+
+        private sealed class Workbook : DevExpress.Spreadsheet.IWorkbook
+        {
+            public object? MailMergeDataSource { get; set; }
         }
     }
 }
