@@ -68,7 +68,7 @@ namespace Solmeto.Edition.Console.ViewModel
             Type type = Type.GetType(EditionTemplate.DataSource);
              // Two default instances serve as sample rows for the editor.
              this.DataSourceSample = new List<ModelBase> { Activator.CreateInstance(type) as ModelBase, Activator.CreateInstance(type) as ModelBase };
-            // The window is shown before the load: every binding reads the loaded template again.
+            // The window is shown before the load: this notice has the view load the template's workbook.
             RaisePropertyChanged(new PropertyChangedEventArgs(string.Empty));
 
 
