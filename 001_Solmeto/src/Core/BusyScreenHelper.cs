@@ -148,8 +148,8 @@ public static class BusyScreenHelper
                 _splashThread.IsBackground = true; //run in background.
                 _splashThread.Name = "Splash Screen"; //name.
                 _splashThread.Start();
-                // Blocks until ShowBusy has shown the screen; only a non-null creator from
-                // SetBusyScreen sets this event.
+                // Blocks until ShowBusy has shown the screen, or has found no creator set by
+                // SetBusyScreen.
                 _resetSplashCreated.WaitOne(); //wait for dispatcher creation.
             }
         }
@@ -169,6 +169,10 @@ public static class BusyScreenHelper
             _resetSplashCreated.Set(); //inform the thread that spawned this splash screen that dispatcher object has been created.
             // The thread, and so the screen's shown state, lasts until this loop ends.
             Dispatcher.Run(); //start the dispatcher processing.
+        }
+        else
+        {
+            _resetSplashCreated.Set();
         }
     }
 
@@ -234,7 +238,7 @@ public static class BusyScreenHelper
             // Waits up to 2000 ms for the splash dispatcher loop to end.
             if (!_splashThread.Join(2000))
             {
-                _splashThread.Abort();
+                _busyScreen.GetDispatcher().InvokeShutdown();
             }
         }
     }
