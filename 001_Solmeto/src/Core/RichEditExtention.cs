@@ -9,7 +9,7 @@ namespace Solmeto.Core;
 
 /// <summary>
 /// Attached properties that let XAML bind editor state from view models; targets that are not a
-/// RichEditControl are ignored, except by ContentStream.
+/// RichEditControl are ignored, except by StreamContent.
 /// </summary>
 public static class RichEditExtention
 {
@@ -28,7 +28,7 @@ public static class RichEditExtention
 
     static void OnDataSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
-        // Rules: null clears the data source, an IList<object> is used as is, and any other value
+        // Rules: null clears the data source, a list is used as is, and any other value
         // becomes a one-record list.
         if (d is not RichEditControl richEdit)
             return;
@@ -41,7 +41,7 @@ public static class RichEditExtention
                 Convert.ChangeType(Activator.CreateInstance(type), type),
             };
         }
-        else if (e.NewValue is not null && e.NewValue.GetType().IsAssignableTo(typeof(IList<object>)))
+        else if (e.NewValue is System.Collections.IList)
             richEdit.Options.MailMerge.DataSource = e.NewValue;
         else if (e.NewValue is not null)
             richEdit.Options.MailMerge.DataSource = new List<object>
@@ -74,11 +74,11 @@ public static class RichEditExtention
     }
 
     public static readonly DependencyProperty ContentStreamProperty =
-        DependencyProperty.RegisterAttached("ContentStream", typeof(object), typeof(RichEditExtention), new PropertyMetadata(new object(), ContentStreamChanged));
+        DependencyProperty.RegisterAttached("StreamContent", typeof(object), typeof(RichEditExtention), new PropertyMetadata(new object(), ContentStreamChanged));
 
     public static RichEditStream GetStreamContent(DependencyObject obj)
     {
-        return (RichEditStream)obj.GetValue(ContentStreamProperty);
+        return obj.GetValue(ContentStreamProperty) is RichEditStream stream ? stream : default;
     }
 
     public static void SetStreamContent(DependencyObject obj, RichEditStream value)
