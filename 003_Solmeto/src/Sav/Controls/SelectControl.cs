@@ -73,7 +73,7 @@ namespace Solmeto.Sav.Controls
         /// Commands are created once per instance and stored in dependency properties, so bindings
         /// see them from the start.
         /// </summary>
-        private SelectControl()
+        protected SelectControl()
         {
             SelectCommand = new DelegateCommand(Select, CanSelect);
             ResetCommand = new DelegateCommand(Reset, CanReset);
