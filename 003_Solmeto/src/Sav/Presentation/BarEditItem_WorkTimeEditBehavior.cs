@@ -30,10 +30,9 @@ namespace Solmeto.Sav.Presentation {
         void OnEditValueChanged(object sender, System.Windows.RoutedEventArgs e) {
             // Ignores cleared values and changes made while the scheduler cannot be resolved.
             if(AssociatedObject.EditValue == null || Scheduler == null) return;
-            // A DateTime is converted by its full ticks, so only a value dated on
-            // DateTime.MinValue's day maps to a time of day (for that day at 08:30, the result is
-            // 08:30).
-            TimeSpan time = AssociatedObject.EditValue is TimeSpan ? (TimeSpan)AssociatedObject.EditValue : TimeSpan.FromTicks(((DateTime)AssociatedObject.EditValue).Ticks);
+            // A DateTime is converted by its time of day, whatever its date (for any day at 08:30,
+            // the result is 08:30).
+            TimeSpan time = AssociatedObject.EditValue is TimeSpan ? (TimeSpan)AssociatedObject.EditValue : ((DateTime)AssociatedObject.EditValue).TimeOfDay;
             TimeSpan newStart; TimeSpan newEnd;
             if(Mode == EditMode.Start) {
                 newStart = time; newEnd = Scheduler.WorkTime.End;
