@@ -113,6 +113,8 @@ namespace Solmeto.Sav.Presentation
       foreach (var appointment in e.Appointments)
       {
         var act = ViewModel.ActivitePlanifiees.FirstOrDefault(ac => ac.Id == appointment.Id as long?);
+        if (act == null)
+          continue;
         act.Intitule = appointment.Subject;
         act.DateDebut = appointment.Start;
         act.DateFin = appointment.End;
