@@ -40,7 +40,7 @@ namespace Solmeto.Sav.View
 
 		public DelegateCommand<IDataObject> PreviewDropCommand { get; private set; }
 
-		private void OnDrop(object inObject)
+		private async void OnDrop(object inObject)
 		{
 			var dataObject = inObject as IDataObject;
 			if (dataObject == null)
@@ -92,12 +92,12 @@ namespace Solmeto.Sav.View
 				// is updated as well, so the tree shows the move without reloading.
 				if (Id == -1)
 				{
-					_documentClient.ResetClassementAsync(document.Id);
+					await _documentClient.ResetClassementAsync(document.Id);
 					document.ClassementId = null;
 				}
 				else
 				{
-					_documentClient.ClasserDocumentAsync(document.Id, Id);
+					await _documentClient.ClasserDocumentAsync(document.Id, Id);
 					document.ClassementId = Id;
 				}
 				document.ClassementIntitule = Intitule;
@@ -110,7 +110,7 @@ namespace Solmeto.Sav.View
 			var dataObject = inObject as IDataObject;
 			if (dataObject == null)
 				return false;
-			return dataObject.GetDataPresent("FileDrop") || dataObject.GetDataPresent("DragDropItemsControl");
+			return dataObject.GetDataPresent("FileDrop") || DragDropHelper.IsOutlookMessage(dataObject) || dataObject.GetDataPresent("DragDropItemsControl");
 		}
 
 		/// <summary>
