@@ -48,19 +48,19 @@ namespace Solmeto.Sav.View
 				return;
 			}
 
-			// ContentType holds a file extension such as ".pdf", compared here as it comes from
-			// the server.
-			if (_pdfFormat.Contains(control.SelectedDocument.ContentType))
+			// ContentType holds a file extension such as ".pdf", compared here in lower case, as
+			// PreviewDocument does.
+			if (_pdfFormat.Contains(control.SelectedDocument.ContentType.ToLowerInvariant()))
 			{
 				control.ContentType = Solmeto.Sav.View.ContentType.Pdf;
 				control.Data = new System.IO.MemoryStream();
 			}
-			else if (_imageFormat.Contains(control.SelectedDocument.ContentType))
+			else if (_imageFormat.Contains(control.SelectedDocument.ContentType.ToLowerInvariant()))
 			{
 				control.ContentType = Solmeto.Sav.View.ContentType.Image;
 				control.Data = new byte[] { };
 			}
-			else if (_spreadsheetformat.ContainsKey(control.SelectedDocument.ContentType))
+			else if (_spreadsheetformat.ContainsKey(control.SelectedDocument.ContentType.ToLowerInvariant()))
 			{
 				control.ContentType = Solmeto.Sav.View.ContentType.SpreadSheet;
 				control.Data = new SpreadsheetDocumentSource(new System.IO.MemoryStream(new byte[] { }), DevExpress.Spreadsheet.DocumentFormat.Csv);
@@ -162,8 +162,22 @@ namespace Solmeto.Sav.View
 
 			// IsBusy is true only while the server call is in flight.
 			IsBusy = true;
-			fileContent =  await Container.Resolve<DocumentClient>().GetContentByIdAsync(id);
-			IsBusy = false;
+			try
+			{
+				fileContent =  await Container.Resolve<DocumentClient>().GetContentByIdAsync(id);
+			}
+			catch (Exception)
+			{
+				return;
+			}
+			finally
+			{
+				IsBusy = false;
+			}
+
+			// Content for a document that is no longer selected is not shown.
+			if (SelectedDocument == null || SelectedDocument.Id != id)
+				return;
 
             if (_spreadsheetformat.ContainsKey(contentType))
 			{
