@@ -22,12 +22,6 @@ namespace Solmeto.Sav.Presentation
         [GenerateProperty]
         private List<FluxStatut>? selectedStatuts;
         
-        private DelegateCommand saveLayoutCommand;
-        private DelegateCommand openCommand;
-        private DelegateCommand updateFluxCommand;
-        private DelegateCommand createCommand;
-        private DelegateCommand refreshCommand;
-
         private bool loaded = false;
 
         [GenerateProperty]
@@ -172,9 +166,18 @@ namespace Solmeto.Sav.Presentation
                 Statuts = SelectedStatuts != null ? SelectedStatuts?.OfType<FluxStatut>().ToList() : null,
                 EtapeIds = SelectedEtapes?.OfType<int>().ToList()
             };
-            // IsBusy is cleared only after the search returns; if the call throws, it stays set.
-            Items = await clientsClient.RechercherClientAsync(filter);
-            IsBusy = false;
+            // IsBusy is cleared once the search has finished, whether it succeeded or not.
+            try
+            {
+                Items = await clientsClient.RechercherClientAsync(filter);
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
     }
 }
