@@ -515,7 +515,7 @@ namespace Solmeto.Sav.Presentation
             catch (ApiException)
             {
             }
-            LoadSites(Item!.Id);
+            await LoadSites(Item!.Id);
             // After a delete, the selection moves to the first site, or to null when none remain.
             SelectedSite = Sites.FirstOrDefault();
         }
