@@ -369,6 +369,7 @@ public class DemandesTests
         using var app = await TestApp.StartAsync();
         var fichier = Path.Combine(Layout, "DemandesListSelectedData.xml");
         Directory.CreateDirectory(Layout);
+        await NouvelleDemande(app, "Clim en panne");
         try
         {
             var vm = app.Get<DemandeListViewModel>();
@@ -382,6 +383,7 @@ public class DemandesTests
             Assert.Equal(new[] { Priorite.Haute }, rouvert.SelectedPriorites);
             Assert.Equal<object>(new object[] { 2 }, rouvert.SelectedTypes);
             Assert.False(rouvert.Contient);
+            await TestApp.Until(() => rouvert.Items?.Count() == 0, "the list searched with the saved filters");
 
             rouvert.UndoCustomisationCommand.Execute(null);
             Assert.False(File.Exists(fichier));

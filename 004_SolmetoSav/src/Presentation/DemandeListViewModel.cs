@@ -275,15 +275,16 @@ namespace Solmeto.Sav.Presentation
 			}).ConfigureAwait(false);
 			// The saved filters are applied only on the first navigation; later visits keep
 			// whatever the user selected in this session.
+			var layoutLoaded = !loaded;
 			if (!loaded)
             {
 				LoadLayout();
 			}
-			// The list is refreshed only when it is still null or empty, so navigating back from a
-			// detail view does not reload existing results.
+			// The list is refreshed when the saved filters were just applied or when it is still
+			// null or empty, so navigating back from a detail view does not reload existing results.
 			l.GetAwaiter().OnCompleted(() =>
 			{
-                if (Items == null || Items.Count() == 0)
+                if (layoutLoaded || Items == null || Items.Count() == 0)
 				{
 					Refresh();
 				}
@@ -364,6 +365,8 @@ namespace Solmeto.Sav.Presentation
         async Task Refresh()
         {
             IsBusy = true;
+            try
+            {
 
 			// Null selections stay null in the filter rather than becoming empty lists.
 			var filter = new DemandeFilterDto()
@@ -380,8 +383,16 @@ namespace Solmeto.Sav.Presentation
             };
 			var result = await demandeClient.GetDemandesAsync(filter);
             Items = result;
-            // IsBusy is not reset if GetDemandesAsync throws.
-            IsBusy = false;
+            }
+            catch (Exception ex)
+            {
+                LogManager.Current.Error("Impossible de charger la liste des demandes", ex);
+            }
+            finally
+            {
+                // IsBusy is reset even if GetDemandesAsync throws.
+                IsBusy = false;
+            }
         }
 
         [GenerateCommand]
