@@ -206,8 +206,6 @@ namespace Solmeto.Sav.Presentation
             selectedData.SelectedTypes = SelectedTypes?.OfType<int>().ToList();
             selectedData.Contient = Contient;
 
-            // XmlWriter.Create throws if the Layout folder does not exist, and the exception is
-            // not caught here.
             using (XmlWriter writer = XmlWriter.Create(path_demandes_data))
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(SelectedData));
@@ -220,19 +218,26 @@ namespace Solmeto.Sav.Presentation
         }
         /// <summary>
         /// Each request is reloaded in full, its operator is changed, and it is saved one at a
-        /// time. The visible row is updated locally before the save, so if a save fails, the rows
+        /// time. The visible row is updated locally after the save, so if a save fails, the rows
         /// already processed keep their new value while the rest are unchanged.
         /// </summary>
         [GenerateCommand]
         async void ChangerUtilisateur(UtilisateurListDto obj)
         {
             if (SelectedItems == null || obj == null) return;
-            foreach (var demande in SelectedItems)
+            try
             {
-                var result = await demandeClient.GetDetailDemandeAsync(demande.Id);
-                result.OperateurId = obj.Id;
-                demande.Intervenant = obj.Intitule;
-                await demandeClient.UpdateAsync(result);
+                foreach (var demande in SelectedItems.ToList())
+                {
+                    var result = await demandeClient.GetDetailDemandeAsync(demande.Id);
+                    result.OperateurId = obj.Id;
+                    await demandeClient.UpdateAsync(result);
+                    demande.Intervenant = obj.Intitule;
+                }
+            }
+            catch (Exception e)
+            {
+                LogManager.Current.Error("Impossible de changer l'intervenant des demandes", e);
             }
         }
         public bool CanChangerEquipe(EquipeDto equipe)
@@ -242,18 +247,25 @@ namespace Solmeto.Sav.Presentation
 
         /// <summary>
         /// Like ChangerUtilisateur, this changes the team of each selected request one by one and
-        /// updates the visible row before saving.
+        /// updates the visible row after saving.
         /// </summary>
         [GenerateCommand]
         public async void ChangerEquipe(EquipeDto equipe)
         {
             if (SelectedItems == null || equipe == null) return;
-            foreach (var demande in SelectedItems)
+            try
             {
-                var result = await demandeClient.GetDetailDemandeAsync(demande.Id);
-                result.PortefeuilleId = equipe.Id;
-                demande.Portefeuille = equipe.Intitule;
-                await demandeClient.UpdateAsync(result);
+                foreach (var demande in SelectedItems.ToList())
+                {
+                    var result = await demandeClient.GetDetailDemandeAsync(demande.Id);
+                    result.PortefeuilleId = equipe.Id;
+                    await demandeClient.UpdateAsync(result);
+                    demande.Portefeuille = equipe.Intitule;
+                }
+            }
+            catch (Exception e)
+            {
+                LogManager.Current.Error("Impossible de changer l'équipe des demandes", e);
             }
         }
 
@@ -433,10 +445,20 @@ namespace Solmeto.Sav.Presentation
                 Contient = Contient
             };
 
-            var result = await demandeClient.GetDemandesAsync(filter);
-            // IsBusy is reset only after a successful query. If the call throws, it stays true.
-            Items = result;
-            IsBusy = false;
+            // IsBusy is reset whether or not the query succeeds.
+            try
+            {
+                var result = await demandeClient.GetDemandesAsync(filter);
+                Items = result;
+            }
+            catch (Exception e)
+            {
+                LogManager.Current.Error("Impossible de charger la liste des demandes", e);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         /// <summary>
