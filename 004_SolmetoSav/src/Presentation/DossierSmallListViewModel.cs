@@ -318,9 +318,19 @@ namespace Solmeto.Sav.Presentation
                 FluxEtapeIds = SelectedEtapes?.OfType<int>().ToList(),
                 Contient = Contient
             };
-            var result = await dossierClient.GetDossiersAsync(filter);
-            Items = result;
-            IsBusy = false;
+            try
+            {
+                var result = await dossierClient.GetDossiersAsync(filter);
+                Items = result;
+            }
+            catch (Exception)
+            {
+                // The current list is kept when the search fails.
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
 
