@@ -197,7 +197,7 @@ namespace Solmeto.Sav.Presentation
         private IEnumerable<GetSiteListDto> sites;
 
         [GenerateCommand]
-        private void SupprimerFacture(DossierPeriodeDto periode)
+        private async void SupprimerFacture(DossierPeriodeDto periode)
         {
             if (periode is null)
             {
@@ -212,6 +212,14 @@ namespace Solmeto.Sav.Presentation
             periode.FactureDate = null;
             Task task = Task.Run(async () => await periodesClient.UpdateAsync(periode.Id, periode));
             task.ConfigureAwait(false);
+            try
+            {
+                await task;
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowError("Impossible de mettre à jour la période\n\n" + ex.Message);
+            }
         }
 
         [GenerateCommand]
@@ -640,7 +648,7 @@ namespace Solmeto.Sav.Presentation
                         throw new Exception("Le responsable du dossier est introuvable, veuillez en sélectionner un");
                     }
 
-                    Utilisateurs.Add(new() { Id = user.Id, Intitule = user.Intitule });
+                    Utilisateurs = new List<UtilisateurListDto>(Utilisateurs) { new UtilisateurListDto { Id = user.Id, Intitule = user.Intitule } };
                 }
             }
             else
