@@ -232,7 +232,7 @@ namespace Solmeto.Sav.Presentation
         private async void LoadModele()
         {
             // The busy flag drives CanLoadModele and blocks overlapping loads until this one
-            // completes; if the call throws, the flag stays true.
+            // completes.
             IsModeleBusy = true;
 
             // Only models that are neither blocked nor archived and that have after-sales tracking
@@ -244,9 +244,18 @@ namespace Solmeto.Sav.Presentation
                 AvecSuiviSav = true,
             };
 
-            Modeles = await articlesClient.RechercherAsync(filter);
-
-            IsModeleBusy = false;
+            try
+            {
+                Modeles = await articlesClient.RechercherAsync(filter);
+            }
+            catch (Exception ex)
+            {
+                LogManager.Current.Error(ex);
+            }
+            finally
+            {
+                IsModeleBusy = false;
+            }
         }
 
         /// <summary>
@@ -274,16 +283,24 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand(CanExecuteMethodName = nameof(CanLoadClient))]
         private async void LoadClient()
         {
-            // The busy flag drives CanLoadClient and blocks overlapping loads; if the call throws,
-            // the flag is never reset.
+            // The busy flag drives CanLoadClient and blocks overlapping loads.
             IsClientBusy = true;
 
             // An empty filter requests clients without restriction.
             var filter = new ClientFilterDto();
 
-            Clients = await clientsClient.RechercherClientAsync(filter);
-
-            IsClientBusy = false;
+            try
+            {
+                Clients = await clientsClient.RechercherClientAsync(filter);
+            }
+            catch (Exception ex)
+            {
+                LogManager.Current.Error(ex);
+            }
+            finally
+            {
+                IsClientBusy = false;
+            }
         }
 
 
