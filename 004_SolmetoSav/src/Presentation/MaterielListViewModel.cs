@@ -167,8 +167,7 @@ namespace Solmeto.Sav.Presentation
             {
                 LoadLayout();
             }
-            // Not awaited; IsBusy stays true until RechercherAsync returns, and if it throws,
-            // IsBusy is never reset.
+            // Not awaited; IsBusy stays true until RechercherAsync returns or throws.
             Search();
             base.LoadData(navigationContext);
         }
@@ -193,11 +192,16 @@ namespace Solmeto.Sav.Presentation
                 Contient = Contient,
             };
 
-            var result = await parcClient.RechercherAsync(filter);
-            // The result replaces Items as a whole rather than being merged into it.
-            Items = result;
-
-            IsBusy = false;
+            try
+            {
+                var result = await parcClient.RechercherAsync(filter);
+                // The result replaces Items as a whole rather than being merged into it.
+                Items = result;
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         bool CanCreer()
