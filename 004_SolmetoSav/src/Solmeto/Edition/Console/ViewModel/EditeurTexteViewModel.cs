@@ -46,7 +46,7 @@ namespace Solmeto.Edition.Console.ViewModel
         public override void Save()
         {
           
-            editionTemplatesClient.UpdateAsync(this.Item.Id, this.Item);            
+            Task.Run(async () => await editionTemplatesClient.UpdateAsync(this.Item.Id, this.Item)).GetAwaiter().GetResult();
             IsEditing = false;
         }
 
