@@ -84,7 +84,7 @@ namespace Solmeto.Edition.Console.ViewModel
         public void Save()
         {
 
-            editionTemplatesClient.UpdateAsync(Modele.Id, Modele);
+            Task.Run(async () => await editionTemplatesClient.UpdateAsync(Modele.Id, Modele)).GetAwaiter().GetResult();
           
         }
 
