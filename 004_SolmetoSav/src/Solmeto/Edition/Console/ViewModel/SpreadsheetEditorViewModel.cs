@@ -79,7 +79,7 @@ namespace Solmeto.Edition.Console.ViewModel
         public void Save()
         {
 
-            editionTemplatesClient.UpdateAsync(EditionTemplate.Id, EditionTemplate);
+            Task.Run(async () => await editionTemplatesClient.UpdateAsync(EditionTemplate.Id, EditionTemplate)).GetAwaiter().GetResult();
           
         }
 
