@@ -666,6 +666,8 @@ namespace Solmeto.Api
         private System.Collections.Generic.ICollection<long> _idsPieces;
         private System.Collections.Generic.ICollection<string> _numerosPieces;
 
+        [Newtonsoft.Json.JsonProperty("idsPieces", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+
         public System.Collections.Generic.ICollection<long> IdsPieces 
         { 
             get
