@@ -75,6 +75,7 @@ namespace Solmeto.Api
 	        }
 	    }
 
+	    [Newtonsoft.Json.JsonProperty("evenementConnaissement", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
 	    [Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
 	    public System.Nullable<EvenementConnaissement1> EvenementConnaissement1
 	    {
