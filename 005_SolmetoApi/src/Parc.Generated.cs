@@ -218,6 +218,7 @@ namespace Solmeto.Api
             }
         }
 
+        [Newtonsoft.Json.JsonProperty("referenceSecondaire", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public string ReferenceSecondaire
         {
             get { return _referenceSecondaire; }
