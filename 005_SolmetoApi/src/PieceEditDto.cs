@@ -799,10 +799,9 @@ namespace Solmeto.Api
         }
 
         /// <summary>
-        /// Like MouvementIntitule, this carries no JsonProperty attribute and is serialized under
-        /// the name the contract resolver gives it, with nulls written unless the settings say
-        /// otherwise.
+        /// Written under "tauxChange" and left out of the output while null.
         /// </summary>
+        [Newtonsoft.Json.JsonProperty("tauxChange", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
         public decimal? TauxChange
         {
             get
