@@ -735,7 +735,7 @@ namespace Solmeto.Api {
             }
         }
         
-        [Newtonsoft.Json.JsonPropertyAttribute("numeroSerie", Required=Newtonsoft.Json.Required.Always, NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonPropertyAttribute("numeroSerie", NullValueHandling=Newtonsoft.Json.NullValueHandling.Ignore)]
         public string NumeroSerie {
             get {
                 return this._numeroSerie;
