@@ -152,10 +152,16 @@ namespace Solmeto.Sav.Presentation
                 EtapeIds = SelectedEtapes?.OfType<int>().ToList(),
                 ModeleIds = SelectedModeles.Select(m => m.Id).ToList()
             };
-            var result = await clientsClient.RechercherClientAsync(filter);
-            // If the request throws, IsBusy is not reset and stays true.
-            IsBusy = false;
-            return result;
+            // IsBusy is reset whether or not the request succeeds.
+            try
+            {
+                var result = await clientsClient.RechercherClientAsync(filter);
+                return result;
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         public bool CanUpdateFlux()
