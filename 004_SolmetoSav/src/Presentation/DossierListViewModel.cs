@@ -282,7 +282,7 @@ namespace Solmeto.Sav.Presentation
         }
 
         /// <summary>
-        /// async void command: IsBusy stays true if GetDossiersAsync throws.
+        /// async void command: a failing search keeps the current list and resets IsBusy.
         /// </summary>
         [GenerateCommand]
         private async void Refresh()
@@ -299,10 +299,20 @@ namespace Solmeto.Sav.Presentation
                 FluxEtapeIds = this.SelectedEtapes?.OfType<int>()?.ToList(),
                 Contient = this.Contient,
             };
-            var result =
-                await dossierClient.GetDossiersAsync(filter);
-            this.Items = result;
-            this.IsBusy = false;
+            try
+            {
+                var result =
+                    await dossierClient.GetDossiersAsync(filter);
+                this.Items = result;
+            }
+            catch (Exception)
+            {
+                // The current list is kept when the search fails.
+            }
+            finally
+            {
+                this.IsBusy = false;
+            }
         }
 
         /// <summary>

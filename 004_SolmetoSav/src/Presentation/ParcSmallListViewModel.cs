@@ -160,7 +160,7 @@ namespace Solmeto.Sav.Presentation
         public void Refresh() => Search();
 
         /// <summary>
-        /// Async void: a failing search is not observed by any caller, and IsBusy then stays true.
+        /// Async void: a failing search keeps the current list and resets IsBusy.
         /// </summary>
         private async void Search()
         {
@@ -168,9 +168,19 @@ namespace Solmeto.Sav.Presentation
             // A null step or team list is sent as null rather than empty, leaving that criterion
             // unset.
             var filter = new ParcFilterDto() { Pattern = Pattern, FluxIds = SelectedFlux?.OfType<int>().ToList(), FluxEtapeIds = SelectedEtapes?.OfType<int>().ToList(), EquipeIds = SelectedEquipes?.OfType<int>().ToList(), Statuts = SelectedFluxStatut, Contient = this.Contient};
-            var result = await parcClient.RechercherAsync(filter);
-            Items = result;
-            IsBusy = false;
+            try
+            {
+                var result = await parcClient.RechercherAsync(filter);
+                Items = result;
+            }
+            catch (Exception)
+            {
+                // The current list is kept when the search fails.
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         /// <summary>
