@@ -2,6 +2,7 @@ using DevExpress.Mvvm;
 using DevExpress.Mvvm.CodeGenerators;
 using DevExpress.Xpf.WindowsUI.Navigation;
 using Solmeto.Api;
+using Solmeto.Core;
 using Solmeto.Resources;
 using Solmeto.Sav.Interfaces;
 using Solmeto.Sav.ViewModel.Helpers;
@@ -206,8 +207,8 @@ namespace Solmeto.Sav.Presentation
         }
 
         /// <summary>
-        /// async void: each file is fetched, changed and saved in turn, and an exception here is
-        /// not seen by the caller.
+        /// async void: each file is fetched, changed and saved in turn; a failure is logged and
+        /// leaves the rest unchanged.
         /// </summary>
         [GenerateCommand]
         public async void ChangerEquipe(EquipeDto equipe)
@@ -215,16 +216,23 @@ namespace Solmeto.Sav.Presentation
             if (this.SelectedItems == null || equipe == null)
                 return;
 
-            foreach (var dossier in this.SelectedItems)
+            try
             {
-                // Updates the full detail object, because the list row lacks the fields
-                // UpdateAsync needs.
-                var result = await this.dossierClient.GetDossierDetailAsync(dossier.Id);
-                result.PortefeuilleId = equipe.Id;
-                // The list row is changed as well so the grid shows the new team without a reload.
-                dossier.PortefeuilleId = equipe.Id;
-                dossier.PortefeuilleIntitule = equipe.Intitule;
-                await this.dossierClient.UpdateAsync(result);
+                foreach (var dossier in this.SelectedItems.ToList())
+                {
+                    // Updates the full detail object, because the list row lacks the fields
+                    // UpdateAsync needs.
+                    var result = await this.dossierClient.GetDossierDetailAsync(dossier.Id);
+                    result.PortefeuilleId = equipe.Id;
+                    await this.dossierClient.UpdateAsync(result);
+                    // The list row is changed as well so the grid shows the new team without a reload.
+                    dossier.PortefeuilleId = equipe.Id;
+                    dossier.PortefeuilleIntitule = equipe.Intitule;
+                }
+            }
+            catch (Exception e)
+            {
+                LogManager.Current.Error("Impossible de changer l'équipe des dossiers", e);
             }
         }
 

@@ -174,19 +174,27 @@ namespace Solmeto.Sav.Presentation
         /// <summary>
         /// Updates each selected file one after another: the full detail is fetched, the assignee
         /// is changed and sent back, and the list row is patched locally so no new search is
-        /// needed. If a call throws partway through, the earlier files stay updated.
+        /// needed. If a call throws partway through, it is logged and the earlier files stay
+        /// updated.
         /// </summary>
         [GenerateCommand]
         async void ChangerUtilisateur(UtilisateurListDto obj)
         {
             if (SelectedItems is null || obj is null) return;
-            foreach (DossierResultDto dossier in SelectedItems)
+            try
             {
-                var result = await dossierClient.GetDossierDetailAsync(dossier.Id);
-                result.ResponsableId = obj.Id;
-                dossier.ResponsableId = obj.Id;
-                dossier.ResponsableIntitule = obj.Intitule;
-                await dossierClient.UpdateAsync(result);
+                foreach (DossierResultDto dossier in SelectedItems.ToList())
+                {
+                    var result = await dossierClient.GetDossierDetailAsync(dossier.Id);
+                    result.ResponsableId = obj.Id;
+                    await dossierClient.UpdateAsync(result);
+                    dossier.ResponsableId = obj.Id;
+                    dossier.ResponsableIntitule = obj.Intitule;
+                }
+            }
+            catch (Exception e)
+            {
+                LogManager.Current.Error("Impossible de changer le responsable des dossiers", e);
             }
         }
 
@@ -238,13 +246,20 @@ namespace Solmeto.Sav.Presentation
         public async void ChangerEquipe(EquipeDto equipe)
         {
             if (SelectedItems is null || equipe is null) return;
-            foreach (DossierResultDto dossier in SelectedItems)
+            try
             {
-                var result = await dossierClient.GetDossierDetailAsync(dossier.Id);
-                result.PortefeuilleId = equipe.Id;
-                dossier.PortefeuilleId = equipe.Id;
-                dossier.PortefeuilleIntitule = equipe.Intitule;
-                await dossierClient.UpdateAsync(result);
+                foreach (DossierResultDto dossier in SelectedItems.ToList())
+                {
+                    var result = await dossierClient.GetDossierDetailAsync(dossier.Id);
+                    result.PortefeuilleId = equipe.Id;
+                    await dossierClient.UpdateAsync(result);
+                    dossier.PortefeuilleId = equipe.Id;
+                    dossier.PortefeuilleIntitule = equipe.Intitule;
+                }
+            }
+            catch (Exception e)
+            {
+                LogManager.Current.Error("Impossible de changer l'équipe des dossiers", e);
             }
         }
 
