@@ -206,11 +206,11 @@ namespace Solmeto.Sav.Presentation
                         var selectedData = serializer.Deserialize(reader) as SelectedData;
 
                         // Ids are boxed back to object to match the type of the selection
-                        // properties. A missing list restores as null, not as empty.
+                        // properties. XmlSerializer reads a missing list as an empty one.
                         this.SelectedEtapes = selectedData.SelectedEtapes?.OfType<object>()?.ToList();
                         this.SelectedFlux = selectedData.SelectedFlux?.OfType<object>()?.ToList();
-                        // Unlike the id lists, this and SelectedPriorites have no null check. A
-                        // file without these elements throws, which the catch handles.
+                        // Unlike the id lists, this and SelectedPriorites have no null check,
+                        // which a missing element does not need for the same reason.
                         this.SelectedFluxStatut = selectedData.SelectedFluxStatut.ToList();
                         this.SelectedPortefeuilles = selectedData.SelectedPortefeuilles?.OfType<object>()?.ToList();
                         this.SelectedPriorites = selectedData.SelectedPriorites.ToList();

@@ -185,7 +185,7 @@ namespace Solmeto.Sav.Presentation
         }
         /// <summary>
         /// The filters are written as XML to the same file that LoadLayout reads. A null selection
-        /// is written as missing, so on reload it comes back as null rather than empty.
+        /// is written as missing, which XmlSerializer reads back as an empty list.
         /// </summary>
         [GenerateCommand]
         public void SaveFilter()
@@ -291,7 +291,7 @@ namespace Solmeto.Sav.Presentation
                         SelectedData selectedData = serializer.Deserialize(reader) as SelectedData;
                         // Each saved list is typed, but the filter controls bind to List<object>,
                         // so the ints are boxed back into objects. A list missing from the file
-                        // becomes null, which Refresh treats as no filter.
+                        // comes back empty from XmlSerializer, not null.
                         SelectedEtapes = selectedData.SelectedEtapes?.Cast<object>().ToList();
                         SelectedFlux = selectedData.SelectedFlux?.Cast<object>().ToList();
                         SelectedFluxStatut = selectedData.SelectedFluxStatut?.ToList();
