@@ -102,7 +102,7 @@ namespace DevExpress.Mvvm.CodeGenerators
         /// <summary>
         /// Method `Open` gives command `OpenCommand`: an AsyncCommand when it returns a Task, a
         /// DelegateCommand otherwise, typed by its parameter when it takes one. Its can-execute is
-        /// CanExecuteMethod (or CanExecuteMethodName) or else CanOpen, when the class has it. A field
+        /// CanExecuteMethod or else CanOpen, when the class has it. A field
         /// `openCommand` that the class declares itself is the command's store.
         /// </summary>
         private static void WriteCommand(INamedTypeSymbol type, Compilation compilation, IMethodSymbol method,
@@ -114,7 +114,7 @@ namespace DevExpress.Mvvm.CodeGenerators
                 return;
             }
             var canName = GetAttribute(method, "GenerateCommandAttribute")!.NamedArguments
-                .Where(o => o.Key == "CanExecuteMethod" || o.Key == "CanExecuteMethodName")
+                .Where(o => o.Key == "CanExecuteMethod")
                 .Select(o => o.Value.Value as string).FirstOrDefault() ?? "Can" + method.Name;
             var isAsync = SymbolEqualityComparer.Default.Equals(method.ReturnType, compilation.GetTypeByMetadataName("System.Threading.Tasks.Task"));
             var commandType = "global::DevExpress.Mvvm." + (isAsync ? "AsyncCommand" : "DelegateCommand");

@@ -531,7 +531,7 @@ public partial class DemandeCreateViewModel : SolmetoViewModelBase
         return PortefeuilleId != null;
     }
 
-    [GenerateCommand(CanExecuteMethodName = nameof(CanCreate))]
+    [GenerateCommand(CanExecuteMethod = nameof(CanCreate))]
     private async Task Create()
     {
         try

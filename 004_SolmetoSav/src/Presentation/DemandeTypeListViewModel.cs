@@ -90,7 +90,7 @@ namespace Solmeto.Sav.Presentation
         #endregion
 
         #region Commands:Supprimer 
-        [GenerateCommand(CanExecuteMethodName = "CanSupprimer")]
+        [GenerateCommand(CanExecuteMethod = "CanSupprimer")]
         private void Supprimer(DemandeTypeDto obj)
         {
             if (obj == null)

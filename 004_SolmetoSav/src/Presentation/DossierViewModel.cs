@@ -254,7 +254,7 @@ namespace Solmeto.Sav.Presentation
             task.ConfigureAwait(false);
         }
 
-        [GenerateCommand(CanExecuteMethodName = nameof(CanInitialiserBudget))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanInitialiserBudget))]
         private async Task InitialiserBudget()
         {
             // The command only runs when CanInitialiserBudget holds, so at least one period exists
@@ -264,7 +264,7 @@ namespace Solmeto.Sav.Presentation
             await LoadBudgets();
         }
 
-        [GenerateCommand(CanExecuteMethodName = nameof(CanCreerActivite))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanCreerActivite))]
         private async void CreerActivite(object obj)
         {
             long? id = dialogService.CreerActiviteFromObject(obj);
@@ -286,7 +286,7 @@ namespace Solmeto.Sav.Presentation
             }
         }
 
-        [GenerateCommand(CanExecuteMethodName = nameof(CanEnregistrerBudget))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanEnregistrerBudget))]
         private void EnregistrerBudget(DossierBudgetDto obj)
         {
             if(obj is null) 
@@ -420,7 +420,7 @@ namespace Solmeto.Sav.Presentation
             }
         }
 
-        [GenerateCommand(CanExecuteMethodName = nameof(CanCreateIntervention))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanCreateIntervention))]
         private void CreateIntervention()
         {
             long? id = dialogService.CreerActiviteFromAffaire(Item.Id);
@@ -746,7 +746,7 @@ namespace Solmeto.Sav.Presentation
             return item != null;
         }
 
-        [GenerateCommand(CanExecuteMethodName = nameof(CanOpenDossierTreeViewItem))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanOpenDossierTreeViewItem))]
         private void OpenDossierTreeViewItem(DossierTreeViewItem item)
         {
             if (item == null)

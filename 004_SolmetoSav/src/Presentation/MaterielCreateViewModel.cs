@@ -111,7 +111,7 @@ namespace Solmeto.Sav.Presentation
             }
         }
 
-        [GenerateCommand(CanExecuteMethodName = nameof(CanCreateAndOpen))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanCreateAndOpen))]
         private void CreateAndOpen()
         {
             Create();
@@ -228,7 +228,7 @@ namespace Solmeto.Sav.Presentation
         /// Exclut les modèles bloqués et archivés et ne garde que ceux avec suivi SAV.
         /// Positionne l'état du bouton à IsModeleBusy = true lorsque la méthode est entrain de charger les modeles et le remet à False lorsque la methode a fini de charger les modeles.
         /// </summary>
-        [GenerateCommand(CanExecuteMethodName = nameof(CanLoadModele))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanLoadModele))]
         private async void LoadModele()
         {
             // The busy flag drives CanLoadModele and blocks overlapping loads until this one
@@ -280,7 +280,7 @@ namespace Solmeto.Sav.Presentation
         /// Méthode permettant de charger les clients depuis les api.
         /// Positionne l'état du bouton à IsClientBusy = true lorsque la méthode est entrain de charger les clients et le remet à False lorsque la methode a fini de charger les clients.
         /// </summary>
-        [GenerateCommand(CanExecuteMethodName = nameof(CanLoadClient))]
+        [GenerateCommand(CanExecuteMethod = nameof(CanLoadClient))]
         private async void LoadClient()
         {
             // The busy flag drives CanLoadClient and blocks overlapping loads.

@@ -9,7 +9,6 @@ namespace DevExpress.Mvvm.CodeGenerators {
         public bool AllowMultipleExecution { get; set; }
         public bool UseCommandManager { get; set; }
         public string CanExecuteMethod { get; set; }
-        public string CanExecuteMethodName { get => CanExecuteMethod; set => CanExecuteMethod = value; }
         public string Name { get; set; }
     }
 }
