@@ -17,7 +17,7 @@ public static class BusyScreenHelper
     static Func<IBusyScreen>? _windowCreator;
 
     public static EventHandler? CancelRequested;
-    public static BoolEventHandler? BusyScrenVisibleChanged;
+    public static BoolEventHandler? BusyScreenVisibleChanged;
 
     public static Window GetTopMostWindow()
     {
@@ -161,10 +161,10 @@ public static class BusyScreenHelper
         {
             // Created on this thread, so the screen belongs to this thread's dispatcher.
             _busyScreen = _windowCreator();
-            _busyScreen.CancelRequested += _splashScreen_CancelRequested;
+            _busyScreen.CancelRequested += OnBusyScreenCancelRequested;
             _busyScreen.ShowSplash();
 
-            BusyScrenVisibleChanged?.Invoke(null, true);
+            BusyScreenVisibleChanged?.Invoke(null, true);
 
             _resetSplashCreated.Set(); //inform the thread that spawned this splash screen that dispatcher object has been created.
             // The thread, and so the screen's shown state, lasts until this loop ends.
@@ -179,10 +179,10 @@ public static class BusyScreenHelper
     /// <summary>
     /// The screen is not closed here; subscribers decide what to do.
     /// </summary>
-    static void _splashScreen_CancelRequested(object? sender, EventArgs e)
+    static void OnBusyScreenCancelRequested(object? sender, EventArgs e)
     {
         CancelRequested?.Invoke(_busyScreen, e);
-        BusyScrenVisibleChanged?.Invoke(null, false);
+        BusyScreenVisibleChanged?.Invoke(null, false);
     }
 
     public static void ShowMessage(string message)
@@ -230,10 +230,10 @@ public static class BusyScreenHelper
         if (_busyScreen != null && _splashThread != null && _splashThread.IsAlive && (!_dontCloseSplashScreen || force))
         {
             // Unsubscribing first keeps a cancel raised during closing from reaching subscribers.
-            _busyScreen.CancelRequested -= _splashScreen_CancelRequested;
+            _busyScreen.CancelRequested -= OnBusyScreenCancelRequested;
             _busyScreen.CloseSplash();
 
-            BusyScrenVisibleChanged?.Invoke(null, false);
+            BusyScreenVisibleChanged?.Invoke(null, false);
 
             // Waits up to 2000 ms for the splash dispatcher loop to end.
             if (!_splashThread.Join(2000))

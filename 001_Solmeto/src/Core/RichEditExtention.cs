@@ -18,7 +18,7 @@ public static class RichEditExtention
 
     public static object GetDataSource(DependencyObject obj)
     {
-        return (object)obj.GetValue(DataSourceProperty);
+        return obj.GetValue(DataSourceProperty);
     }
 
     public static void SetDataSource(DependencyObject obj, object value)
@@ -37,8 +37,8 @@ public static class RichEditExtention
         {
             richEdit.Options.MailMerge.DataSource = new List<object>()
             {
-                Convert.ChangeType(Activator.CreateInstance(type), type),
-                Convert.ChangeType(Activator.CreateInstance(type), type),
+                Activator.CreateInstance(type),
+                Activator.CreateInstance(type),
             };
         }
         else if (e.NewValue is System.Collections.IList)
@@ -73,20 +73,20 @@ public static class RichEditExtention
         }
     }
 
-    public static readonly DependencyProperty ContentStreamProperty =
-        DependencyProperty.RegisterAttached("StreamContent", typeof(object), typeof(RichEditExtention), new PropertyMetadata(new object(), ContentStreamChanged));
+    public static readonly DependencyProperty StreamContentProperty =
+        DependencyProperty.RegisterAttached("StreamContent", typeof(object), typeof(RichEditExtention), new PropertyMetadata(new object(), OnStreamContentChanged));
 
     public static RichEditStream GetStreamContent(DependencyObject obj)
     {
-        return obj.GetValue(ContentStreamProperty) is RichEditStream stream ? stream : default;
+        return obj.GetValue(StreamContentProperty) is RichEditStream stream ? stream : default;
     }
 
     public static void SetStreamContent(DependencyObject obj, RichEditStream value)
     {
-        obj.SetValue(ContentStreamProperty, value);
+        obj.SetValue(StreamContentProperty, value);
     }
 
-    static void ContentStreamChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    static void OnStreamContentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
         var richEdit = d as RichEditControl;
         // Null or any non-RichEditStream value leaves the current document unchanged.

@@ -54,18 +54,18 @@ namespace Solmeto.Sav.Presentation
       e.Handled = true;
     }
 
-    AppointmentItem CreateAppointment(Api.SolmetoActiviteDto patient)
+    AppointmentItem CreateAppointment(Api.SolmetoActiviteDto activite)
     {
       AppointmentItem appointment = new AppointmentItem();
-      appointment.CustomFields["Code"] = patient.Code;
-      appointment.CustomFields["CodeBo"] = patient.CodeBo;
-      appointment.CustomFields["Client"] = patient.ClientIntitule;
-      appointment.CustomFields["Affaire"] = patient.AffaireCode;
-      appointment.CustomFields["AffaireIntitule"] = patient.AffaireIntitule;
-      appointment.Subject = patient.Intitule;
-      appointment.LabelId = patient.TypeId;
-      appointment.StatusId = patient.TypePlanification;
-      appointment.Id = patient.Id;
+      appointment.CustomFields["Code"] = activite.Code;
+      appointment.CustomFields["CodeBo"] = activite.CodeBo;
+      appointment.CustomFields["Client"] = activite.ClientIntitule;
+      appointment.CustomFields["Affaire"] = activite.AffaireCode;
+      appointment.CustomFields["AffaireIntitule"] = activite.AffaireIntitule;
+      appointment.Subject = activite.Intitule;
+      appointment.LabelId = activite.TypeId;
+      appointment.StatusId = activite.TypePlanification;
+      appointment.Id = activite.Id;
       appointment.Start = DateTime.Today;
       appointment.End = appointment.Start.AddHours(1);
       return appointment;

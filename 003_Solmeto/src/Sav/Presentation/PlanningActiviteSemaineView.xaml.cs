@@ -36,18 +36,18 @@ namespace Solmeto.Sav.Presentation
 
         private void OnDropAppointment(object? sender, DropAppointmentEventArgs e)
         {
-            foreach (var appointmentControl in e.DragAppointments.Where(i => i.Id != null))
+            foreach (var appointment in e.DragAppointments.Where(i => i.Id != null))
             {
-                var activite = this.ViewModel.ActiviteAPlanifier.FirstOrDefault(ac => ac.Id == appointmentControl.Id as long?);
+                var activite = this.ViewModel.ActiviteAPlanifier.FirstOrDefault(ac => ac.Id == appointment.Id as long?);
 
                 if(activite != null)
                 {
                     this.ViewModel.ActiviteAPlanifier.Remove(activite);
 
-                    activite.DateDebut = appointmentControl.Start;
-                    activite.DateFin = appointmentControl.End;
-                    activite.RessourceId = appointmentControl.ResourceId as int?;
-                    activite.Intervenants = appointmentControl.ResourceIds.OfType<int>().ToList();
+                    activite.DateDebut = appointment.Start;
+                    activite.DateFin = appointment.End;
+                    activite.RessourceId = appointment.ResourceId as int?;
+                    activite.Intervenants = appointment.ResourceIds.OfType<int>().ToList();
                     activite.TypePlanification = TypePlanification.Planifie;
 
                     this.ViewModel.Update(activite);
@@ -73,25 +73,25 @@ namespace Solmeto.Sav.Presentation
             e.Handled = true;
         }
 
-        private AppointmentItem CreateAppointment(SolmetoActiviteDto patient)
+        private AppointmentItem CreateAppointment(SolmetoActiviteDto activite)
         {
-            AppointmentItem appointmentControl = new AppointmentItem();
+            AppointmentItem appointment = new AppointmentItem();
 
-            appointmentControl.CustomFields["Code"] = patient.Code;
-            appointmentControl.CustomFields["CodeBo"] = patient.CodeBo;
-            appointmentControl.CustomFields["Client"] = patient.ClientIntitule;
-            appointmentControl.CustomFields["Affaire"] = patient.AffaireCode;
-            appointmentControl.CustomFields["AffaireIntitule"] = patient.AffaireIntitule;
+            appointment.CustomFields["Code"] = activite.Code;
+            appointment.CustomFields["CodeBo"] = activite.CodeBo;
+            appointment.CustomFields["Client"] = activite.ClientIntitule;
+            appointment.CustomFields["Affaire"] = activite.AffaireCode;
+            appointment.CustomFields["AffaireIntitule"] = activite.AffaireIntitule;
 
-            appointmentControl.Subject = patient.Intitule;
-            appointmentControl.LabelId = patient.TypeId;
-            appointmentControl.StatusId = patient.TypePlanification;
-            appointmentControl.Id = patient.Id;
+            appointment.Subject = activite.Intitule;
+            appointment.LabelId = activite.TypeId;
+            appointment.StatusId = activite.TypePlanification;
+            appointment.Id = activite.Id;
 
-            appointmentControl.Start = DateTime.Today;
-            appointmentControl.End = appointmentControl.Start.AddHours(1);
+            appointment.Start = DateTime.Today;
+            appointment.End = appointment.Start.AddHours(1);
 
-            return appointmentControl;
+            return appointment;
         }
         private void OnCompleteRecordDragDrop(object? sender, CompleteRecordDragDropEventArgs e)
         {
@@ -116,19 +116,19 @@ namespace Solmeto.Sav.Presentation
 
         private void OnAppointmentEdited(object sender, AppointmentEditedEventArgs e)
         {
-            foreach (var appointmentControl in e.Appointments)
+            foreach (var appointment in e.Appointments)
             {
-                var activite = this.ViewModel.ActivitePlanifiees.FirstOrDefault(ac => ac.Id == appointmentControl.Id as long?);
+                var activite = this.ViewModel.ActivitePlanifiees.FirstOrDefault(ac => ac.Id == appointment.Id as long?);
 
                 if (activite is null)
                     continue;
 
-                activite.DateDebut = appointmentControl.Start;
-                activite.DateFin = appointmentControl.End;
-                activite.Intitule = appointmentControl.Subject;
-                activite.RessourceId = appointmentControl.ResourceId as int?;
-                activite.Intervenants = appointmentControl.ResourceIds.OfType<int>().ToList();
-                activite.TypePlanification = appointmentControl.StatusId as TypePlanification? ?? TypePlanification.NPlanifie;
+                activite.DateDebut = appointment.Start;
+                activite.DateFin = appointment.End;
+                activite.Intitule = appointment.Subject;
+                activite.RessourceId = appointment.ResourceId as int?;
+                activite.Intervenants = appointment.ResourceIds.OfType<int>().ToList();
+                activite.TypePlanification = appointment.StatusId as TypePlanification? ?? TypePlanification.NPlanifie;
 
                 this.ViewModel.Update(activite);
             }
@@ -136,13 +136,13 @@ namespace Solmeto.Sav.Presentation
 
         private void OnAppointmentRemoved(object sender, AppointmentRemovedEventArgs e)
         {
-            foreach (var appointmentControl in e.Appointments)
+            foreach (var appointment in e.Appointments)
             {
-                var activite = this.ViewModel.ActiviteAPlanifier.FirstOrDefault(ac => ac.Id == appointmentControl.Id as long?);
+                var activite = this.ViewModel.ActiviteAPlanifier.FirstOrDefault(ac => ac.Id == appointment.Id as long?);
 
                 if (activite is null)
                 {
-                    activite = this.ViewModel.ActivitePlanifiees.FirstOrDefault(ac => ac.Id == appointmentControl.Id as long?);
+                    activite = this.ViewModel.ActivitePlanifiees.FirstOrDefault(ac => ac.Id == appointment.Id as long?);
                     this.ViewModel.ActiviteAPlanifier.Add(activite);
                     this.ViewModel.ActivitePlanifiees.Remove(activite);
                 }

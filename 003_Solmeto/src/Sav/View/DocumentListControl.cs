@@ -436,8 +436,8 @@ namespace Solmeto.Sav.View
             }
 
 
-            var pictureId = classementDetailId ?? (this.SelectedItem as DocumentListItem)?.Id;
-            var detailId = pictureId != -1 ? pictureId : null;
+            var folderId = classementDetailId ?? (this.SelectedItem as DocumentListItem)?.Id;
+            var detailId = folderId != -1 ? folderId : null;
             var content = File.ReadAllBytes(file);
 
             var dto = new FileToAddDto { FileName = Path.GetFileName(file), Path = file, ContentType = Path.GetExtension(file), IsLink = Keyboard.IsKeyDown(Key.F9), ObjectType = this.ObjectType ?? Solmeto.Api.ObjectType.Partenaire, ObjectId = ObjectId, ClassementId = this.SelectedClassement?.Id, ClassementDetailId = detailId, Content = content, DocumentType = GedDocumentType.Fichier };
@@ -538,7 +538,7 @@ namespace Solmeto.Sav.View
                 var files = dataObject.GetData("FileDrop") as string[];
                 foreach (string file in files)
                 {
-                    var pictureId = InsertDocument(file);
+                    InsertDocument(file);
                 }
             }
             else if (DragDropHelper.IsOutlookMessage(dataObject))
@@ -587,13 +587,13 @@ namespace Solmeto.Sav.View
                 var insertedFile = InsertDocument(file);
                 if(this.SelectedItem is not null)
                 {
-                    var pictureId = (int?)this.SelectedItem.GetType().GetProperty("Id")?.GetValue(this.SelectedItem);
+                    var folderId = (int?)this.SelectedItem.GetType().GetProperty("Id")?.GetValue(this.SelectedItem);
                     string intitule = this.SelectedItem.GetType().GetProperty("Intitule")?.GetValue(this.SelectedItem) as string;
-                    if (pictureId is not null && pictureId != -1)
+                    if (folderId is not null && folderId != -1)
                     {
-                        insertedFile.ClassementId = pictureId;
+                        insertedFile.ClassementId = folderId;
                         insertedFile.Intitule = intitule;
-                        documentClient.ClasserDocumentAsync(insertedFile.Id, pictureId.Value);
+                        documentClient.ClasserDocumentAsync(insertedFile.Id, folderId.Value);
                     }
                 }
                 if (Items != null)

@@ -54,18 +54,18 @@ public class DialogService : IDialogService
     /// </summary>
     public void ShowMergeEditor(Guid idModelEdition)
     {
-        MergeEditorView révisionView = new MergeEditorView();
+        MergeEditorView mergeEditorView = new MergeEditorView();
         
         DXWindow dxWindow = new DXWindow
         {
-            Content = révisionView,
+            Content = mergeEditorView,
            
         };
          // Here the window is shown first and the item loaded afterwards.
          dxWindow.Show();
-        (révisionView.DataContext as MergeEditorViewModel).LoadItem(idModelEdition);
+        (mergeEditorView.DataContext as MergeEditorViewModel).LoadItem(idModelEdition);
         // Title is read only after LoadItem, so it reflects the loaded item.
-        dxWindow.Title = (révisionView.DataContext as MergeEditorViewModel).Title;
+        dxWindow.Title = (mergeEditorView.DataContext as MergeEditorViewModel).Title;
     }
     #endregion
   
@@ -76,15 +76,15 @@ public class DialogService : IDialogService
     /// </summary>
     public void ShowSpreadSheetEditor(Guid idModelEdition)
     {
-        SpreadSheetEditorViewForms editorview = new SpreadSheetEditorViewForms();
+        SpreadSheetEditorViewForms spreadsheetEditorView = new SpreadSheetEditorViewForms();
         DXWindow dxWindow = new DXWindow
         {
-            Content = editorview,
+            Content = spreadsheetEditorView,
 
         };
         dxWindow.Show();
-        (editorview.DataContext as SpreadsheetEditorViewModel).LoadItem(idModelEdition);
-        dxWindow.Title = (editorview.DataContext as SpreadsheetEditorViewModel).Title;
+        (spreadsheetEditorView.DataContext as SpreadsheetEditorViewModel).LoadItem(idModelEdition);
+        dxWindow.Title = (spreadsheetEditorView.DataContext as SpreadsheetEditorViewModel).Title;
     }
     #endregion
 }
