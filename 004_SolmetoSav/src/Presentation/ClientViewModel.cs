@@ -747,19 +747,19 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         private void CreateDemande(int? demandeTypeId)
         {
-            var demandeId = dialogService.CreerDemande(Item?.Id, null, null, null, null, Priorite.Normale, demandeTypeId, null);
+            dialogService.CreerDemande(Item?.Id, null, null, null, null, Priorite.Normale, demandeTypeId, null);
         }
 
         [GenerateCommand]
         private void CreateAffaire(int? affaireTypeId)
         {
-            var demandeId = dialogService.CreerAffaire(Item?.Id, affaireTypeId);
+            dialogService.CreerAffaire(Item?.Id, affaireTypeId);
         }
 
         [GenerateCommand]
         private void CreateActivite(int? activiteTypeId)
         {
-            var demandeId = dialogService.CreerActivite(null, Item?.Id, activiteTypeId);
+            dialogService.CreerActivite(null, Item?.Id, activiteTypeId);
         }
 
         #endregion Methodes

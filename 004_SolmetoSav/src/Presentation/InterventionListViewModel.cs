@@ -357,22 +357,22 @@ namespace Solmeto.Sav.Presentation
 			}
 			// Blocking download as in OpenFicheIntervention. The file is written to the temp
 			// folder so the mail client can attach it from disk.
-			var pdf = Task.Run(async () => await interventionClient.GetPdfOrZipFileAsync(SelectedItems.Select(i => i.Id), OptionTelechargementPlusieursPdfs.Zip));
-			pdf.ConfigureAwait(false);
+			var zip = Task.Run(async () => await interventionClient.GetPdfOrZipFileAsync(SelectedItems.Select(i => i.Id), OptionTelechargementPlusieursPdfs.Zip));
+			zip.ConfigureAwait(false);
 			// The file name joins the intervention codes. For example, codes A1 and A2 give
 			// FI_A1_A2.zip.
 			var tempName = "FI_" + string.Join("_", SelectedItems.Select(i => i.Code)) + ".zip";
-			var pdfPath = Path.Combine(Path.GetTempPath(), tempName);
+			var zipPath = Path.Combine(Path.GetTempPath(), tempName);
 
-			using (var winFormFileStream = System.IO.File.Create(pdfPath))
+			using (var fileStream = System.IO.File.Create(zipPath))
 			{
-				pdf.Result.Stream.CopyTo(winFormFileStream);
-				winFormFileStream.Flush();
-				winFormFileStream.Close();
+				zip.Result.Stream.CopyTo(fileStream);
+				fileStream.Flush();
+				fileStream.Close();
 			}
 			var smapi = new SimpleMapi();
 
-			smapi.Attach(pdfPath);
+			smapi.Attach(zipPath);
 			// Contacts are picked only after the attachment file exists on disk.
 			var contacts = dialogService.SelectContacts(clientId);
 			foreach (var contact in contacts)

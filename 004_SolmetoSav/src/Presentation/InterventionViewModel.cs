@@ -405,7 +405,7 @@ namespace Solmeto.Sav.Presentation
                 throw new ArgumentNullException(nameof(Item));
 
             // The report is requested as a PDF only, for this single activity id.
-            var result = await activitesClient.GetPdfOrZipFileAsync(new[] { (long)Item.Id }, OptionTelechargementPlusieursPdfs.PdfsSeuls);
+            var result = await activitesClient.GetPdfOrZipFileAsync(new[] { Item.Id }, OptionTelechargementPlusieursPdfs.PdfsSeuls);
             result.Open();
         }
 

@@ -317,7 +317,7 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         private void CreerDemande(int? demandeTypeId)
         {
-            var demandeId = dialogService.CreerDemande(parcId: Item?.Id, demandeTypeId: demandeTypeId);
+            dialogService.CreerDemande(parcId: Item?.Id, demandeTypeId: demandeTypeId);
         }
 
         /// <summary>
@@ -421,7 +421,7 @@ namespace Solmeto.Sav.Presentation
             await Task.WhenAll(
                 LoadArticle(materiel.ArticleId),
                 LoadTypes(),
-                LoadParcs(),
+                LoadDossiers(),
                 LoadDemandes(materiel.Id),  
                 LoadComposants(),
                 LoadInterventions(materiel),
@@ -628,10 +628,10 @@ namespace Solmeto.Sav.Presentation
             }
             else
             {
-                var materiels = dialogService.SelectClient();
-                if (materiels != null)
+                var client = dialogService.SelectClient();
+                if (client != null)
                 {
-                    SetClientValue(materiels);
+                    SetClientValue(client);
                 }
             }
         }
@@ -649,7 +649,7 @@ namespace Solmeto.Sav.Presentation
             LoadClientSites();
         }
 
-        private async Task LoadParcs()
+        private async Task LoadDossiers()
         {
             var filter = new DossierFilterDto { ParcId = Item.Id };
             // Lists the files (dossiers) linked to this equipment, found by ParcId.
@@ -660,8 +660,8 @@ namespace Solmeto.Sav.Presentation
         private void AddDossierParc()
         {
             // The file picker is filtered by the current owner when one is set.
-            var materiels = dialogService.SelectDossier(Item?.ProprietaireActuelId);
-            if (materiels != null)
+            var dossierId = dialogService.SelectDossier(Item?.ProprietaireActuelId);
+            if (dossierId != null)
             {
                 // The link is created and the file list reloaded on a background task; the command
                 // returns without waiting for either.
@@ -669,8 +669,8 @@ namespace Solmeto.Sav.Presentation
                 {
                     try
                     {
-                        await dossierParcsClient.CreerAsync(materiels.Value, Item.Id);
-                        await LoadParcs();
+                        await dossierParcsClient.CreerAsync(dossierId.Value, Item.Id);
+                        await LoadDossiers();
                     }
                     catch
                     {
@@ -682,16 +682,16 @@ namespace Solmeto.Sav.Presentation
         }
 
         [GenerateCommand]
-        private void DeleteDossierParc(DossierResultDto parc)
+        private void DeleteDossierParc(DossierResultDto dossier)
         {
-            if (parc == null)
+            if (dossier == null)
                 return;
 
             var task = Task.Run(async () =>
             {
                 try
                 {
-                    return await this.dossierParcsClient.DeleteAsync(parc.Id, Item.Id);
+                    return await this.dossierParcsClient.DeleteAsync(dossier.Id, Item.Id);
                 }
                 catch
                 {
@@ -702,12 +702,12 @@ namespace Solmeto.Sav.Presentation
             // list only changes once the delete has returned.
             task.ConfigureAwait(false).GetAwaiter().GetResult();
 
-            Dossiers.Remove(parc);
+            Dossiers.Remove(dossier);
         }
 
-        private bool CanDeleteDossierParc(DossierResultDto parc)
+        private bool CanDeleteDossierParc(DossierResultDto dossier)
         {
-            return parc != null;
+            return dossier != null;
         }
 
         /// <summary>
