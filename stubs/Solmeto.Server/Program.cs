@@ -1,5 +1,5 @@
 // Stand-in for the Solmeto back end: one route for each client method the program calls
-// (api/{Resource}/{Action}, verbs and query as in 005_SolmetoApi/src/Clients/ClientBase.cs), on the
+// (api/{Resource}/{Action}, verbs and query as in Solmeto.Api/src/Clients/ClientBase.cs), on the
 // in-memory store of Store.cs, seeded from seed.json beside it. Requests run one at a time.
 using Microsoft.AspNetCore.Mvc;
 using Solmeto.Api;
