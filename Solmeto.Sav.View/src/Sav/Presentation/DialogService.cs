@@ -488,7 +488,8 @@ public class DialogService : ILxDialogService
             ClientId = clientId,
         };
 
-        var view = GetView<ContactView>();
+        // Not the cached view: that one is ShowContact's, over a ContactViewModel.
+        var view = new ContactView { DataContext = new ContactCreationViewModel() };
         (view.DataContext as ContactCreationViewModel).Item = contact;
 
         return Application.Current.Dispatcher.Invoke(() =>
