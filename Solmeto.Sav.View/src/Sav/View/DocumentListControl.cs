@@ -503,13 +503,16 @@ namespace Solmeto.Sav.View
                         mail.Save(TempFile);
                         using (FileStream ostrem = new FileStream(TempFile, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                         {
-                            Message msg = new Message(ostrem, FileAccess.Read);
-                            foreach (Attachment att in mail.Attachments.OfType<Attachment>().Where(a => !a.IsInline).ToList())
+                            // The copy is opened for writing, loses its own attachments and is saved to
+                            // memory, as the open stream still holds the file.
+                            Message msg = new Message(ostrem, FileAccess.ReadWrite);
+                            foreach (Attachment att in msg.Attachments.OfType<Attachment>().Where(a => !a.IsInline).ToList())
                             {
                                 msg.DeleteAttachment(att);
                             }
-                            msg.Save(TempFile);
-                            dto.Content = File.ReadAllBytes(TempFile);
+                            var contenu = new MemoryStream();
+                            msg.Save(contenu);
+                            dto.Content = contenu.ToArray();
                             
                         }
                         File.Delete(TempFile);
