@@ -67,6 +67,11 @@ public class FluxTests
         Assert.Equal(("Client actif", "Clôturée", "En traitement"), (await Etape(ObjectType.Partenaire, 1), await Etape(ObjectType.Demande, clim), await Etape(ObjectType.Demande, vitrine)));
         var apres = await flux.GetFluxHistoriqueByIdAsync(entree);
         Assert.Equal((avant.DateEtape, avant.DateLimite, avant.UserEtapeId), (apres.DateEtape, apres.DateLimite, apres.UserEtapeId));
+
+        // A record type with no default workflow offers no step.
+        await form.Load(ObjectType.Contact, "1");
+        Assert.Null(form.EtapeList);
+        Assert.False(form.UpdateCommand.CanExecute(null));
     }
 
     [Fact]

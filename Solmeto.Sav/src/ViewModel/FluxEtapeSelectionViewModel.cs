@@ -271,10 +271,10 @@ namespace Solmeto.Sav.ViewModel
                     Solmeto.Core.LogManager.Current.Error(ex);
                 }
 
-                // Chooses the first step only when none is selected yet; if EtapeList is null
-                // here, this throws.
+                // Chooses the first step only when none is selected yet; with no step list there
+                // is none to choose.
                 if (!_selectedEtapeId.HasValue)
-                    SelectedEtapeId = EtapeList.FirstOrDefault()?.Id;
+                    SelectedEtapeId = EtapeList?.FirstOrDefault()?.Id;
             }
             else
             {
