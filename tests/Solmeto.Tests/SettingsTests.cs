@@ -38,6 +38,7 @@ public class SettingsTests
         await TestApp.Until(() => vm.Items.Count == 2 && vm.Flux != null, "the dossier types");
 
         vm.SupprimerCommand.Execute(vm.Items[1]);
+        await TestApp.Until(() => vm.Items.Count == 1, "the deleted row gone");
         vm.Items[0].Intitule = "Contrat annuel";
         vm.Items.Add(new DossierTypeDetailDto { Intitule = "Installation" });
         vm.SaveCommand.Execute(null);
@@ -46,5 +47,11 @@ public class SettingsTests
         var types = await app.Client<DossierTypesClient>().GetDossierTypesAsync();
         Assert.Equal(new[] { "Contrat annuel", "Installation" }, types.Select(t => t.Intitule));
         Assert.Equal(vm.Items[1].Id, types.Last().Id);
+
+        // A type the server no longer has cannot be deleted: its row stays and the refusal is shown.
+        app.Store.DossierTypes.RemoveAt(0);
+        vm.SupprimerCommand.Execute(vm.Items[0]);
+        await TestApp.Until(() => app.Messages.Calls.Any(c => c.Method == "ShowError"), "the refusal");
+        Assert.Equal(2, vm.Items.Count);
     }
 }

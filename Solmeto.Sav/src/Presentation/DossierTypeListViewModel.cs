@@ -62,7 +62,7 @@ namespace Solmeto.Sav.Presentation
         }
 
         [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
-        private void Supprimer(DossierTypeDetailDto obj)
+        private async void Supprimer(DossierTypeDetailDto obj)
         {
             if (obj is null)
             {
@@ -73,12 +73,20 @@ namespace Solmeto.Sav.Presentation
             // leaves the list unchanged.
             if (result == true)
             {
-                // The delete request runs on the thread pool, and the row leaves Items without
-                // waiting for the service reply.
+                // The delete request runs on the thread pool; the row leaves Items once the service
+                // has deleted it, and a refusal is shown.
                 Task<FileResponse> task = Task.Run(async () =>
                             await dossierTypesClient.SupprimerAsync(obj.Id));
                 task.ConfigureAwait(false);
-                Items.Remove(obj);
+                try
+                {
+                    await task;
+                    Items.Remove(obj);
+                }
+                catch (Exception ex)
+                {
+                    messageService.ShowError("Impossible de supprimer le type de dossier\n\n" + ex.Message);
+                }
             }
         }
 
@@ -107,11 +115,19 @@ namespace Solmeto.Sav.Presentation
         [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
         private async void Refresh()
         {
-            var result = await dossierTypesClient.GetDossierTypesAsync();
-            Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Dossier);
-            // Assigning a new collection goes through the setter, which moves the change handler
-            // onto it.
-            Items = new ObservableCollection<DossierTypeDetailDto>(result);
+            // A failed load is shown instead of escaping this async void method.
+            try
+            {
+                var result = await dossierTypesClient.GetDossierTypesAsync();
+                Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Dossier);
+                // Assigning a new collection goes through the setter, which moves the change
+                // handler onto it.
+                Items = new ObservableCollection<DossierTypeDetailDto>(result);
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowError("Impossible de charger les types de dossier\n\n" + ex.Message);
+            }
         }
 
 
