@@ -442,10 +442,18 @@ namespace Solmeto.Sav.Presentation
 				DossierIds = new List<int>(),
 				DemandeIds = new List<int>()
 			};
-			// IsBusy is only cleared after the request completes, so it stays set if
-			// GetActivitesAsync throws.
-			Items = await interventionClient.GetActivitesAsync(filter);
-			IsBusy = false;
+			// A failing search keeps the current list and resets IsBusy.
+			try
+			{
+				Items = await interventionClient.GetActivitesAsync(filter);
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				IsBusy = false;
+			}
 		}
 
 		private async Task LoadFlux()

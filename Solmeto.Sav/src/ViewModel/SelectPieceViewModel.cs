@@ -55,9 +55,9 @@ namespace Solmeto.Sav.ViewModel
         }
 
         /// <summary>
-        /// IsBusy is held for the whole search. The search covers the current company, with an
-        /// optional single client, a pattern and an amount range; a null client searches all
-        /// clients.
+        /// IsBusy is held for the whole search; a failing search keeps the current list and resets
+        /// it. The search covers the current company, with an optional single client, a pattern
+        /// and an amount range; a null client searches all clients.
         /// </summary>
         [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
         public async void Search()
@@ -71,10 +71,19 @@ namespace Solmeto.Sav.ViewModel
                 MontantMin = MontantMin,
             };
 
-            var result = await piecesClient.RechercheAsync(Session.Current.CurrentSocieteId, filtre);
-            Pieces = result;
-            RaisePropertyChanged(nameof(Pieces));
-            IsBusy = false;
+            try
+            {
+                var result = await piecesClient.RechercheAsync(Session.Current.CurrentSocieteId, filtre);
+                Pieces = result;
+                RaisePropertyChanged(nameof(Pieces));
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
 		/// <summary>
