@@ -138,6 +138,11 @@ public class InterventionsTests
         Record.Exception(() => sheet.SendMailCommand.Execute(null));
         Assert.Equal("SelectContacts", app.Dialogs.Calls.Last().Method);
         Assert.Contains("Fiche d'intervention FI00001", File.ReadAllText(Path.Combine(Path.GetTempPath(), "FI_FI00001.pdf")));
+
+        // Cancelling the contact choice sends nothing.
+        app.Dialogs.Answer("SelectContacts", (object?)null);
+        list.SendMailCommand.Execute(null);
+        sheet.SendMailCommand.Execute(null);
     }
 
     [Fact]

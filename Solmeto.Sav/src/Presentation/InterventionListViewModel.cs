@@ -375,11 +375,16 @@ namespace Solmeto.Sav.Presentation
 			smapi.Attach(zipPath);
 			// Contacts are picked only after the attachment file exists on disk.
 			var contacts = dialogService.SelectContacts(clientId);
+			// Cancelling the contact choice sends nothing; a contact without an address is skipped.
+			if (contacts == null)
+			{
+				return;
+			}
 			foreach (var contact in contacts)
 			{
 				if (contact == null || string.IsNullOrEmpty(contact.Email))
 				{
-					return;
+					continue;
 				}
 				// The recipient is written as Name<address>, with any '?' removed from the display
 				// name.

@@ -211,13 +211,14 @@ namespace Solmeto.Sav.Presentation
             else
             {
                 var contacts = dialogService.SelectContacts(Item.ClientId);
+                // Cancelling the contact choice sends nothing; a contact without an address is
+                // skipped.
+                if (contacts == null)
+                    return;
                 foreach (var c in contacts)
                 {
-                    // Si le client n'a aucun contact qui reçoit les fiches d'intervention par mail
-                    // On ne fait rien, mais on pourrait aussi choisir un contact qui reste à définir,
-                    // mais il faut sélectionner un contact par défaut.
                     if (c == null || string.IsNullOrEmpty(c.Email))
-                        return;
+                        continue;
 
                     //Le ? n'est pas convertie par le programme
                     mapi.AddRecipient($"{c.Intitule.Replace("?", "")}<{c.Email}>", null, false);
