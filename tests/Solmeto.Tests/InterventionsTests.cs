@@ -81,6 +81,14 @@ public class InterventionsTests
         Assert.Equal(("Climatiseur mural 12000 BTU", "Tehani", "87 00 00 01"), (reloaded.Article.Intitule, reloaded.Item.NomContact, reloaded.Item.Telephone));
         reloaded.OpenParcCommand.Execute(null);
         Assert.Equal(("MaterielView", (object?)parc.Id), app.Navigation.Visits.Last());
+
+        // Unlinked from its equipment, the sheet reloads with no product, components or image.
+        reloaded.ResetMaterielCommand.Execute(null);
+        await TestApp.Until(() => app.Store.Activite(1).MaterielId == null, "the equipment unlinked");
+        await reloaded.LoadItemAsync(1L);
+        Assert.Null(reloaded.Article);
+        Assert.Null(reloaded.Composants);
+        Assert.Null(reloaded.ImageContent);
     }
 
     // Job 35

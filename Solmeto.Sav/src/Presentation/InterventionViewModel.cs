@@ -788,7 +788,7 @@ namespace Solmeto.Sav.Presentation
         {
             // If the same equipment is still loaded, only its intervention history is refreshed.
             // The equipment, article, components and image are kept as they are.
-            if (Parc?.Id == Item?.MaterielId)
+            if (Parc != null && Parc.Id == Item?.MaterielId)
                 await Task.WhenAll(LoadInterventions()).ConfigureAwait(false);
             else
             {
@@ -800,6 +800,7 @@ namespace Solmeto.Sav.Presentation
                     Article = null;
                     Composants = null;
                     Interventions = null;
+                    ImageContent = null;
                     return;
                 }
                 
