@@ -579,6 +579,15 @@ namespace Solmeto.Api
         [JsonProperty("codeBo")]
         public string CodeBo { get; set; }
 
+        [JsonProperty("intitule")]
+        public string Intitule { get; set; }
+
+        [JsonProperty("notes")]
+        public string Notes { get; set; }
+
+        [JsonProperty("logoId")]
+        public int? LogoId { get; set; }
+
         [JsonProperty("taxeGroupeId")]
         public int? TaxeGroupeId { get; set; }
 

@@ -20,14 +20,15 @@ public class ArticlesTests
         Assert.NotNull(vm.ImageContent);
 
         vm.DureeGarantie = 36;
+        (vm.Intitule, vm.Notes) = ("Climatiseur mural 12000 BTU inverter", "Filtre à nettoyer tous les 3 mois");
         vm.SaveCommand.Execute(null);
-        await TestApp.Until(() => app.Store.Articles[0].DureeGarantieMois == 36, "the saved product");
+        Assert.Equal(36, app.Store.Articles[0].DureeGarantieMois);
 
         vm.DesactiverSuiviSavCommand.Execute(null);
-        Assert.True(vm.ActiverSuiviSavCommand.CanExecute(null));
-        await TestApp.Until(() => !app.Store.Articles[0].SuiviSav, "SAV tracking off");
+        await TestApp.Until(() => vm.ActiverSuiviSavCommand.CanExecute(null), "the activate command offered");
+        Assert.False(app.Store.Articles[0].SuiviSav);
         var article = await app.Client<ArticlesClient>().GetDetailAsync(1);
-        Assert.Equal(((byte)36, false, "Climatiseur mural 12000 BTU"), (article.DureeGarantieMois, article.SuiviSav, article.Intitule));
+        Assert.Equal(((byte)36, false, "Climatiseur mural 12000 BTU inverter", "Filtre à nettoyer tous les 3 mois"), (article.DureeGarantieMois, article.SuiviSav, article.Intitule, article.Notes));
 
         vm.OpenMaterielCommand.Execute(parc.Id);
         Assert.Equal(("MaterielView", (object?)parc.Id), app.Navigation.Visits.Single());
@@ -70,7 +71,7 @@ public class ArticlesTests
         var service = await OpenArticle(app, 4);
         Assert.Equal((false, true), (service.DesactiverSuiviSavCommand.CanExecute(null), service.ActiverSuiviSavCommand.CanExecute(null)));
         service.ActiverSuiviSavCommand.Execute(null);
-        Assert.False(service.ActiverSuiviSavCommand.CanExecute(null));
-        await TestApp.Until(() => app.Store.Articles[3].SuiviSav, "SAV tracking on");
+        await TestApp.Until(() => !service.ActiverSuiviSavCommand.CanExecute(null), "the activate command withdrawn");
+        Assert.True(app.Store.Articles[3].SuiviSav);
     }
 }

@@ -28,6 +28,7 @@ namespace Solmeto.Sav.Presentation
 		readonly LogoClient logoClient;
 		readonly ISecurityManager securityManager;
 		readonly ILxDialogService dialogService;
+		readonly IMessageService messageService;
 
 		[GenerateProperty] IEnumerable<ClassificationValueDto> classifications;
 
@@ -122,6 +123,7 @@ namespace Solmeto.Sav.Presentation
 			MainUri = "ModeleView";
 			this.securityManager = securityManager;
 			this.dialogService = dialogService;
+			this.messageService = messageService;
 
 			this.articlesClient = articlesClient;
 			this.classificationSavClient = classificationSavClient;
@@ -285,11 +287,13 @@ namespace Solmeto.Sav.Presentation
 
 		public override void Save()
 		{
-			// Only these fields are sent in the update.
 			var modMateriel = new ArticleForUpdateDto()
 			{
 				ArticleParentId = Item.ArticleParentId,
 				CodeBo = Item.CodeBo,
+				Intitule = Item.Intitule,
+				Notes = Item.Notes,
+				LogoId = Item.LogoId,
 				TaxeGroupeId = Item.TaxeGroupeId,
 				Synchronized = Item.Synchronized,
 				DureeGarantieMois = Item.DureeGarantieMois,
@@ -299,20 +303,27 @@ namespace Solmeto.Sav.Presentation
 				CompteProduit = Item.CompteProduit
 			};
 
-			articlesClient.CreateOrUpdateAsync(modMateriel);
-			// Leaves edit mode without waiting for the save request to finish.
-			IsEditing = false;
+			// Blocks until the update completes; a failed save is shown and stays in edit mode.
+			try
+			{
+				AsyncHelpers.RunSync(() => articlesClient.CreateOrUpdateAsync(modMateriel));
+				IsEditing = false;
+			}
+			catch (Exception ex)
+			{
+				messageService.ShowError("Impossible d'enregistrer le produit\n\n" + ex.Message);
+			}
 		}
 
 		[GenerateCommand]
-		void DesactiverSuiviSav()
+		async void DesactiverSuiviSav()
 		{
 			try
 			{
 				Task<FileResponse> t = Task.Run(async () => await articlesClient.SetSuiviSavAsync(Item.Id, false));
-				t.ConfigureAwait(false);
-				// Flipping the local flag swaps which of the activate and deactivate commands is
-				// enabled.
+				await t;
+				// Flipping the local flag once the server has it swaps which of the activate and
+				// deactivate commands is enabled; a failed call leaves it as it was.
 				Item.SuiviSav = false;
 			}
 			catch
@@ -322,12 +333,12 @@ namespace Solmeto.Sav.Presentation
 		}
 
 		[GenerateCommand]
-		void ActiverSuiviSav()
+		async void ActiverSuiviSav()
 		{
 			try
 			{
 				Task<FileResponse> t = Task.Run(async () => await articlesClient.SetSuiviSavAsync(Item.Id, true));
-				t.ConfigureAwait(false);
+				await t;
 				Item.SuiviSav = true;
 			}
 			catch

@@ -567,8 +567,16 @@ namespace Solmeto.Sav.Presentation
                 Item.SiteId = null;
             }
 
-            parcsClient.UpdateAsync(Item);
-            IsEditing = false;
+            // Blocks until the update completes; a failed save is shown and stays in edit mode.
+            try
+            {
+                AsyncHelpers.RunSync(() => parcsClient.UpdateAsync(Item));
+                IsEditing = false;
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowError("Impossible d'enregistrer le matériel\n\n" + ex.Message);
+            }
         }
 
         public override async Task<ParcDto> LoadItemAsync(object parameter)
