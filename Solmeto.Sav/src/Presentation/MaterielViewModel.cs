@@ -435,7 +435,7 @@ namespace Solmeto.Sav.Presentation
                 // neither has one the image is cleared, so a logo left over from a previously
                 // shown record never lingers.
                 ImageContent = await logoClient.GetContentByIdAsync((int)Item.LogoId); // Si le matériel a un logo propre,
-            }else if(Article.LogoId is not null)
+            }else if(Article?.LogoId is not null)
                 ImageContent = await logoClient.GetContentByIdAsync((int)Article.LogoId); // Sinon, on affiche le logo de l'article
             else
             {
