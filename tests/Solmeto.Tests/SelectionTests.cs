@@ -38,6 +38,8 @@ public class SelectionTests
         var demandePicker = app.Get<DemandeSelectionViewModel>();
         demandePicker.Load(2, null);
         Assert.Equal(demandeId, Assert.Single(demandePicker.Items).Id);
+        demandePicker.Load(null, null);
+        Assert.Equal(2, demandePicker.Items.Count());
 
         var parcPicker = app.Get<MaterielSelectionViewModel>();
         parcPicker.IdClient = 2;

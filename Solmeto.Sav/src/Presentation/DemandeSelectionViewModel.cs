@@ -30,19 +30,12 @@ public partial class DemandeSelectionViewModel : SolmetoListViewModelBase<Demand
 
     public void Load(int? clientId, int? materielId)
     {
-        // A null argument leaves any previous selection and lock flag unchanged rather than
-        // clearing them.
-        if (clientId.HasValue)
-        {
-            SelectedClientId = clientId;
-            FixedClient = clientId.HasValue;
-        }
+        // A null argument clears the previous call's selection and lock flag.
+        SelectedClientId = clientId;
+        FixedClient = clientId.HasValue;
 
-        if (materielId.HasValue)
-        {
-            SelectedMaterielId = materielId;
-            FixedMaterielId = materielId.HasValue;
-        }
+        SelectedMaterielId = materielId;
+        FixedMaterielId = materielId.HasValue;
 
         Refresh();
     }
