@@ -19,7 +19,7 @@ namespace Solmeto.Edition.Console.ViewModel
     {
         [GenerateProperty] ObservableCollection<EditionTemplateDto> items;
         public IEnumerable<Type> DataSourceTypes { get; set; }
-        public IEnumerable<EditionTypeDto> Types { get; set; }
+        [GenerateProperty] IEnumerable<EditionTypeDto> types;
         [GenerateProperty] EditionTemplateDto selectedItem;
                 
         private readonly IDialogService dialogService;      
