@@ -16,16 +16,21 @@ public class SettingsTests
         vm.NavigatedTo(new NavigationEventArgs(null));
         await TestApp.Until(() => vm.Items.Count == 3 && vm.Flux != null, "the demande types");
 
-        vm.SupprimerCommand.Execute(vm.Items[2]);
         vm.SelectDossierCommand.Execute(vm.Items[1]);
         vm.Items[0].Intitule = "Dépannage urgent";
         vm.SaveCommand.Execute(null);
+        vm.SupprimerCommand.Execute(vm.Items[2]); // while the save still runs
 
         var store = app.Store.DemandeTypes;
         await TestApp.Until(() => store.Count == 2 && store[0].Intitule == "Dépannage urgent" && store[1].DossierId == 1, "the saved types");
         var types = await app.Client<DemandeTypesClient>().GetAllAsync();
         Assert.Equal(new[] { "Dépannage urgent", "Garantie" }, types.Select(t => t.Intitule));
         Assert.Equal("Maintenance Hôtel Tiare", types.Last().DossierIntitule);
+
+        // A load the server fails is shown.
+        app.Store.DemandeTypes = null!;
+        vm.NavigatedTo(new NavigationEventArgs(null));
+        await TestApp.Until(() => app.Messages.Calls.Any(c => c.Method == "ShowError"), "the failed load shown");
     }
 
     [Fact]

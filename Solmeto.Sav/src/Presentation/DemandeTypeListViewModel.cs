@@ -121,8 +121,9 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         private async void Save()
         {
-            // Updates go out one at a time in list order, each awaited before the next starts.
-            foreach (var dto in Items)
+            // Updates go out one at a time in list order, each awaited before the next starts. A
+            // copy of the list is walked, skipping a type deleted meanwhile.
+            foreach (var dto in Items.ToList().Where(Items.Contains))
             {
                 var saved = await demandeTypesClient.UpdateAsync(dto);
                 // The Id the server returns replaces the local one, so later saves and deletes use
@@ -136,11 +137,19 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         private async void Refresh()
         {
-            var datas = await demandeTypesClient.GetAllAsync();
-            Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Demande);
-            // Items gets a new collection rather than being refilled, so the generated property
-            // raises a change notification and bound views pick up the new list.
-            Items = new ObservableCollection<DemandeTypeDto>(datas);
+            // A failed load is shown instead of escaping this async void method.
+            try
+            {
+                var datas = await demandeTypesClient.GetAllAsync();
+                Flux = await fluxClient.GetFluxByObjectTypeAsync(ObjectType.Demande);
+                // Items gets a new collection rather than being refilled, so the generated property
+                // raises a change notification and bound views pick up the new list.
+                Items = new ObservableCollection<DemandeTypeDto>(datas);
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowError("Impossible de charger les types de demande\n\n" + ex.Message);
+            }
         }
         #endregion
 

@@ -102,7 +102,8 @@ namespace Solmeto.Sav.Presentation
         [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
         private async void Save()
         {
-            foreach (var dossierType in Items)
+            // A copy of the list is walked, skipping a type deleted meanwhile.
+            foreach (var dossierType in Items.ToList().Where(Items.Contains))
             {
                 var result = await dossierTypesClient.UpdateAsync(dossierType);
                 // Keep the Id returned by the service on the row, so later saves and deletes use
