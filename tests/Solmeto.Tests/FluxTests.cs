@@ -92,6 +92,14 @@ public class FluxTests
         Assert.Equal(historique, form.NewHistorique.Id);
         Assert.Equal(historique, (await demandes.GetDetailDemandeAsync(id)).FluxHistoriqueId);
         Assert.Equal(2, (await app.Client<FluxClient>().GetFluxHistoriqueByIdAsync(historique!.Value)).UserEtapeId);
+
+        // A label and duration alone are saved too, and a step date alone enables the save.
+        (form.Intitule, form.Duree) = ("Diagnostic", 1.5m);
+        form.UpdateCommand.Execute(null);
+        var entree = await app.Client<FluxClient>().GetFluxHistoriqueByIdAsync(historique.Value);
+        Assert.Equal(("Diagnostic", (decimal?)1.5m), (entree.Intitule, entree.NombreHeures));
+        form.DateEtape = DateTimeOffset.Now.AddDays(-1);
+        Assert.True(form.UpdateCommand.CanExecute(null));
     }
 
     /// <summary>

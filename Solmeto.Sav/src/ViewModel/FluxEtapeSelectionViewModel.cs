@@ -155,7 +155,7 @@ namespace Solmeto.Sav.ViewModel
                     // Result blocks the calling thread until the request finishes.
                     NewHistorique = task1.Result;
                 }
-                else if (_currentHistorique?.DateEtape != DateEtape || _currentHistorique?.DateLimite != DateLimite || _currentHistorique.UserEtapeId != SelectedUtilisateurId)
+                else if (_currentHistorique?.DateEtape != DateEtape || _currentHistorique?.DateLimite != DateLimite || _currentHistorique.UserEtapeId != SelectedUtilisateurId || _currentHistorique.NombreHeures != Duree || _currentHistorique.Intitule != Intitule)
                 {
                     _currentHistorique.DateEtape = DateEtape;
                     _currentHistorique.DateLimite = DateLimite;
@@ -290,11 +290,12 @@ namespace Solmeto.Sav.ViewModel
         #region Public properties
 
         /// <summary>
-        /// Compares every field to the loaded entry; DateEtape and EquipeId are left out.
+        /// Compares every field to the loaded entry; EquipeId is left out.
         /// </summary>
         public bool HasChanges =>
                         _currentHistorique?.FluxEtapeId != SelectedEtapeId ||
                         _currentHistorique?.FluxTemplateId != SelectedTemplateId ||
+                        _currentHistorique?.DateEtape != DateEtape ||
                         _currentHistorique?.DateLimite != DateLimite ||
                         _currentHistorique?.NombreHeures != Duree ||
                         _currentHistorique?.UserEtapeId != SelectedUtilisateurId ||
