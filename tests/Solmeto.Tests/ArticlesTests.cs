@@ -73,5 +73,11 @@ public class ArticlesTests
         service.ActiverSuiviSavCommand.Execute(null);
         await TestApp.Until(() => !service.ActiverSuiviSavCommand.CanExecute(null), "the activate command withdrawn");
         Assert.True(app.Store.Articles[3].SuiviSav);
+
+        // A switch the server refuses is shown and leaves the flag as it was.
+        app.Store.Articles.RemoveAt(3);
+        service.DesactiverSuiviSavCommand.Execute(null);
+        await TestApp.Until(() => app.Messages.Calls.Any(c => c.Method == "ShowError"), "the refusal shown");
+        Assert.True(service.Item.SuiviSav);
     }
 }

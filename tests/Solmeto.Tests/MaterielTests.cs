@@ -140,6 +140,14 @@ public class MaterielTests
         Assert.Empty(await composants.GetComposantsByParcIdAsync(parc.Id));
         article.DeleteComposantCommand.Execute(article.Composants.Single());
         await TestApp.Until(() => app.Store.Composants.Count == 0, "the deleted component");
+
+        // A component the server no longer has stays listed on both screens, and the refusal is shown.
+        materiel.AddComposantCommand.Execute(null);
+        article.AddComposantCommand.Execute(null);
+        app.Store.Composants.Clear();
+        materiel.DeleteComposantCommand.Execute(materiel.Composants.Single());
+        article.DeleteComposantCommand.Execute(article.Composants.Single());
+        Assert.Equal((1, 1, 2), (materiel.Composants.Count, article.Composants.Count, app.Messages.Calls.Count(c => c.Method == "ShowError")));
     }
 
     [Fact]

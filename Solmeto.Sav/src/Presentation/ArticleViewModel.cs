@@ -202,10 +202,16 @@ namespace Solmeto.Sav.Presentation
 		{
 			if (cm == null)
 				return;
-			// The delete request is sent and the row is removed locally without waiting for the
-			// reply.
-			this.composantsClient.DeleteAsync(cm.Id);
-			this.Composants.Remove(cm);
+			// The row is removed locally once the server has deleted it; a refusal is shown.
+			try
+			{
+				AsyncHelpers.RunSync(() => this.composantsClient.DeleteAsync(cm.Id));
+				this.Composants.Remove(cm);
+			}
+			catch (Exception ex)
+			{
+				messageService.ShowError("Impossible de supprimer le composant\n\n" + ex.Message);
+			}
 		}
 		private bool CanDeleteComposant(ComposantDto cm)
 		{
@@ -323,12 +329,12 @@ namespace Solmeto.Sav.Presentation
 				Task<FileResponse> t = Task.Run(async () => await articlesClient.SetSuiviSavAsync(Item.Id, false));
 				await t;
 				// Flipping the local flag once the server has it swaps which of the activate and
-				// deactivate commands is enabled; a failed call leaves it as it was.
+				// deactivate commands is enabled; a failed call is shown and leaves it as it was.
 				Item.SuiviSav = false;
 			}
-			catch
+			catch (Exception ex)
 			{
-
+				messageService.ShowError("Impossible de modifier le suivi SAV\n\n" + ex.Message);
 			}
 		}
 
@@ -341,8 +347,9 @@ namespace Solmeto.Sav.Presentation
 				await t;
 				Item.SuiviSav = true;
 			}
-			catch
+			catch (Exception ex)
 			{
+				messageService.ShowError("Impossible de modifier le suivi SAV\n\n" + ex.Message);
 			}
 		}
 		/// <summary>

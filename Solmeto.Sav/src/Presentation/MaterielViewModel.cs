@@ -246,11 +246,16 @@ namespace Solmeto.Sav.Presentation
             if (cm == null)
                 return;
 
-            // Not awaited: the local entry is removed without waiting for the server to confirm
-            // the deletion.
-            composantsClient.DeleteAsync(cm.Id);
-
-            Composants.Remove(cm);
+            // The local entry is removed once the server has deleted it; a refusal is shown.
+            try
+            {
+                AsyncHelpers.RunSync(() => composantsClient.DeleteAsync(cm.Id));
+                Composants.Remove(cm);
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowError("Impossible de supprimer le composant\n\n" + ex.Message);
+            }
         }
 
         private bool CanDeleteComposant(ComposantDto cm)
