@@ -68,6 +68,14 @@ public class InterventionsTests
         var historique = await app.Client<ActivitesClient>().CreateAsync(new ActiviteCreateDto { ActiviteTypeId = 1, ClientId = 1, MaterielId = parc.Id, Intitule = "Contrôle" });
         var vm = await OpenSheet(app, 1L);
         Assert.Equal(("Maintenance préventive  FI00001", "Hôtel Tiare", "CTR00001"), (vm.Title, vm.Client.Intitule, vm.Dossier.CodeBo));
+        Assert.False(app.Get<InterventionViewModel>().SelectClientCommand.CanExecute(null)); // no sheet loaded
+
+        // Unlinking the project drops its orders; linking one loads its orders.
+        vm.ResetDossierCommand.Execute(null);
+        Assert.Null(vm.Commandes);
+        app.Dialogs.Answer("SelectDossier", (int?)1);
+        vm.SelectDossierCommand.Execute(null);
+        await TestApp.Until(() => vm.Commandes?.Count == 2 && app.Store.Activite(1).DossierId == 1, "the project's orders");
 
         app.Dialogs.Answer("SelectParc", (int?)parc.Id);
         vm.SelectMaterielCommand.Execute(null);
@@ -110,11 +118,19 @@ public class InterventionsTests
         await TestApp.Until(() => Lignes(app).Count() == 1, "the line deleted");
         app.Messages.Answer("ShowConfirmationMessage", (bool?)null);
         vm.DeleteAllOperationCommand.Execute(null);
-        Assert.Single(vm.Activites);
+        var affichees = Assert.Single(vm.Activites);
         vm.RefreshCommand.Execute(null);
 
-        await TestApp.Until(() => vm.Activites?.Count == 1, "the lines reloaded");
+        await TestApp.Until(() => vm.Activites?.Count == 1 && vm.Activites[0] != affichees, "the lines reloaded");
         Assert.Equal("Visite trimestrielle", vm.Activites.Single().Intitule);
+
+        // A line the server no longer has stays listed, one by one or all at once, and the refusal is shown.
+        app.Store.ActiviteLignes.Clear();
+        vm.DeleteActiviteCommand.Execute(vm.Activites.Single());
+        Assert.Single(vm.Activites);
+        app.Messages.Answer("ShowConfirmationMessage", (bool?)true);
+        vm.DeleteAllOperationCommand.Execute(null);
+        Assert.Equal(2, app.Messages.Calls.Count(c => c.Method == "ShowError"));
     }
 
     // Job 36

@@ -253,16 +253,25 @@ namespace Solmeto.Sav.Presentation
 
             if (Activites?.Count() > 0)
             {
-                foreach(var act in Activites)
+                try
                 {
-                    // Each line is deleted on the server and logged before the local list is
-                    // emptied.
-                    activiteDetailsClient.DeleteAsync(act.ActiviteId, act.IdInterne);
-                    LogManager.Current.Info($"Suppression de l'opération <{act.Intitule}> de l'intervention {Item}");
+                    foreach(var act in Activites)
+                    {
+                        // Each line is deleted on the server and logged before the local list is
+                        // emptied.
+                        AsyncHelpers.RunSync(() => activiteDetailsClient.DeleteAsync(act.ActiviteId, act.IdInterne));
+                        LogManager.Current.Info($"Suppression de l'opération <{act.Intitule}> de l'intervention {Item}");
+                    }
+
+                    // Clear raises Reset, so the cleared lines keep their PropertyChanged handler.
+                    Activites.Clear();
                 }
-                    
-                // Clear raises Reset, so the cleared lines keep their PropertyChanged handler.
-                Activites.Clear();
+                catch (Exception ex)
+                {
+                    // A refusal is shown, and the lines are reloaded as the server now holds them.
+                    messageService.ShowError("Impossible de supprimer les activités\n\n" + ex.Message);
+                    Refresh();
+                }
             }
         }
 
@@ -390,12 +399,20 @@ namespace Solmeto.Sav.Presentation
         {
             if(ligne == null) return;
 
-            // The line is removed from the list only after the user confirms.
+            // The line is removed from the list only after the user confirms and the server has
+            // deleted it; a refusal is shown.
             if (messageService.ShowYesNoMessage("Confirmez-vous la suppression de la ligne " + ligne.Intitule +"?", "Suppression d'activité d'intervention"))
             {
-                activiteDetailsClient.DeleteAsync(ligne.ActiviteId, ligne.IdInterne);
-                LogManager.Current.Info($"Suppression de l'opération {ligne.Intitule} de l'intervetnion {Item}");
-                Activites.Remove(ligne);
+                try
+                {
+                    AsyncHelpers.RunSync(() => activiteDetailsClient.DeleteAsync(ligne.ActiviteId, ligne.IdInterne));
+                    LogManager.Current.Info($"Suppression de l'opération {ligne.Intitule} de l'intervetnion {Item}");
+                    Activites.Remove(ligne);
+                }
+                catch (Exception ex)
+                {
+                    messageService.ShowError("Impossible de supprimer la ligne\n\n" + ex.Message);
+                }
             }
         }
 
@@ -455,9 +472,8 @@ namespace Solmeto.Sav.Presentation
 
         private bool CanSelect()
         {
-            // This is the same rule as IsInterventionOpened: linking records is allowed until the
-            // sheet is invoiced.
-            return Item is null || (Item.FluxStatut != FluxStatut.Facturee);
+            // Linking records needs a loaded sheet, and is allowed until the sheet is invoiced.
+            return Item is not null && (Item.FluxStatut != FluxStatut.Facturee);
         }
 
         #region Selections Client
@@ -527,6 +543,7 @@ namespace Solmeto.Sav.Presentation
             Item.DossierId = dossierId;
             Dossier = await dossiersClient.GetDossierDetailAsync(dossierId.Value);
             Budgets = await budgetsClient.GetByDossierIdAsync(dossierId.Value);
+            Commandes = await dossiersClient.GetCommandesAsync(dossierId.Value);
             
             Save();
         }
@@ -534,10 +551,12 @@ namespace Solmeto.Sav.Presentation
         [GenerateCommand]
         private void ResetDossier()
         {
-            // Unlinking the project also clears its budgets, and the change is saved immediately.
+            // Unlinking the project also clears its budgets and orders, and the change is saved
+            // immediately.
             Item.DossierId = null;
             Dossier = null;
             Budgets = null;
+            Commandes = null;
 
             Save();
         }
