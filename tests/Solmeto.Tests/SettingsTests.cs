@@ -16,21 +16,26 @@ public class SettingsTests
         vm.NavigatedTo(new NavigationEventArgs(null));
         await TestApp.Until(() => vm.Items.Count == 3 && vm.Flux != null, "the demande types");
 
+        vm.SupprimerCommand.Execute(vm.Items[2]);
+        await TestApp.Until(() => vm.Items.Count == 2, "the deleted row gone");
         vm.SelectDossierCommand.Execute(vm.Items[1]);
-        vm.Items[0].Intitule = "Dépannage urgent";
+        (vm.Items[0].Intitule, vm.Items[1].Intitule) = ("Dépannage urgent", "Garantie constructeur");
         vm.SaveCommand.Execute(null);
-        vm.SupprimerCommand.Execute(vm.Items[2]); // while the save still runs
+        vm.Items.Add(new DemandeTypeDto { Intitule = "Astreinte" }); // while the save still runs, left for the next one
 
         var store = app.Store.DemandeTypes;
-        await TestApp.Until(() => store.Count == 2 && store[0].Intitule == "Dépannage urgent" && store[1].DossierId == 1, "the saved types");
+        await TestApp.Until(() => store.Count == 2 && store[0].Intitule == "Dépannage urgent" && store[1].Intitule == "Garantie constructeur", "the saved types");
         var types = await app.Client<DemandeTypesClient>().GetAllAsync();
-        Assert.Equal(new[] { "Dépannage urgent", "Garantie" }, types.Select(t => t.Intitule));
+        Assert.Equal(new[] { "Dépannage urgent", "Garantie constructeur" }, types.Select(t => t.Intitule));
         Assert.Equal("Maintenance Hôtel Tiare", types.Last().DossierIntitule);
 
-        // A load the server fails is shown.
+        // A delete or a load the server fails is shown, and the type stays listed.
         app.Store.DemandeTypes = null!;
+        vm.SupprimerCommand.Execute(vm.Items[0]);
+        await TestApp.Until(() => app.Messages.Calls.Any(c => c.Method == "ShowError"), "the failed delete shown");
+        Assert.Equal(3, vm.Items.Count);
         vm.NavigatedTo(new NavigationEventArgs(null));
-        await TestApp.Until(() => app.Messages.Calls.Any(c => c.Method == "ShowError"), "the failed load shown");
+        await TestApp.Until(() => app.Messages.Calls.Count(c => c.Method == "ShowError") == 2, "the failed load shown");
     }
 
     [Fact]

@@ -91,7 +91,7 @@ namespace Solmeto.Sav.Presentation
 
         #region Commands:Supprimer 
         [GenerateCommand(CanExecuteMethod = "CanSupprimer")]
-        private void Supprimer(DemandeTypeDto obj)
+        private async void Supprimer(DemandeTypeDto obj)
         {
             if (obj == null)
                 return;
@@ -100,9 +100,16 @@ namespace Solmeto.Sav.Presentation
             {
                 var sendTask = Task.Run(async () => await demandeTypesClient.SupprimerAsync(obj.Id));
                 (sendTask).ConfigureAwait(false);
-                // The type leaves the list as soon as the delete request starts, without waiting
-                // for the server's answer.
-                Items.Remove(obj);
+                // The type leaves the list once the server has deleted it; a refusal is shown.
+                try
+                {
+                    await sendTask;
+                    Items.Remove(obj);
+                }
+                catch (Exception ex)
+                {
+                    messageService.ShowError("Impossible de supprimer le type de demande\n\n" + ex.Message);
+                }
             }
         }
         /// <summary>
@@ -122,13 +129,20 @@ namespace Solmeto.Sav.Presentation
         private async void Save()
         {
             // Updates go out one at a time in list order, each awaited before the next starts. A
-            // copy of the list is walked, skipping a type deleted meanwhile.
-            foreach (var dto in Items.ToList().Where(Items.Contains))
+            // copy of the list is walked, skipping a type deleted meanwhile; a refusal is shown.
+            try
             {
-                var saved = await demandeTypesClient.UpdateAsync(dto);
-                // The Id the server returns replaces the local one, so later saves and deletes use
-                // it.
-                dto.Id = saved.Id;
+                foreach (var dto in Items.ToList().Where(Items.Contains))
+                {
+                    var saved = await demandeTypesClient.UpdateAsync(dto);
+                    // The Id the server returns replaces the local one, so later saves and deletes
+                    // use it.
+                    dto.Id = saved.Id;
+                }
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowError("Impossible d'enregistrer les types de demande\n\n" + ex.Message);
             }
         }
         #endregion

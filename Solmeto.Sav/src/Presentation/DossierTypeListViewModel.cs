@@ -102,13 +102,20 @@ namespace Solmeto.Sav.Presentation
         [DevExpress.Mvvm.CodeGenerators.GenerateCommand]
         private async void Save()
         {
-            // A copy of the list is walked, skipping a type deleted meanwhile.
-            foreach (var dossierType in Items.ToList().Where(Items.Contains))
+            // A copy of the list is walked, skipping a type deleted meanwhile; a refusal is shown.
+            try
             {
-                var result = await dossierTypesClient.UpdateAsync(dossierType);
-                // Keep the Id returned by the service on the row, so later saves and deletes use
-                // that value.
-                dossierType.Id = result.Id;
+                foreach (var dossierType in Items.ToList().Where(Items.Contains))
+                {
+                    var result = await dossierTypesClient.UpdateAsync(dossierType);
+                    // Keep the Id returned by the service on the row, so later saves and deletes
+                    // use that value.
+                    dossierType.Id = result.Id;
+                }
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowError("Impossible d'enregistrer les types de dossier\n\n" + ex.Message);
             }
         }
 
